@@ -13,7 +13,7 @@ namespace NorroTor.Localization
             string ret = null;
             try
             {
-                ret = NorroTor.Localization.Properties.Resources.ResourceManager.GetString(resid);
+                ret = NorroTor.Localization.Implementation.Properties.Resources.ResourceManager.GetString(resid);
                 if (!allowEmptystring && string.IsNullOrEmpty(ret))
                     ret = null;
             }
@@ -25,7 +25,7 @@ namespace NorroTor.Localization
 
         public static object Get(string resid)
         {
-            try { return NorroTor.Localization.Properties.Resources.ResourceManager.GetObject(resid); }
+            try { return NorroTor.Localization.Implementation.Properties.Resources.ResourceManager.GetObject(resid); }
             catch
             {
                 return null;
