@@ -301,7 +301,7 @@ namespace Activation
 }
 namespace Activation
 {
-    internal class StringTable
+    internal partial class StringTable
     {
         internal static readonly byte[] EmbeddedData;
         static StringTable()
@@ -319,7 +319,7 @@ namespace Activation
 }
 namespace Activation
 {
-    internal class StreamCache
+    internal partial class StreamCache
     {
         private static MemoryStream primaryStream;
         private static MemoryStream secondaryStream;
@@ -394,7 +394,7 @@ namespace imRegister
     namespace Properties 
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
-        internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
+        internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
         {
             /// <summary>
             /// The Synchronized wrapper makes the single shared settings instance thread-safe.
