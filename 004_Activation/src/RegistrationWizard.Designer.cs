@@ -766,63 +766,64 @@ namespace Activation
             this.label48.Size = new System.Drawing.Size(180, 20);
             this.label48.TabIndex = 1;
             this.label48.Text = "label48";
+            this.label48.AutoSize = true;
             this.label48.Font = new System.Drawing.Font(this.Font.FontFamily, 10F, System.Drawing.FontStyle.Bold);
             // label49
-            this.label49.Location = new System.Drawing.Point(330, 16);
+            this.label49.Location = new System.Drawing.Point(20, 50);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(180, 20);
             this.label49.TabIndex = 2;
             this.label49.Text = "label49";
             // label50
-            this.label50.Location = new System.Drawing.Point(20, 50);
+            this.label50.Location = new System.Drawing.Point(210, 50);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(180, 20);
             this.label50.TabIndex = 3;
             this.label50.Text = "label50";
             // label51
-            this.label51.Location = new System.Drawing.Point(210, 50);
+            this.label51.Location = new System.Drawing.Point(400, 50);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(180, 20);
             this.label51.TabIndex = 4;
             this.label51.Text = "label51";
             // label52
-            this.label52.Location = new System.Drawing.Point(400, 50);
+            this.label52.Location = new System.Drawing.Point(20, 78);
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(180, 20);
             this.label52.TabIndex = 5;
             this.label52.Text = "label52";
             // label53
-            this.label53.Location = new System.Drawing.Point(20, 78);
+            this.label53.Location = new System.Drawing.Point(210, 78);
             this.label53.Name = "label53";
             this.label53.Size = new System.Drawing.Size(180, 20);
             this.label53.TabIndex = 6;
             this.label53.Text = "label53";
             // label54
-            this.label54.Location = new System.Drawing.Point(210, 78);
+            this.label54.Location = new System.Drawing.Point(400, 78);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(180, 20);
             this.label54.TabIndex = 7;
             this.label54.Text = "label54";
             // label55
-            this.label55.Location = new System.Drawing.Point(400, 78);
+            this.label55.Location = new System.Drawing.Point(20, 106);
             this.label55.Name = "label55";
             this.label55.Size = new System.Drawing.Size(180, 20);
             this.label55.TabIndex = 8;
             this.label55.Text = "label55";
             // label56
-            this.label56.Location = new System.Drawing.Point(20, 106);
+            this.label56.Location = new System.Drawing.Point(210, 106);
             this.label56.Name = "label56";
             this.label56.Size = new System.Drawing.Size(180, 20);
             this.label56.TabIndex = 9;
             this.label56.Text = "label56";
             // label57
-            this.label57.Location = new System.Drawing.Point(210, 106);
+            this.label57.Location = new System.Drawing.Point(400, 106);
             this.label57.Name = "label57";
             this.label57.Size = new System.Drawing.Size(180, 20);
             this.label57.TabIndex = 10;
             this.label57.Text = "label57";
             // label58
-            this.label58.Location = new System.Drawing.Point(400, 106);
+            this.label58.Location = new System.Drawing.Point(20, 134);
             this.label58.Name = "label58";
             this.label58.Size = new System.Drawing.Size(180, 20);
             this.label58.TabIndex = 11;
