@@ -20,7 +20,7 @@ namespace A
             CO.G( this, new Version( version ) );
         }
 
-        public Version FileVersion
+        public Version Version
         { 
             get
             {
@@ -31,7 +31,7 @@ namespace A
                 fileVersion = value;
             }
         }
-        public string File
+        public string U
         { 
             get
             {

@@ -173,9 +173,9 @@ namespace A
                 return;
             }
 
-            licence = seldaLix.Licence.uf(licencePath);
+            licence = seldaLix.Licence.LoadFromFile(licencePath);
 
-            if (licence == null || !licence.uc()) {
+            if (licence == null || !licence.IsUnlockCodeValid()) {
                 DialogResult invalidResult = MessageBox.Show(V.G("The software licence could not be found or has not been validated."), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 Application.Exit();
                 return;

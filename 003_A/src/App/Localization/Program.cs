@@ -15,7 +15,7 @@ namespace App.Localization
             M.ul();
             MB.G();
             CB.G(IntConstants.G(2128) != 0);
-            HB.G(new N(args));
+            HB.G(new A.UpdateForm(args));
         }
         /// <summary>
         /// Null or empty messages are ignored. Every exception is swallowed, so logging can never
@@ -91,7 +91,7 @@ namespace App.Localization
                     }
                     // The logger reports through DownloadHelperDebug, so problems while building
                     // the path go to the same debug log.
-                    MessageLogger logger = new MessageLogger(new Action<string>(DownloadHelperDebug));
+                    A.A logger = new A.A(new Action<string>(DownloadHelperDebug));
                     string buildPart = string.Empty;
                     // The prefix and separator are added only when there is a value, so an empty
                     // value leaves no dangling separator.
