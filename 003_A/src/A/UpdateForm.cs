@@ -928,7 +928,7 @@ namespace A
 
                         Log("Standby: Application Restart");
 
-                        CopyDirectory(tempDirectory, Application.StartupPath, "");
+                        CopyDirectory(tempDirectory, Application.StartupPath + Path.DirectorySeparatorChar, "");
 
                         try
                         {

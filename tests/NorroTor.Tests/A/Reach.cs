@@ -1,0 +1,88 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NorroTor.Tests.A
+{
+    /// <summary>The tests of part 003 share its program folder and its forms: they run one at a time.</summary>
+    [CollectionDefinition("A")]
+    public class ACollection { }
+
+    /// <summary>Reaches the private members of the form and the internal types of part 003.</summary>
+    internal static class Reach
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        internal static object Get(object target, string name) => target.GetType().GetField(name, All).GetValue(target);
+
+        internal static void Set(object target, string name, object value) => target.GetType().GetField(name, All).SetValue(target, value);
+
+        internal static object Call(object target, string name, params object[] args) => target.GetType().GetMethod(name, All).Invoke(target, args);
+
+        internal static object Step(string name) => Enum.Parse(typeof(global::A.UpdateForm).GetNestedType("Step", All), name);
+
+        internal static Type Type(string name) => typeof(global::A.UpdateForm).Assembly.GetType(name, true);
+
+        /// <summary>
+        /// A form past the licence check: the panels that UpdateForm_Load registers before the check,
+        /// and a licence object (not validated) for the server request to carry.
+        /// </summary>
+        internal static global::A.UpdateForm Form()
+        {
+            var form = new global::A.UpdateForm(new string[0]);
+            var panels = (System.Collections.IDictionary)Get(form, "panels");
+            foreach (var pair in new[] { ("Welcome", "welcomePanel"), ("Licence", "licencePanel"), ("Download", "downloadPanel"),
+                                         ("Finished", "finishedPanel"), ("Checking", "checkingPanel"), ("Message", "messagePanel") })
+                panels[Step(pair.Item1)] = Get(form, pair.Item2);
+            Set(form, "licence", new seldaLix.Licence());
+            return form;
+        }
+
+        /// <summary>Pumps the form's messages until the condition holds or the time is up.</summary>
+        internal static void Pump(Func<bool> done, int seconds = 30)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+    }
+
+    /// <summary>Answers GET requests on 127.0.0.1 from the given files (path -> bytes).</summary>
+    internal sealed class LocalServer : IDisposable
+    {
+        readonly HttpListener listener = new HttpListener();
+        internal string Url { get; }
+        internal string LastSignature { get; private set; }
+
+        internal LocalServer(System.Collections.Generic.IDictionary<string, byte[]> files)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = "http://127.0.0.1:" + port + "/";
+            listener.Prefixes.Add(Url);
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); } catch { return; }
+                    LastSignature = context.Request.Headers["X-Info"];
+                    byte[] body;
+                    if (files.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out body))
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                    else
+                        context.Response.StatusCode = 404;
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose() => listener.Close();
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Ionic.Zip;
+using Xunit;
+
+namespace NorroTor.Tests.A
+{
+    /// <summary>
+    /// The updater form behind its licence check: each test starts from a form whose Load has not
+    /// run (the check there refuses here) and calls the form's own steps.
+    /// </summary>
+    [Collection("A")]
+    public class UpdateFormTests : IDisposable
+    {
+        /// <summary>The form logs to its program folder (StartupPath + "\\Log.txt"): the test host's folder here.</summary>
+        public void Dispose() => File.Delete(Application.StartupPath + "\\Log.txt");
+
+        /// <summary>
+        /// Welcome -> OK checks the server. The server address the form holds is an edition name
+        /// (GetEditionUrl), not a URL, so the check can't connect: the flow goes to the message step,
+        /// whose way back leads to Finished.
+        /// </summary>
+        [Fact]
+        public void OkOnWelcomeChecksTheServerAndShowsTheMessageThatLeadsToFinished()
+        {
+            using (var form = Reach.Form())
+            {
+                Reach.Call(form, "ShowStep", Reach.Step("Welcome"));
+                Reach.Call(form, "OkButton_Click", form, EventArgs.Empty);
+
+                Assert.Equal(Reach.Step("Message"), Reach.Get(form, "currentStep"));
+                Assert.Equal("CouldNotConnectToServer", ((Label)Reach.Get(form, "messageLabel")).Tag.ToString());
+
+                Reach.Call(form, "CancelButton_Click", form, EventArgs.Empty);
+                Assert.Equal(Reach.Step("Finished"), Reach.Get(form, "currentStep"));
+            }
+        }
+
+        [Fact]
+        public void SendRequestReturnsTheServersAnswerAndSignsTheRequest()
+        {
+            var files = new Dictionary<string, byte[]> { { "Setup/Info.txt", Encoding.UTF8.GetBytes("licence terms") } };
+            using (var server = new LocalServer(files))
+            using (var form = Reach.Form())
+            {
+                object answer = Reach.Type("A.UpdateForm").GetMethod("SendRequest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    null, new[] { typeof(string), typeof(string), typeof(bool) }, null).Invoke(form, new object[] { server.Url, "Setup/Info.txt", true });
+
+                Assert.Equal("licence terms", answer);
+                Assert.StartsWith("Signature ", server.LastSignature);
+            }
+        }
+
+        /// <summary>
+        /// DownloadUpdate fetches the update's zip into the download folder; when the last download
+        /// completes, Extract unpacks it with DotNetZip and copies its files into the program folder.
+        /// </summary>
+        [Fact]
+        public void DownloadedZipIsUnpackedIntoTheProgramFolder()
+        {
+            string name = "unpacked-" + Guid.NewGuid().ToString("N") + ".txt";
+            var zipBytes = new MemoryStream();
+            using (var zip = new ZipFile()) { zip.AddEntry(name, "new file"); zip.Save(zipBytes); }
+            string downloads = Path.Combine(Path.GetTempPath(), "a-dl-" + Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(downloads);
+            string installed = Path.Combine(Application.StartupPath, name);
+            SynchronizationContext previous = SynchronizationContext.Current;
+            var files = new Dictionary<string, byte[]> { { "u/2.0.zip", zipBytes.ToArray() } };
+            try
+            {
+                using (var server = new LocalServer(files))
+                using (var form = Reach.Form())
+                {
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    object update = Activator.CreateInstance(Reach.Type("A.L"), "2.0", server.Url + "u/2.0.zip");
+                    var updates = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(Reach.Type("A.L")));
+                    updates.Add(update);
+                    Reach.Set(form, "updates", updates);
+                    Reach.Set(form, "downloadFolder", downloads);
+                    Reach.Set(form, "watchdogTimer", new System.Windows.Forms.Timer());
+                    Reach.Call(form, "InitWebClient");
+                    Reach.Call(form, "ShowStep", Reach.Step("Download"));
+
+                    Reach.Call(form, "DownloadUpdate", update);
+                    Reach.Pump(() => !Reach.Step("Download").Equals(Reach.Get(form, "currentStep")));
+
+                    Assert.Equal(Reach.Step("Finished"), Reach.Get(form, "currentStep"));
+                    Assert.Equal("new file", File.ReadAllText(installed));
+                    Assert.False(Directory.Exists(downloads));
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(previous);
+                File.Delete(installed);
+                if (Directory.Exists(downloads)) Directory.Delete(downloads, true);
+            }
+        }
+    }
+}
