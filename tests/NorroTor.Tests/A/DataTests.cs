@@ -59,6 +59,26 @@ namespace NorroTor.Tests.A
         }
 
         [Fact]
+        public void SavingWritesTheUsageFileAndDeletesTheSetupFiles()
+        {
+            string usage = Path.Combine(Application.StartupPath, "4413"), gacid = Path.Combine(Application.StartupPath, "4473");
+            try
+            {
+                File.WriteAllText(gacid, "GA1.2");
+
+                new global::A.A(message => { }).G();
+
+                Assert.False(File.Exists(gacid));
+                Assert.Equal("GA1.2", new global::A.A(message => { }).GACID);
+            }
+            finally
+            {
+                File.Delete(usage);
+                File.Delete(gacid);
+            }
+        }
+
+        [Fact]
         public void LicenceFileWithALineNotOfFourCharactersGivesNoKey()
         {
             string path = Path.Combine(Application.StartupPath, "4492");

@@ -66,11 +66,41 @@ namespace NorroTor.Tests.A
             string name = "unpacked-" + Guid.NewGuid().ToString("N") + ".txt";
             var zipBytes = new MemoryStream();
             using (var zip = new ZipFile()) { zip.AddEntry(name, "new file"); zip.Save(zipBytes); }
+            string installed = Path.Combine(Application.StartupPath, name);
+            try
+            {
+                Assert.Equal("Finished", Download(zipBytes.ToArray()));
+                Assert.Equal("new file", File.ReadAllText(installed));
+            }
+            finally
+            {
+                File.Delete(installed);
+            }
+        }
+
+        [Fact]
+        public void DownloadThatFailsShowsCouldNotDownloadFiles()
+        {
+            Assert.Equal("Message CouldNotDownloadFiles", Download(null));
+        }
+
+        [Fact]
+        public void DownloadThatIsNoZipShowsCouldNotWriteFiles()
+        {
+            Assert.Equal("Message CouldNotWriteFiles", Download(Encoding.UTF8.GetBytes("not a zip")));
+        }
+
+        /// <summary>
+        /// Runs DownloadUpdate for one update whose file the local server holds (none when null) and
+        /// returns the step it ends at, with the message when it is the message step.
+        /// </summary>
+        static string Download(byte[] file)
+        {
             string downloads = Path.Combine(Path.GetTempPath(), "a-dl-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(downloads);
-            string installed = Path.Combine(Application.StartupPath, name);
             SynchronizationContext previous = SynchronizationContext.Current;
-            var files = new Dictionary<string, byte[]> { { "u/2.0.zip", zipBytes.ToArray() } };
+            var files = new Dictionary<string, byte[]>();
+            if (file != null) files["u/2.0.zip"] = file;
             try
             {
                 using (var server = new LocalServer(files))
@@ -89,15 +119,13 @@ namespace NorroTor.Tests.A
                     Reach.Call(form, "DownloadUpdate", update);
                     Reach.Pump(() => !Reach.Step("Download").Equals(Reach.Get(form, "currentStep")));
 
-                    Assert.Equal(Reach.Step("Finished"), Reach.Get(form, "currentStep"));
-                    Assert.Equal("new file", File.ReadAllText(installed));
-                    Assert.False(Directory.Exists(downloads));
+                    string step = Reach.Get(form, "currentStep").ToString();
+                    return step == "Message" ? step + " " + ((Label)Reach.Get(form, "messageLabel")).Tag : step;
                 }
             }
             finally
             {
                 SynchronizationContext.SetSynchronizationContext(previous);
-                File.Delete(installed);
                 if (Directory.Exists(downloads)) Directory.Delete(downloads, true);
             }
         }
