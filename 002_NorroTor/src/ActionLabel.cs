@@ -259,4 +259,8 @@ public sealed class ActionLabel : Label, IVisualElement
     bool IVisualElement.GetEnabled() => Enabled;
 
     void IVisualElement.SetEnabled(bool value) => Enabled = value;
+
+    Padding IVisualElement.GetMargin() => Margin;
+
+    void IVisualElement.SetMargin(Padding value) => Margin = value;
 }

@@ -493,9 +493,9 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		}
 		return base.ApplyChangesAsync(navigation);
 	}
-	public override async Task StartAsync()
+	public override async Task LoadAsync()
 	{
-		await base.StartAsync();
+		await base.LoadAsync();
 		// Creates a transaction only when none is open, so an edit in progress is kept.
 		if (this.transaction == null)
 		{
@@ -1317,7 +1317,7 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		this.newLanguageButton.Click += new EventHandler(this.OnNewLanguage);
 		this.languagesListView.Anchor = (AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right);
 		this.languagesListView.BackColor = Color.FromArgb(252, 252, 252);
-		this.languagesListView.BorderStyle = BorderStyle.FixedSingle;
+		this.languagesListView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 		this.languagesListView.Columns.AddRange(new ColumnHeader[]
 		{
 			this.flagColumn,
@@ -1336,7 +1336,7 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		this.languagesListView.Size = new Size(339, 196);
 		this.languagesListView.TabIndex = 2;
 		this.languagesListView.UseCompatibleStateImageBehavior = false;
-		this.languagesListView.View = View.Details;
+		this.languagesListView.View = System.Windows.Forms.View.Details;
 		this.languagesListView.ColumnWidthChanging += new ColumnWidthChangingEventHandler(this.OnLanguagesColumnWidthChanging);
 		this.languagesListView.SelectedIndexChanged += new EventHandler(this.OnLanguagesSelectionChanged);
 		this.languagesListView.DoubleClick += new EventHandler(this.OnEditLanguage);
@@ -1804,7 +1804,7 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		this.removeResolutionButton.UseVisualStyleBackColor = false;
 		this.removeResolutionButton.Click += new EventHandler(this.OnRemoveResolution);
 		this.resolutionsListView.Anchor = (AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right);
-		this.resolutionsListView.BorderStyle = BorderStyle.FixedSingle;
+		this.resolutionsListView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 		this.resolutionsListView.Columns.AddRange(new ColumnHeader[]
 		{
 			this.nameColumn,
@@ -1824,7 +1824,7 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		this.resolutionsListView.Sorting = SortOrder.Descending;
 		this.resolutionsListView.TabIndex = 11;
 		this.resolutionsListView.UseCompatibleStateImageBehavior = false;
-		this.resolutionsListView.View = View.Details;
+		this.resolutionsListView.View = System.Windows.Forms.View.Details;
 		this.resolutionsListView.SelectedIndexChanged += new EventHandler(this.OnResolutionsSelectionChanged);
 		this.resolutionsListView.DoubleClick += new EventHandler(this.OnEditResolution);
 		this.nameColumn.Text = "Name";

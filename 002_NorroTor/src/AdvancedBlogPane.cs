@@ -306,7 +306,7 @@ public sealed class AdvancedBlogPane : AdvBlogSettingsProvider
 
     #region View Events
 
-    public override void OnPaneKeyDown(KeyEventArgs e)
+    public override void HandleKeyDown(KeyEventArgs e)
     {
         // Shortcuts act only while the post list has focus. This keeps Delete and Ctrl+C/V/X in
         // other fields from touching posts.
@@ -336,7 +336,7 @@ public sealed class AdvancedBlogPane : AdvBlogSettingsProvider
             }
         }
 
-        base.OnPaneKeyDown(e);
+        base.HandleKeyDown(e);
     }
 
     private void OnCopyMenuClick(object sender, EventArgs e)

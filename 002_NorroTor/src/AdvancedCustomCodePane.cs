@@ -209,32 +209,32 @@ public sealed class AdvancedCustomCodePane : ProjectCustomCodeProvider
     {
         if (this.currentCodeIndex == 0)
         {
-            this.beforeHtmlCode = this.codeEditor.GetController().ola();
+            this.beforeHtmlCode = this.codeEditor.GetController().GetText();
             return;
         }
         if (this.currentCodeIndex == 1)
         {
-            this.afterOpenedHeadCode = this.codeEditor.GetController().ola();
+            this.afterOpenedHeadCode = this.codeEditor.GetController().GetText();
             return;
         }
         if (this.currentCodeIndex == 2)
         {
-            this.beforeClosedHeadCode = this.codeEditor.GetController().ola();
+            this.beforeClosedHeadCode = this.codeEditor.GetController().GetText();
             return;
         }
         if (this.currentCodeIndex == 3)
         {
-            this.inBodyCode = this.codeEditor.GetController().ola();
+            this.inBodyCode = this.codeEditor.GetController().GetText();
             return;
         }
         if (this.currentCodeIndex == 4)
         {
-            this.afterOpenedBodyCode = this.codeEditor.GetController().ola();
+            this.afterOpenedBodyCode = this.codeEditor.GetController().GetText();
             return;
         }
         if (this.currentCodeIndex == 5)
         {
-            this.beforeClosedBodyCode = this.codeEditor.GetController().ola();
+            this.beforeClosedBodyCode = this.codeEditor.GetController().GetText();
         }
     }
 
@@ -242,27 +242,27 @@ public sealed class AdvancedCustomCodePane : ProjectCustomCodeProvider
     {
         if (this.codePositionField.DropDownIndex == 0)
         {
-            this.codeEditor.GetController().oky(this.beforeHtmlCode);
+            this.codeEditor.GetController().SetText(this.beforeHtmlCode);
         }
         else if (this.codePositionField.DropDownIndex == 1)
         {
-            this.codeEditor.GetController().oky(this.afterOpenedHeadCode);
+            this.codeEditor.GetController().SetText(this.afterOpenedHeadCode);
         }
         else if (this.codePositionField.DropDownIndex == 2)
         {
-            this.codeEditor.GetController().oky(this.beforeClosedHeadCode);
+            this.codeEditor.GetController().SetText(this.beforeClosedHeadCode);
         }
         else if (this.codePositionField.DropDownIndex == 3)
         {
-            this.codeEditor.GetController().oky(this.inBodyCode);
+            this.codeEditor.GetController().SetText(this.inBodyCode);
         }
         else if (this.codePositionField.DropDownIndex == 4)
         {
-            this.codeEditor.GetController().oky(this.afterOpenedBodyCode);
+            this.codeEditor.GetController().SetText(this.afterOpenedBodyCode);
         }
         else if (this.codePositionField.DropDownIndex == 5)
         {
-            this.codeEditor.GetController().oky(this.beforeClosedBodyCode);
+            this.codeEditor.GetController().SetText(this.beforeClosedBodyCode);
         }
         // currentCodeIndex is updated only after the new text is loaded, so StoreCurrentCode
         // always writes to the position the editor content came from.
@@ -719,7 +719,7 @@ public sealed class AdvancedCustomCodePane : ProjectCustomCodeProvider
         this.addButton.Click += this.OnAddClick;
         this.attachmentsListView.AllowDrop = true;
         this.attachmentsListView.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-        this.attachmentsListView.BorderStyle = BorderStyle.FixedSingle;
+        this.attachmentsListView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.attachmentsListView.Columns.AddRange(new ColumnHeader[] { this.fileNameColumn, this.destinationColumn });
         this.attachmentsListView.Font = new Font("X5Core.FontName", 9.75f);
         this.attachmentsListView.FullRowSelect = true;

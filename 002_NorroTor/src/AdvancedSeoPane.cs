@@ -398,7 +398,7 @@ public sealed class AdvancedSeoPane : CustomCodeFacadeProvider, IGridItemOperati
 	}
 
 	#region Item permissions
-	public bool CanAddItemByUrl(GalleryControl sender)
+	public bool CanAdd(GalleryControl sender)
 	{
 		return false;
 	}
@@ -481,7 +481,7 @@ public sealed class AdvancedSeoPane : CustomCodeFacadeProvider, IGridItemOperati
 		return false;
 	}
 	
-	public bool CanEditImageEditorItem(SimpleImage item)
+	public bool IsMarked(SimpleImage item)
 	{
 		return false;
 	}
@@ -552,7 +552,7 @@ public sealed class AdvancedSeoPane : CustomCodeFacadeProvider, IGridItemOperati
 		return itemImages;
 	}
 	
-	public bool DeleteItems(GalleryControl sender, List<SimpleImage> imagesToDelete)
+	public bool TryReorder(GalleryControl sender, List<SimpleImage> imagesToDelete)
 	{
 		if (!Object.Equals(sender, _mainPicsCarrousel))
 			return false;
@@ -588,7 +588,7 @@ public sealed class AdvancedSeoPane : CustomCodeFacadeProvider, IGridItemOperati
 	{
 	}
 	
-	public AccessibilityProperties GetAccessibilityProperties(SimpleImage img)
+	public AccessibilityProperties GetAccessibility(SimpleImage img)
 	{
 		return img.AccessibilityProps;
 	}
@@ -1938,7 +1938,7 @@ public sealed class AdvancedSeoPane : CustomCodeFacadeProvider, IGridItemOperati
 		_lvHoursRanges.TabIndex = 16;
 		_lvHoursRanges.TileSize = new Size(168, 15);
 		_lvHoursRanges.UseCompatibleStateImageBehavior = false;
-		_lvHoursRanges.View = View.Details;
+		_lvHoursRanges.View = System.Windows.Forms.View.Details;
 		_lvHoursRanges.SelectedIndexChanged += new EventHandler(OnRangeSelectionChange);
 		_lvHoursRanges.DoubleClick += new EventHandler(EditRange);
 		// 

@@ -1247,7 +1247,7 @@ public sealed class BlogPostListPane : BlogPostListEditor
 		finalPostsListView.TabIndex = 1;
 		finalPostsListView.TileSize = new Size(168, 15);
 		finalPostsListView.UseCompatibleStateImageBehavior = false;
-		finalPostsListView.View = View.Details;
+		finalPostsListView.View = System.Windows.Forms.View.Details;
 		finalPostsListView.SelectedIndexChanged += new EventHandler(OnFinalPostsSelectionChanged);
 		// finalTitleColumn
 		finalTitleColumn.Text = StringResolver.GetString(1998689537);
@@ -1544,7 +1544,7 @@ public sealed class BlogPostListPane : BlogPostListEditor
 		postsListView.Size = new Size(434, 460);
 		postsListView.TabIndex = 3;
 		postsListView.UseCompatibleStateImageBehavior = false;
-		postsListView.View = View.Details;
+		postsListView.View = System.Windows.Forms.View.Details;
 		postsListView.Visible = false;
 		postsListView.ItemChecked += (sender, e) =>
 		{

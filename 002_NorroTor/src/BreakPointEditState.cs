@@ -31,6 +31,6 @@ public sealed class BreakPointEditState : State<IPageEditorState> {
     public override IPageEditorState CreateObject() {
         // Builds the graphics pane for this state by applying it to the pane the view state
         // returns for template graphics editing.
-        return TemplateGraphicsPane.ApplyState((TemplateGraphicsPane) MainForm.GetViewState().akx(PaneEnum.GeneralEditTemplateGraphics), this);
+        return TemplateGraphicsPane.ApplyState((TemplateGraphicsPane) MainForm.GetViewState().OpenPane(PaneEnum.GeneralEditTemplateGraphics), this);
     }
 }

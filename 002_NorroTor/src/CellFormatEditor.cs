@@ -2402,7 +2402,7 @@ public sealed class CellFormatEditor : PaneHostControl
 		lv_CellFormats.TabIndex = 3;
 		lv_CellFormats.TileSize = new Size(150, 150);
 		lv_CellFormats.UseCompatibleStateImageBehavior = false;
-		lv_CellFormats.View = View.Tile;
+		lv_CellFormats.View = System.Windows.Forms.View.Tile;
 		lv_CellFormats.SelectedIndexChanged += new EventHandler(lv_CellFormats_SelectedIndexChanged);
 		lv_CellFormats.DoubleClick += new EventHandler(tsb_UseAsDefault_Click);
 		// 

@@ -9,6 +9,7 @@ using NorroTor.BL.Project.Interfaces;
 using NorroTor.BL.Project.Storage.Helpers;
 using NorroTor.BL.States;
 using NorroTor.Core.Helpers;
+using NorroTor.UI;
 
 /// <summary>
 /// Copies items to and from the clipboard as XML, each with a list of the sources it uses so pasted

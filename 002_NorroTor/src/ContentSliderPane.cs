@@ -3014,7 +3014,7 @@ public sealed class ContentSliderPane : ContentSliderObjectControl, IAiRequestPr
         this.slidesList.Size = new Size(470, 145);
         this.slidesList.TabIndex = 211;
         this.slidesList.UseCompatibleStateImageBehavior = false;
-        this.slidesList.View = View.Details;
+        this.slidesList.View = System.Windows.Forms.View.Details;
         this.slidesList.SelectedIndexChanged += this.OnSlideSelectionChanged;
         // 
         // titleColumn

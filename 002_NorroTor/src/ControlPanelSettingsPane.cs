@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using NorroTor.BL.Project.Settings.InfoAdvControlPanel;
 using NorroTor.UI;
 
 public sealed partial class ControlPanelSettingsPane : AdvControlPanelProvider

@@ -435,9 +435,9 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 					}
 					else if (alignmentGroup == AlignmentGroup.TwoVerticalThreeHorizontal && !centered)
 					{
-						if (horizontalTwoAlignment == HorizontalTwoAlignment.Left)
+						if (horizontalPairAlignment == HorizontalTwoAlignment.Left)
 							resolved = HVAlignment.Left;
-						else if (horizontalTwoAlignment == HorizontalTwoAlignment.Right)
+						else if (horizontalPairAlignment == HorizontalTwoAlignment.Right)
 							resolved = HVAlignment.Right;
 					}
 					else if (alignmentGroup == AlignmentGroup.ThreeVerticalTreeHorizontal && centered)

@@ -14,6 +14,7 @@ using NorroTor.BL.Project.Helpers;
 using NorroTor.Core.Helpers;
 using NorroTor.Core.Helpers.AI.Contexts;
 using NorroTor.Core.Helpers.AI.Request;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 {
@@ -28,7 +29,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         // DoEvents lets the resulting validation and layout messages run before a picker opens
         // over the control.
         this.Focus();
-        Application.DoEvents();
+        System.Windows.Forms.Application.DoEvents();
         // The file context menu takes priority over every other click; when it is shown, no picker
         // or drop-down is opened.
         if (ShowFileMenu())
@@ -466,7 +467,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                     InfoPageSelectorDialog _hIdForm = new InfoPageSelectorDialog();
 
                     _hIdForm.SetShowCheckBoxes(true);
-                    _hIdForm.Mode = InfoPageSelectorDialog.SelectionMode.Pages;
+                    _hIdForm.Mode = InfoPageSelectorDialog.SelectionMode.Page;
                     // The checked IDs are passed as a copy, so ticking boxes in the dialog never
                     // changes pageIds before OK.
                     _hIdForm.SetCheckedIds(pageIds.Select(param => param).ToList());
@@ -494,7 +495,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 
                     InfoPageSelectorDialog _hIdForm = new InfoPageSelectorDialog();
 
-                    _hIdForm.Mode = InfoPageSelectorDialog.SelectionMode.Levels;
+                    _hIdForm.Mode = InfoPageSelectorDialog.SelectionMode.Level;
                     _hIdForm.SetSelectedId(levelId);
 
                     if (_hIdForm.ShowDialog(ParentForm) == DialogResult.OK)
@@ -656,10 +657,10 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                     // The assistant opens only when the binding supplies a context and at least
                     // one creation or edit request type. A null DataBinding makes every value
                     // null, and the click falls through.
-                    Context _pContext = DataBinding?.GetAiContext(this);
+                    Context _pContext = DataBinding?.GetContext(this);
                     List<CreationRequestType> _lstCreationRequests = DataBinding?.GetCreationRequestTypes(this);
                     List<EditRequestType> _lstEditRequests = DataBinding?.GetEditRequestTypes(this);
-                    string _sInstructions = DataBinding?.GetAiInstructions();
+                    string _sInstructions = DataBinding?.GetProviderName();
 
                     if (_pContext != null && (_lstCreationRequests != null && _lstCreationRequests.Count > 0 || _lstEditRequests != null && _lstEditRequests.Count > 0))
                     {
@@ -1046,7 +1047,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 
             if (!Directory.Exists(_wTd))
             {
-                _wTd = Path.Combine(Application.StartupPath, _wTd);
+                _wTd = Path.Combine(NorroTor.Core.Helpers.Application.StartupPath, _wTd);
             }
 
             // Image fields use their own filter; other kinds list files with a fixed pattern.
@@ -1054,7 +1055,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         }
         catch
         {
-            ImageHelpers.ShowMessage(Path.Combine(Application.StartupPath, _wTd) + Environment.NewLine + Environment.NewLine + ControlLocalizer.Translate(StringResolver.GetString(1998632679)), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            ImageHelpers.ShowMessage(Path.Combine(NorroTor.Core.Helpers.Application.StartupPath, _wTd) + Environment.NewLine + Environment.NewLine + ControlLocalizer.Translate(StringResolver.GetString(1998632679)), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // On failure imageList is set to null and the array stays empty, so the loop below
             // never touches the null list.
             imageList = null;

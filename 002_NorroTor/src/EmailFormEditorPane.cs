@@ -2021,7 +2021,7 @@ public sealed class EmailFormEditorPane : EmailFormObjectProvider, IAiRequestPro
         this.fieldsListView.SmallImageList = this.fieldTypeImageList;
         this.fieldsListView.TabIndex = 0;
         this.fieldsListView.UseCompatibleStateImageBehavior = false;
-        this.fieldsListView.View = View.Details;
+        this.fieldsListView.View = System.Windows.Forms.View.Details;
         this.fieldsListView.AfterLabelEdit += new LabelEditEventHandler(this.FieldsListView_AfterLabelEdit);
         this.fieldsListView.BeforeLabelEdit += (sender, e) =>
         {

@@ -935,7 +935,7 @@ public sealed class FieldEditorForm : Form
         fieldTypeList.TabIndex = 0;
         fieldTypeList.TileSize = new Size(190, 25);
         fieldTypeList.UseCompatibleStateImageBehavior = false;
-        fieldTypeList.View = View.List;
+        fieldTypeList.View = System.Windows.Forms.View.List;
         fieldTypeList.SelectedIndexChanged += FieldTypeList_SelectedIndexChanged;
         fieldTypeColumn.Width = 200;
         agreementPanel.BackColor = Color.White;
@@ -1284,7 +1284,7 @@ public sealed class FieldEditorForm : Form
         valuesList.TabIndex = 1;
         valuesList.TileSize = new Size(168, 15);
         valuesList.UseCompatibleStateImageBehavior = false;
-        valuesList.View = View.Details;
+        valuesList.View = System.Windows.Forms.View.Details;
         valuesList.SelectedIndexChanged += ValuesList_SelectedIndexChanged;
         valueColumn.Text = string.Empty;
         valueColumn.Width = 210;

@@ -20,7 +20,7 @@ public sealed class FlowPanel : UserControl, IVisualElement
         this.AutoScroll = true;
     }
 
-    bool IVisualElement.IsSelected()
+    private bool IsSelected()
     {
         return false;
     }

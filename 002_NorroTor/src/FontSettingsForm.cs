@@ -14,6 +14,7 @@ using NorroTor.Core.Helpers;
 using NorroTor.Core.Helpers.Fonts;
 using NorroTor.Core.Helpers.Fonts.TTF;
 using FontStyle = NorroTor.Core.Helpers.Fonts.FontStyle;
+using Font = System.Drawing.Font;
 
 public sealed class FontSettingsForm : Form
 {
@@ -299,7 +300,7 @@ public sealed class FontSettingsForm : Form
             // dialog open, update and close while the wait goes on.
             while (!downloadTask.Wait(50))
             {
-                Application.DoEvents();
+                System.Windows.Forms.Application.DoEvents();
             }
             Dictionary<FontStyle, string> ttfFiles = downloadTask.GetAwaiter().GetResult();
             // An empty result means nothing was downloaded. The dialog is kept open rather than

@@ -9,6 +9,7 @@ using NorroTor.BL.Core;
 using NorroTor.BL.Core.FileCreation.FTP;
 using NorroTor.UI;
 using Microsoft.WindowsAPICodePack.Taskbar;
+using static PaneManager;
 
 /// <summary>
 /// Wizard pane that drives one upload run: build files, create remote folders, upload, then retry

@@ -496,24 +496,24 @@ public sealed partial class GridPageEditor : PaneHostControl
         {
             // Offset that centres each handle on its point and shifts it into the canvas
             // coordinates of EditorSurface.
-            Point origin = new Point(-this.resizeHandles[0].Width / 2, this.EditorSurface.Top - this.resizeHandles[0].Width / 2);
+            Point origin = new Point(-this.ResizeHandles[0].Width / 2, this.EditorSurface.Top - this.ResizeHandles[0].Width / 2);
             // Full-width objects can only be resized vertically, so only the top and bottom middle
             // handles (1 and 6) are placed and shown.
             if (!fullWidth)
             {
-                this.resizeHandles[0].Location = new Point(origin.X + bounds.X, origin.Y + bounds.Y);
-                this.resizeHandles[2].Location = new Point(origin.X + bounds.X + bounds.Width, origin.Y + bounds.Y);
-                this.resizeHandles[3].Location = new Point(origin.X + bounds.X, origin.Y + bounds.Y + bounds.Height / 2);
-                this.resizeHandles[4].Location = new Point(origin.X + bounds.X + bounds.Width, origin.Y + bounds.Y + bounds.Height / 2);
-                this.resizeHandles[5].Location = new Point(origin.X + bounds.X, origin.Y + bounds.Y + bounds.Height);
-                this.resizeHandles[7].Location = new Point(origin.X + bounds.X + bounds.Width, origin.Y + bounds.Y + bounds.Height);
+                this.ResizeHandles[0].Location = new Point(origin.X + bounds.X, origin.Y + bounds.Y);
+                this.ResizeHandles[2].Location = new Point(origin.X + bounds.X + bounds.Width, origin.Y + bounds.Y);
+                this.ResizeHandles[3].Location = new Point(origin.X + bounds.X, origin.Y + bounds.Y + bounds.Height / 2);
+                this.ResizeHandles[4].Location = new Point(origin.X + bounds.X + bounds.Width, origin.Y + bounds.Y + bounds.Height / 2);
+                this.ResizeHandles[5].Location = new Point(origin.X + bounds.X, origin.Y + bounds.Y + bounds.Height);
+                this.ResizeHandles[7].Location = new Point(origin.X + bounds.X + bounds.Width, origin.Y + bounds.Y + bounds.Height);
             }
-            this.resizeHandles[1].Location = new Point(origin.X + bounds.X + bounds.Width / 2, origin.Y + bounds.Y);
-            this.resizeHandles[6].Location = new Point(origin.X + bounds.X + bounds.Width / 2, origin.Y + bounds.Y + bounds.Height);
+            this.ResizeHandles[1].Location = new Point(origin.X + bounds.X + bounds.Width / 2, origin.Y + bounds.Y);
+            this.ResizeHandles[6].Location = new Point(origin.X + bounds.X + bounds.Width / 2, origin.Y + bounds.Y + bounds.Height);
         }
-        for (int i = 0; i < this.resizeHandles.Length; i++)
+        for (int i = 0; i < this.ResizeHandles.Length; i++)
         {
-            Label handle = this.resizeHandles[i];
+            Label handle = this.ResizeHandles[i];
             bool visible;
             if (showHandles)
             {
@@ -530,8 +530,8 @@ public sealed partial class GridPageEditor : PaneHostControl
             int visibleRows = (this.ContentPanel.Height - 10) / this.MinimumPaneWidth - 1;
             if (this.PageFacade.Objects[this.selection.Index].NumRows < visibleRows)
             {
-                this.CanvasPanel.ktu(this.resizeHandles[6]);
-                this.CanvasPanel.ktu(this.resizeHandles[1]);
+                this.CanvasPanel.RevealControl(this.ResizeHandles[6]);
+                this.CanvasPanel.RevealControl(this.ResizeHandles[1]);
             }
         }
         this.PageFacade.SelectedObject = ((this.selection.Index != -1) ? this.PageFacade.Objects[this.selection.Index] : null);
@@ -545,7 +545,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
     private void ToggleSidePanelHeight(object sender, EventArgs e)
     {
-        if (this.PreviewManager.otf())
+        if (this.PreviewManager.IsPreviewEnabled())
         {
             this.PreviewManager.Height = 200;
             return;
@@ -555,7 +555,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
     private void ShowObjectProperties(InfoObject infoObject)
     {
-        this.PreviewManager.otc(infoObject);
+        this.PreviewManager.SetObject(infoObject);
     }
 
     private void PositionEditorOverlay(Rectangle bounds)
@@ -574,12 +574,12 @@ public sealed partial class GridPageEditor : PaneHostControl
 
     public void CommitEditingState()
     {
-        if (this.PreviewManager.otf())
+        if (this.PreviewManager.IsPreviewEnabled())
         {
-            this.PreviewManager.otm();
+            this.PreviewManager.RefreshPreview();
         }
         this.RenderGrid();
-        this.ObjectList.ksp();
+        this.ObjectList.RefreshApps();
     }
 
     private void QueueDeferredRefresh()
@@ -729,7 +729,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
     private void OnSaveObjectToTemplateClicked(object sender, EventArgs e)
     {
-        if (this.selection.Index == -1 || this.InfoObjectLoader == null)
+        if (this.selection.Index == -1 || GridPageEditor.InfoObjectLoader == null)
         {
             return;
         }
@@ -740,7 +740,7 @@ public sealed partial class GridPageEditor : PaneHostControl
             // untouched.
             infoObject = (this.PageFacade.Objects[this.selection.Index].Clone() as InfoObject);
             infoObject.RemoveFGs(true);
-            this.InfoObjectLoader.uhp(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
+            GridPageEditor.InfoObjectLoader.uhp(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
             infoObject.RemoveSources();
             // Nulling the clone marks success, so the finally block only cleans up after a
             // failure.
@@ -771,7 +771,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
     private void OnSaveObjectTemplateClicked(object sender, EventArgs e)
     {
-        if (this.selection.Index == -1 || this.InfoObjectLoader == null)
+        if (this.selection.Index == -1 || GridPageEditor.InfoObjectLoader == null)
         {
             return;
         }
@@ -780,7 +780,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         {
             infoObject = (this.PageFacade.Objects[this.selection.Index].Clone() as InfoObject);
             infoObject.RemoveFGs(true);
-            this.InfoObjectLoader.uhp(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
+            GridPageEditor.InfoObjectLoader.uhp(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
             infoObject.RemoveSources();
             infoObject = null;
         }
@@ -801,15 +801,15 @@ public sealed partial class GridPageEditor : PaneHostControl
     {
         this.RunUndoable(new Action(new GridPageEditor.DeferredPasteState
         {
-            Owner = this,
-            Sender = sender,
-            Args = e
-        }.RelayEvent));
+            owner = this,
+            sender = sender,
+            eventArgs = e
+        }.Invoke));
     }
 
     private void OnPasteTemplateClicked(object sender, EventArgs e)
     {
-        if (this.CanPasteClipboard<InfoObject>(this.InfoObjectLoader, this.LocalizedKeyPrimary) || this.CanPasteClipboard<TemplateObjectSelection>(this.TemplateSelectionLoader, this.LocalizedKeyTertiary))
+        if (this.CanPasteClipboard<InfoObject>(GridPageEditor.InfoObjectLoader, this.LocalizedKeyPrimary) || this.CanPasteClipboard<TemplateObjectSelection>(GridPageEditor.TemplateSelectionLoader, this.LocalizedKeyTertiary))
         {
             // A paste needs a target cell. When the cell already holds an object, that object is
             // replaced after confirmation and its position, size and full-width state are carried
@@ -832,14 +832,14 @@ public sealed partial class GridPageEditor : PaneHostControl
                     try
                     {
                         InfoObject infoObject2 = null;
-                        if (this.CanPasteClipboard<InfoObject>(this.InfoObjectLoader, this.LocalizedKeyPrimary))
+                        if (this.CanPasteClipboard<InfoObject>(GridPageEditor.InfoObjectLoader, this.LocalizedKeyPrimary))
                         {
-                            infoObject2 = this.InfoObjectLoader.uhq(this.LocalizedKeyPrimary, SourcesManagerProvider.SourcesManager);
+                            infoObject2 = GridPageEditor.InfoObjectLoader.uhq(this.LocalizedKeyPrimary, SourcesManagerProvider.SourcesManager);
                         }
-                        else if (this.CanPasteClipboard<TemplateObjectSelection>(this.TemplateSelectionLoader, this.LocalizedKeyTertiary))
+                        else if (this.CanPasteClipboard<TemplateObjectSelection>(GridPageEditor.TemplateSelectionLoader, this.LocalizedKeyTertiary))
                         {
                             // Only the first object of a template selection is pasted.
-                            foreach (TemplateObject current in this.TemplateSelectionLoader.uhq(this.LocalizedKeyTertiary, SourcesManagerProvider.SourcesManager))
+                            foreach (TemplateObject current in GridPageEditor.TemplateSelectionLoader.uhq(this.LocalizedKeyTertiary, SourcesManagerProvider.SourcesManager))
                             {
                                 infoObject2 = (current.Object as InfoObject);
                                 infoObject2.ObjectPrefix = string.Empty;
@@ -867,7 +867,7 @@ public sealed partial class GridPageEditor : PaneHostControl
                         bool fullWidth = infoObject != null && infoObject.FullWidth;
                         if (existingIndex != -1)
                         {
-                            this.imageCache.Remove(this.PageFacade.Objects[existingIndex], null, GridPageEditor.CachedActions.ReplacedImageDisposer ?? (GridPageEditor.CachedActions.ReplacedImageDisposer = new Action<Image>(GridPageEditor.CachedActions.Instance.DisposeReplacedImage)));
+                            this.imageCache.Remove(this.PageFacade.Objects[existingIndex], null, GridPageEditor.CachedActions.ImageDisposer8 ?? (GridPageEditor.CachedActions.ImageDisposer8 = new Action<Image>(GridPageEditor.CachedActions.Instance.DisposeImage)));
                             this.PageFacade.RemoveObject(this.PageFacade.Objects[existingIndex]);
                         }
                         InfoObject infoObject3 = this.PageFacade.AddObject(sectionIndex, infoObject2, 0);
@@ -916,10 +916,10 @@ public sealed partial class GridPageEditor : PaneHostControl
     {
         this.RunUndoable(new Action(new GridPageEditor.DeferredDeleteState
         {
-            Owner = this,
-            Sender = sender,
-            Args = e
-        }.RelayEvent));
+            owner = this,
+            sender = sender,
+            eventArgs = e
+        }.Invoke));
     }
 
     private void OnDeleteObjectClicked(object sender, EventArgs e)
@@ -937,7 +937,7 @@ public sealed partial class GridPageEditor : PaneHostControl
             this.selectedRow = this.PageFacade.Objects[this.selection.Index].StartRow;
             this.ColumnSpan = 1;
             this.RowSpan = 1;
-            this.imageCache.Remove(this.PageFacade.Objects[this.selection.Index], null, GridPageEditor.CachedActions.RemovedImageDisposer ?? (GridPageEditor.CachedActions.RemovedImageDisposer = new Action<Image>(GridPageEditor.CachedActions.Instance.DisposeRemovedImage)));
+            this.imageCache.Remove(this.PageFacade.Objects[this.selection.Index], null, GridPageEditor.CachedActions.ImageDisposer9 ?? (GridPageEditor.CachedActions.ImageDisposer9 = new Action<Image>(GridPageEditor.CachedActions.Instance.DisposeImage)));
             this.PageFacade.RemoveObject(this.PageFacade.Objects[this.selection.Index]);
             this.selection.Index = -1;
             this.RenderGrid();
@@ -949,12 +949,12 @@ public sealed partial class GridPageEditor : PaneHostControl
 
     private XmlSerializer GetObjectXmlSerializer()
     {
-        return this.RowClipboardSerializer;
+        return GridPageEditor.RowClipboardSerializer;
     }
 
     private XmlSerializer GetSectionXmlSerializer()
     {
-        return this.FallbackSerializer;
+        return GridPageEditor.FallbackSerializer;
     }
 
     private bool TryGetSelectedRowLocation(out int section, out int row)

@@ -813,7 +813,7 @@ public sealed partial class GridPageEditor : PaneHostControl
                         // Use for removal of FGs.
                         if (_check != null)
                         {
-                            _result.AddOriginal(_check);
+                            _result.Add(_check);
                         }
 
                         ((OutputGenerator) _contentObj).RemoveFGs(true);
@@ -831,7 +831,7 @@ public sealed partial class GridPageEditor : PaneHostControl
                         // Use for removal of FGs.
                         if (_check != null)
                         {
-                            _result.AddOriginal(_check);
+                            _result.Add(_check);
                         }
 
                         _srcFormat.RemoveFGs(true);

@@ -471,7 +471,7 @@ public sealed partial class GridPageEditor: PaneHostControl {
 		this.PreviewImage.TabIndex = 1;
 		this.PreviewImage.MouseDown += this.BeginColumnResize;
 		this.PreviewImage.MouseMove += this.TrackColumnResize;
-		this.PreviewImage.MouseUp += (Object a, MouseEventArgs @as) => {MouseDownContext2 context = new MouseDownContext2();context.owner = this;context.sender = a;context.eventArgs = @as;if (IsResizing) {RunUndoable(context.Execute);} else {EndColumnResize(context.sender, context.eventArgs);}};
+		this.PreviewImage.MouseUp += (Object a, MouseEventArgs @as) => {MouseDownContext2 context = new MouseDownContext2();context.owner = this;context.sender = a;context.eventArgs = @as;if (IsResizing) {RunUndoable(context.Invoke);} else {EndColumnResize(context.sender, context.eventArgs);}};
 		this.PageContextMenu.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.PageContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.RenameMenuItem, this.PropertiesMenuItem});
 		this.PageContextMenu.Name = StringResolver.GetString(1999198743);

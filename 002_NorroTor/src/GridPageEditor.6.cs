@@ -134,7 +134,7 @@ public sealed partial class GridPageEditor : PaneHostControl {
         public object Sender;
         public EventArgs Args;
         public void RaiseEvent() {
-            Owner.OnDeleteRowsClicked(Sender, Args);
+            Owner.OnDeleteRowClick(Sender, Args);
         }
     }
     private sealed class DeferredHandlerState {

@@ -186,7 +186,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         }
 
         // Cached thumbnails belong to the previous page, so they are disposed before redrawing.
-        imageCache.Clear(null, CachedActions.DisposeImageAction ?? (CachedActions.DisposeImageAction = new System.Action<System.Drawing.Image>(CachedActions.Instance.DisposeImage)));
+        imageCache.Clear(null, CachedActions.ImageDisposer10 ?? (CachedActions.ImageDisposer10 = new System.Action<System.Drawing.Image>(CachedActions.Instance.DisposeImage)));
 
         RenderGrid();
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using NorroTor.UI;
 
 public sealed partial class GridPageEditor : PaneHostControl
 {
@@ -109,7 +110,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         state.owner = this;
         state.sender = sender;
         state.eventArgs = e;
-        this.RunUndoable(new System.Action(state.Run));
+        this.RunUndoable(new System.Action(state.Invoke));
     }
 
     private void OnDeleteRowClick(object sender, System.EventArgs e)
@@ -443,7 +444,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         state.owner = this;
         state.sender = sender;
         state.eventArgs = e;
-        this.RunUndoable(new System.Action(state.Run));
+        this.RunUndoable(new System.Action(state.Invoke));
     }
 
     private void OnDeleteSectionWithPrompt(object sender, System.EventArgs e)
@@ -488,7 +489,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         state.owner = this;
         state.sender = sender;
         state.eventArgs = e;
-        this.RunUndoable(new System.Action(state.Run));
+        this.RunUndoable(new System.Action(state.Invoke));
     }
 
     private void OnColumnResizeRequested(object sender, System.EventArgs e)
@@ -527,7 +528,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         state.owner = this;
         state.sender = sender;
         state.eventArgs = e;
-        this.RunUndoable(new System.Action(state.Run));
+        this.RunUndoable(new System.Action(state.Invoke));
     }
 
     private void OnResetColumnWidths(object sender, System.EventArgs e)
@@ -652,7 +653,7 @@ public sealed partial class GridPageEditor : PaneHostControl
     private void SelectCurrentObject()
     {
         NorroTor.BL.Core.Providers.ProjectProvider.Project.SetCurrentObject(this.PageFacade.Objects[this.selection.Index]);
-        NorroTor.UI.PaneEnum paneEnum = this.GetCurrentPageState().GetPaneForObject(this.PageFacade.Objects[this.selection.Index]);
+        NorroTor.UI.PaneEnum paneEnum = this.GetCurrentPageState().PaneForObject(this.PageFacade.Objects[this.selection.Index]);
         // The project is marked as modified only when the pane request reports a pending preview.
         this.PreviewPending = this.RaisePaneRequested(paneEnum);
         if (this.PreviewPending)
@@ -684,7 +685,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         this.PreviewHost.Show(this);
         this.Enabled = false;
         this.PreviewHost.SetMessage(string.Format(ControlLocalizer.Translate("Downloading {0}..."), appName));
-        System.Threading.Tasks.Task.Factory.StartNew(new System.Action(state.Run));
+        System.Threading.Tasks.Task.Factory.StartNew(new System.Action(state.Install));
     }
 
     private void ReportProgress(int progress)

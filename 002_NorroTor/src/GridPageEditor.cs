@@ -616,11 +616,11 @@ public sealed partial class GridPageEditor : PaneHostControl
     /// <summary>
     /// The finally block releases the navigation guard even if the base call throws.
     /// </summary>
-    public override Task OnAfterViewSelected()
+    public override Task CancelChangeAsync()
     {
         try
         {
-            return base.OnAfterViewSelected();
+            return base.CancelChangeAsync();
         }
         finally
         {

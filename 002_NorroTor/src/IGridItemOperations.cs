@@ -29,7 +29,7 @@ internal interface IGridItemOperations<T> {
     bool IsVisible(T item);
     bool IsSelected(T item);
     bool IsExpanded(T item);
-    bool IsPinned(T item);
+    bool IsMarked(T item);
     void AttachToControl(Control control, T item);
     void DetachFromControl(Control control);
     bool IsEditable(T item);

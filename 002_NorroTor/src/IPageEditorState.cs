@@ -7,7 +7,7 @@ using NorroTor.UI;
 /// <summary>
 /// Contract for a page editor state: pane navigation, dirty tracking, saving and activation.
 /// </summary>
-public interface IPageEditorState : IStateful<IPageEditorState> {
+public partial interface IPageEditorState : IStateful<IPageEditorState> {
     void SubscribeStateChanged(EventHandler<PaneSwitchEventArgs> handler);
     void UnsubscribeStateChanged(EventHandler<PaneSwitchEventArgs> handler);
     void SubscribeSaveRequested(EventHandler<PaneSwitchEventArgs> handler);

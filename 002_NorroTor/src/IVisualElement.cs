@@ -43,4 +43,8 @@ public interface IVisualElement
     void AddClickListener(EventHandler handler);
 
     void RemoveClickListener(EventHandler handler);
+
+    Padding GetMargin();
+
+    void SetMargin(Padding margin);
 }

@@ -121,7 +121,7 @@ public sealed partial class ImageEditorForm : Form
 		var pen = new Pen(SystemColors.Highlight, 3);
 		try
 		{
-			pen.LineJoin = LineJoin.Bevel;
+			pen.LineJoin = System.Drawing.Drawing2D.LineJoin.Bevel;
 			// One pixel is taken off the width and height so the right and bottom edges of the
 			// 3-pixel pen fall inside the cell.
 			e.Graphics.DrawRectangle(pen, maskCell.X, maskCell.Y, maskCell.Width - 1, maskCell.Height - 1);
@@ -213,7 +213,7 @@ public sealed partial class ImageEditorForm : Form
 		var pen = new Pen(SystemColors.Highlight, 3);
 		try
 		{
-			pen.LineJoin = LineJoin.Bevel;
+			pen.LineJoin = System.Drawing.Drawing2D.LineJoin.Bevel;
 			e.Graphics.DrawRectangle(pen, frameCell.X, frameCell.Y, frameCell.Width - 1, frameCell.Height - 1);
 		}
 		finally

@@ -7,6 +7,7 @@ using NorroTor.BL.Core.FileCreation.Sources;
 using NorroTor.BL.Project.Helpers;
 using ImageMagick;
 using NorroTor.Core.Helpers;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed partial class ImageEditorForm : Form
 {

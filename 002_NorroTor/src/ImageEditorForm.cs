@@ -10,6 +10,7 @@ using NorroTor.BL.Project.Common;
 using NorroTor.BL.Project.Helpers;
 using NorroTor.Core.Helpers;
 using ImageMagick;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed partial class ImageEditorForm : Form
 {
@@ -158,7 +159,7 @@ public sealed partial class ImageEditorForm : Form
 			cropHandles[i].AutoSize = false;
 			cropHandles[i].BackColor = Color.White;
 			cropHandles[i].Size = new Size(8, 8);
-			cropHandles[i].BorderStyle = BorderStyle.FixedSingle;
+			cropHandles[i].BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			switch (i)
 			{
 				case 0:
@@ -371,7 +372,7 @@ public sealed partial class ImageEditorForm : Form
 			image = null;
 			try
 			{
-				image = new Bitmap(Application.StartupPath + StringResolver.GetString(1999327503) + FrameEffect.FrameEffectStyle.Watermark.ToString() + StringResolver.GetString(1999327515));
+				image = new Bitmap(NorroTor.Core.Helpers.Application.StartupPath + StringResolver.GetString(1999327503) + FrameEffect.FrameEffectStyle.Watermark.ToString() + StringResolver.GetString(1999327515));
 			}
 			catch
 			{
@@ -442,7 +443,7 @@ public sealed partial class ImageEditorForm : Form
 			image = null;
 			try
 			{
-				image = new Bitmap(Application.StartupPath + StringResolver.GetString(1999327428));
+				image = new Bitmap(NorroTor.Core.Helpers.Application.StartupPath + StringResolver.GetString(1999327428));
 			}
 			catch
 			{
@@ -500,7 +501,7 @@ public sealed partial class ImageEditorForm : Form
 			image = null;
 			try
 			{
-				image = new Bitmap(Application.StartupPath + StringResolver.GetString(1999327503) + FrameEffect.FrameEffectStyle.Frame.ToString() + StringResolver.GetString(1999327515));
+				image = new Bitmap(NorroTor.Core.Helpers.Application.StartupPath + StringResolver.GetString(1999327503) + FrameEffect.FrameEffectStyle.Frame.ToString() + StringResolver.GetString(1999327515));
 			}
 			catch
 			{

@@ -53,15 +53,11 @@ using NorroTor.BL.Project.SiteElements;
 using NorroTor.BL.Project.Tools.FileBrowser;
 using NorroTor.BL.Themes;
 using NorroTor.BL.Themes.Schemes;
-using NorroTor.Controls;
 using NorroTor.Core.Helpers;
 using NorroTor.Core.Helpers.API.Exceptions;
 using NorroTor.Core.Helpers.Fonts;
 using NorroTor.Core.Helpers.Http.Exceptions;
 using NorroTor.Helpers;
-using NorroTor.ProjectForms.Dialogs;
-using NorroTor.ProjectForms.Helpers;
-using NorroTor.ProjectForms.Translations;
 using NorroTor.Tools;
 using NorroTor.Translations;
 using Font = NorroTor.Core.Helpers.Fonts.Font;
@@ -71,6 +67,7 @@ using ImageFormat = System.Drawing.Imaging.ImageFormat;
 using LabelX = DevComponents.DotNetBar.LabelX;
 using Log = NorroTor.Core.Helpers.Log;
 using MarkupLinkClickEventArgs = DevComponents.DotNetBar.MarkupLinkClickEventArgs;
+using Label = NorroTor.Translations.Label;
 
 	/// <summary>
 	/// This class contains common functions used everywhere in the application.

@@ -334,7 +334,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
                 }finally {
                     ((IDisposable)stringWriter).Dispose();
                 }
-                this.permissions.SetStringValue(this.clipboardKeyName, stringBuilder.ToString());
+                this.permissions.SetData(this.clipboardKeyName, stringBuilder.ToString());
                 // A successful copy enables paste. Any failure disables both buttons.
                 this.tsbtCopy.Enabled=this.tsbtPaste.Enabled=true;
                 return true;
@@ -356,9 +356,9 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
             return;
         }
         try {
-            if(this.permissions.KeyExists(this.clipboardKeyName)) {
+            if(this.permissions.HasData(this.clipboardKeyName)) {
                 State<SectionFormat> serializableParserState=null;
-                StringReader stringReader=new StringReader(this.permissions.GetStringValue(this.clipboardKeyName));
+                StringReader stringReader=new StringReader(this.permissions.GetData(this.clipboardKeyName));
                 try {
                     serializableParserState=(this.xmlSerializer.Deserialize(stringReader) as State<SectionFormat>);
                 }finally {

@@ -45,7 +45,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 		
 	}
 
-	public bool IsScrollable(GalleryControl imagelistCell)
+	public bool CanAdd(GalleryControl imagelistCell)
 	{
 		return false;
 	}
@@ -129,7 +129,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 		return false;
 	}
 
-	public bool ShowImageFileNameOnEmpty(ImageListSectionFormatBackgroundItem imagelistItem)
+	public bool IsMarked(ImageListSectionFormatBackgroundItem imagelistItem)
 	{
 		return false;
 	}
@@ -195,7 +195,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 		return items;
 	}
 	
-	public bool RemoveImages(GalleryControl imagelistCell, List<ImageListSectionFormatBackgroundItem> items)
+	public bool TryReorder(GalleryControl imagelistCell, List<ImageListSectionFormatBackgroundItem> items)
 	{
 		if(!object.Equals(imagelistCell, this.itemsKey))
 			return false;			
@@ -231,7 +231,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 		
 	}
 	
-	public AccessibilityProperties GetImageAccesibility(ImageListSectionFormatBackgroundItem imagelistItem)
+	public AccessibilityProperties GetAccessibility(ImageListSectionFormatBackgroundItem imagelistItem)
 	{
 		return imagelistItem.AccessibilityProps;
 	}

@@ -176,7 +176,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 						// stays responsive while the download runs.
 						while (!task.Wait(50))
 						{
-							Application.DoEvents();
+							System.Windows.Forms.Application.DoEvents();
 						}
 
 						background.Source.FilePath = filePath;

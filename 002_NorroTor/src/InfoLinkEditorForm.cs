@@ -1052,7 +1052,7 @@ public sealed partial class InfoLinkEditorForm : Form, IGridItemOperations<InfoL
     {
     }
 
-    public bool CanImport(GalleryControl gallery)
+    public bool CanAdd(GalleryControl gallery)
     {
         return false;
     }
@@ -1139,7 +1139,7 @@ public sealed partial class InfoLinkEditorForm : Form, IGridItemOperations<InfoL
         return false;
     }
 
-    public bool IsLinked(InfoLinkShowBoxGalleryItem item)
+    public bool IsMarked(InfoLinkShowBoxGalleryItem item)
     {
         return false;
     }
@@ -1219,7 +1219,7 @@ public sealed partial class InfoLinkEditorForm : Form, IGridItemOperations<InfoL
         return newItems;
     }
 
-    public bool RemoveItems(GalleryControl gallery, List<InfoLinkShowBoxGalleryItem> items)
+    public bool TryReorder(GalleryControl gallery, List<InfoLinkShowBoxGalleryItem> items)
     {
         if (!object.Equals(gallery, _gcShowBox))
         {

@@ -49,8 +49,8 @@ public sealed partial class MagicSiteControl : System.Windows.Forms.UserControl
                     // The updater is resolved against the startup folder. The application exits
                     // only if Process.Start did not throw; a failed launch shows a warning and
                     // leaves the program running.
-                    Process.Start ( Application.StartupPath + StringResolver.GetString ( 1998628725 ) );
-                    Application.Exit ();
+                    Process.Start ( NorroTor.Core.Helpers.Application.StartupPath + StringResolver.GetString ( 1998628725 ) );
+                    System.Windows.Forms.Application.Exit ();
                 }
                 catch {
                     ImageHelpers.ShowMessage ( ControlLocalizer.Translate ( StringResolver.GetString ( 1998649556 ) ), MessageBoxButtons.OK, MessageBoxIcon.Exclamation );

@@ -347,7 +347,7 @@ public sealed partial class MagicSiteControl : UserControl
 		{
 			NorroTor.BL.Core.Helpers.MagicSite.SectionsContentResponse sectionsContent = JsonConvert.DeserializeObject<NorroTor.BL.Core.Helpers.MagicSite.SectionsContentResponse>(businessManager.MagicSiteInfo.TemplateSectionsContent);
 
-			Template curTemplate = NorroTor.BL.Core.Providers.ProjectProvider.Project.Model;
+			NorroTor.BL.Project.Templates.Properties.Template curTemplate = NorroTor.BL.Core.Providers.ProjectProvider.Project.Model;
 
 			// Edits a cloned collection and writes it back at the end, so if an exception occurs
 			// partway the template is left unchanged.

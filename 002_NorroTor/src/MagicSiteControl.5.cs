@@ -83,7 +83,7 @@ public sealed partial class MagicSiteControl : UserControl
 
     public void ResetEditorState()
     {
-        GetProjectStore().eos(true);
+        GetProjectStore().RunTest(true);
     }
 
     public void RunWithMessagePump(Func<Task<bool>> action)

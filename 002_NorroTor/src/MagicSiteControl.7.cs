@@ -220,7 +220,7 @@ public sealed partial class MagicSiteControl : System.Windows.Forms.UserControl
         }
 
         // Clear file to load
-        GetProjectStore().FileToLoad = string.Empty;
+        businessManager.OpenFile = string.Empty;
     }
 
 

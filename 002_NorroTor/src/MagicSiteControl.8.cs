@@ -33,7 +33,7 @@ public sealed partial class MagicSiteControl : UserControl
         // The load body runs through RetryRunner with typed handlers; the more specific exception
         // handlers are registered before the catch-all Exception handler, so moving the Exception
         // handler earlier could hide them.
-        return await RetryRunner<LoadSettings>.ogk(projectSettings, delegate (LoadSettings settings)
+        return await RetryRunner<LoadSettings>.Create(projectSettings, delegate (LoadSettings settings)
         {
             this.businessManager.LoadProject(settings);
             ObsoleteProjectStateProvider.OnProjectReady();
@@ -188,7 +188,7 @@ public sealed partial class MagicSiteControl : UserControl
         ObsoleteProjectStateProvider.Init();
         if (!this.IsEditing())
         {
-            this.GetProjectStore().eoz(ControlLocalizer.Translate(StringResolver.GetString(1998628592)));
+            this.GetProjectStore().ShowBusyMessage(ControlLocalizer.Translate(StringResolver.GetString(1998628592)));
         }
         // Metadata errors are swallowed; a null result is handled like a project that is not open.
         ProjectMetadata metadata = await Task<ProjectMetadata>.Factory.StartNew(() =>
@@ -207,7 +207,7 @@ public sealed partial class MagicSiteControl : UserControl
             this.ApplyBrowserState(false);
             if (!this.IsEditing())
             {
-                this.GetProjectStore().eoz(ControlLocalizer.Translate(StringResolver.GetString(1998628592)));
+                this.GetProjectStore().ShowBusyMessage(ControlLocalizer.Translate(StringResolver.GetString(1998628592)));
             }
         }
         bool loaded = await this.LoadProjectAsync(new LoadSettings
@@ -249,7 +249,7 @@ public sealed partial class MagicSiteControl : UserControl
         {
             ImageHelpers.InvokeSafely(this.GetProjectStore(), delegate
             {
-                this.GetProjectStore().eoj(false).Wait();
+                this.GetProjectStore().SaveProjectAsync(false).Wait();
             });
         }
         // The title is read before closing, because afterwards the current project may no longer
@@ -266,7 +266,7 @@ public sealed partial class MagicSiteControl : UserControl
         });
         ImageHelpers.InvokeSafely(this, delegate()
         {
-            this.gla(projectTitle);
+            this.RefreshProjects(projectTitle);
         });
     }
 

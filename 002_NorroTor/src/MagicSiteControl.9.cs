@@ -665,7 +665,7 @@ public sealed partial class MagicSiteControl : UserControl
                             // painting. It also means other UI events can run during the purchase.
                             while (!task.Wait(10))
                             {
-                                Application.DoEvents();
+                                System.Windows.Forms.Application.DoEvents();
                             }
                         }
                         catch (AggregateException ex)

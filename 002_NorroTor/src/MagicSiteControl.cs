@@ -374,7 +374,7 @@ public sealed partial class MagicSiteControl : UserControl
         // DoEvents keeps the queue moving.
         while (!wh.Wait(100))
         {
-            Application.DoEvents();
+            System.Windows.Forms.Application.DoEvents();
         }
     }
 
@@ -387,7 +387,7 @@ public sealed partial class MagicSiteControl : UserControl
         // finished.
         while (!uo.Wait(100))
         {
-            Application.DoEvents();
+            System.Windows.Forms.Application.DoEvents();
         }
 
         templateCategories = new System.Collections.Generic.List<MagicSiteWebAdapter.TemplateCategory>();
@@ -414,7 +414,7 @@ public sealed partial class MagicSiteControl : UserControl
     {
         try
         {
-            PluginAppsLibrary.InstallDefaultApps(Path.Combine(Application.StartupPath, "9e8c16b09193ba1ef85b87ee7f8934ecd6d569163a6c03ec063102b3643ba1d5f60bb270c1eeea6ef1bc8f63977a81c400"), Path.Combine(BLManager.AppData, "9e8c16b09193ba1ef85b87ee7f8934ecd6d569163a6c03ec063102b3643ba1d5f60bb270c1eeea6ef1bc8f63977a81c400"));
+            PluginAppsLibrary.InstallDefaultApps(Path.Combine(NorroTor.Core.Helpers.Application.StartupPath, "9e8c16b09193ba1ef85b87ee7f8934ecd6d569163a6c03ec063102b3643ba1d5f60bb270c1eeea6ef1bc8f63977a81c400"), Path.Combine(BLManager.AppData, "9e8c16b09193ba1ef85b87ee7f8934ecd6d569163a6c03ec063102b3643ba1d5f60bb270c1eeea6ef1bc8f63977a81c400"));
         }
         catch (Exception ex)
         {

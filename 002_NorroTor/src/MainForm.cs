@@ -1407,7 +1407,7 @@ public sealed class MainForm : Form
 				ImageHelpers.InvokeSafely(MainForm.paneManager.HostControl(), delegate ()
 				{
 					Task<bool> task;
-					bool flag3 = MainForm.paneManager.CurrentPane() == PaneEnum.Home;
+					bool flag3 = MainForm.paneManager.CurrentPane() == PaneEnum.Default;
 					if (flag3)
 					{
 						task = this.RunGuardedAsync(() => this.SwitchToHomeAsync(), () => this.ShowStartPageAsync());
@@ -1542,7 +1542,7 @@ public sealed class MainForm : Form
 			this.blManager.WBE.StartThreads();
 			this.blManager.WBE.WaitThreads(-1);
 			this.blManager.Projects.Save(createBackup);
-		}, false).OnError<Exception>((Exception exception, object state) => this.HandleSaveError(exception)).RunAsync();
+		}, false).Handle<Exception>((Exception exception, object state) => this.HandleSaveError(exception)).RunAsync();
 		// The UI thread is kept responsive by pumping messages every 100 ms while the save runs.
 		// The method therefore completes synchronously on the caller's thread and returns an
 		// already finished task.
@@ -2015,7 +2015,7 @@ public sealed class MainForm : Form
 															}
 														}
 														this.blManager.Projects.Save(false);
-													}, false).OnError<Exception>((Exception exception, object state) => this.HandleSaveError(exception)).RunAsync().Wait();
+													}, false).Handle<Exception>((Exception exception, object state) => this.HandleSaveError(exception)).RunAsync().Wait();
 												});
 											}
 										}

@@ -337,22 +337,22 @@ public sealed partial class MenuStyleEditor : MenuObjectView
             switch (objectType)
             {
                 case ObjectMenuCustomization.MenuBox:
-                    this.log.DropDownIndex = 0;
+                    this.menuLayoutEditor.DropDownIndex = 0;
                     break;
                 case ObjectMenuCustomization.NormalButton:
-                    this.log.DropDownIndex = 1;
+                    this.menuLayoutEditor.DropDownIndex = 1;
                     break;
                 case ObjectMenuCustomization.HoverButton:
-                    this.log.DropDownIndex = 2;
+                    this.menuLayoutEditor.DropDownIndex = 2;
                     break;
                 case ObjectMenuCustomization.CurrentButton:
-                    this.log.DropDownIndex = 3;
+                    this.menuLayoutEditor.DropDownIndex = 3;
                     break;
                 case ObjectMenuCustomization.SeparatorButton:
-                    this.log.DropDownIndex = 4;
+                    this.menuLayoutEditor.DropDownIndex = 4;
                     break;
                 case ObjectMenuCustomization.MenuIcon:
-                    this.log.DropDownIndex = 5;
+                    this.menuLayoutEditor.DropDownIndex = 5;
                     break;
             }
         }

@@ -10,7 +10,6 @@ using NorroTor.BL.Project.Objects;
 using NorroTor.BL.Project.Objects.Menu;
 using NorroTor.BL.Project.Objects.Menu.ButtonEffects;
 using NorroTor.BL.Project.Objects.Preview;
-using NorroTor.Core.Entity.Settings;
 using NorroTor.Core.Helpers;
 using Direction = NorroTor.BL.Project.Helpers.Direction;
 

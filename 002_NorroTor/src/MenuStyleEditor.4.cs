@@ -12,12 +12,12 @@ public sealed partial class MenuStyleEditor : MenuObjectView
     private void UpdateLogPanels()
     {
         // At most one panel is visible for a given index; an index outside 0–5 hides them all.
-        hoverPanel.Visible = log.DropDownIndex == 0;
-        currentPanel.Visible = log.DropDownIndex == 1;
-        defaultPanel.Visible = log.DropDownIndex == 2;
-        hoverButtonPanel.Visible = log.DropDownIndex == 3;
-        logPanel4.Visible = log.DropDownIndex == 4;
-        hamburgerTogglePanel.Visible = log.DropDownIndex == 5;
+        hoverPanel.Visible = menuLayoutEditor.DropDownIndex == 0;
+        currentPanel.Visible = menuLayoutEditor.DropDownIndex == 1;
+        defaultPanel.Visible = menuLayoutEditor.DropDownIndex == 2;
+        hoverButtonPanel.Visible = menuLayoutEditor.DropDownIndex == 3;
+        logPanel4.Visible = menuLayoutEditor.DropDownIndex == 4;
+        hamburgerTogglePanel.Visible = menuLayoutEditor.DropDownIndex == 5;
     }
     private void UpdateKeyPanels()
     {
@@ -43,8 +43,8 @@ public sealed partial class MenuStyleEditor : MenuObjectView
         {
             // Both lines test the same flag, so the picture box and its host panel always come
             // from the same pair.
-            System.Windows.Forms.PictureBox pictureBox = Page.mainMenuChanged.upb ? Page.logoPictureBox : Page.previewPictureBox;
-            System.Windows.Forms.Panel hostPanel = Page.mainMenuChanged.upb ? Page.mainMenuPanel : Page.layoutHostPanel;
+            System.Windows.Forms.PictureBox pictureBox = Page.mainMenuChanged.Checked ? Page.logoPictureBox : Page.previewPictureBox;
+            System.Windows.Forms.Panel hostPanel = Page.mainMenuChanged.Checked ? Page.mainMenuPanel : Page.layoutHostPanel;
             // Height is the image height plus 30 plus the bottom margin, never below 120. An 80 px
             // image with a 3 px margin gives 113, so 120 is used; a 200 px image gives 233.
             hostPanel.Height = Math.Max(Image.Height + 30 + hostPanel.Margin.Bottom, 120);

@@ -140,7 +140,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
         buttonsBehaviorField.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998660707)));
         buttonsBehaviorField.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998660735)) + StringResolver.GetString(1998628931) + ControlLocalizer.Translate(StringResolver.GetString(1998660632)) + StringResolver.GetString(1998640563));
         buttonsBehaviorField.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998660664)));
-        buttonsStyleField.PictureKey = Application.StartupPath + StringResolver.GetString(1998660827);
+        buttonsStyleField.PictureKey = NorroTor.Core.Helpers.Application.StartupPath + StringResolver.GetString(1998660827);
         gridButtonsStyleField.PictureKey = buttonsStyleField.PictureKey;
         showThumbsInShowBoxCheck.Text = ControlLocalizer.Translate(StringResolver.GetString(1998660849));
         // Thumbs
@@ -153,7 +153,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
         var files = new string[] { };
         try
         {
-            files = Directory.GetFiles(Application.StartupPath + StringResolver.GetString(1998660751), StringResolver.GetString(1998660778), SearchOption.TopDirectoryOnly);
+            files = Directory.GetFiles(NorroTor.Core.Helpers.Application.StartupPath + StringResolver.GetString(1998660751), StringResolver.GetString(1998660778), SearchOption.TopDirectoryOnly);
         }
         catch { }
         if (files != null && files.Length > 0)
@@ -606,7 +606,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
     {
         return item.Effect.Type != Animation.None;
     }
-    public bool HasImageEditor(ObjectGalleryItem item)
+    public bool IsMarked(ObjectGalleryItem item)
     {
         return item.ImageEditor.IsEnabled;
     }
@@ -695,7 +695,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
     /// <summary>
     /// Releases each removed item's sources. Null entries are skipped.
     /// </summary>
-    public bool RemoveItems(GalleryControl sender, List<ObjectGalleryItem> items)
+    public bool TryReorder(GalleryControl sender, List<ObjectGalleryItem> items)
     {
         if (!Equals(sender, galleryControl))
             return false;
@@ -971,9 +971,9 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
     /// <summary>
     /// Keys are passed to the gallery browser only while the gallery tab is showing.
     /// </summary>
-    public override void OnKeystrokesForwardedFromForm(KeyEventArgs e)
+    public override void HandleKeyDown(KeyEventArgs e)
     {
-        base.OnKeystrokesForwardedFromForm(e);
+        base.HandleKeyDown(e);
         if (galleryTabButton.Checked)
             onBrowserKeyDown?.Invoke(e);
     }
@@ -1777,7 +1777,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
         thumbsListView.TabIndex = 1;
         thumbsListView.TileSize = new Size(124, 124);
         thumbsListView.UseCompatibleStateImageBehavior = false;
-        thumbsListView.View = View.Tile;
+        thumbsListView.View = System.Windows.Forms.View.Tile;
         thumbsListView.SelectedIndexChanged += (sender, e) =>
         {
             if (thumbsListView.SelectedItems.Count == 0)

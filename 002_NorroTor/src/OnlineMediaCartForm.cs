@@ -322,7 +322,7 @@ public sealed class OnlineMediaCartForm : Form
                     // blocking purchase call.
                     while (!task.Wait(10))
                     {
-                        Application.DoEvents();
+                        System.Windows.Forms.Application.DoEvents();
                     }
                 }
                 catch (AggregateException ex)
@@ -389,7 +389,7 @@ public sealed class OnlineMediaCartForm : Form
                     // repainting on the UI thread.
                     while (!newDownloadResultsTask.Wait(10))
                     {
-                        Application.DoEvents();
+                        System.Windows.Forms.Application.DoEvents();
                     }
                 }
                 catch (AggregateException ex)
@@ -424,7 +424,7 @@ public sealed class OnlineMediaCartForm : Form
                 {
                     while (!newDownloadResultsTask.Wait(10))
                     {
-                        Application.DoEvents();
+                        System.Windows.Forms.Application.DoEvents();
                     }
                 }
                 catch (AggregateException ex)
@@ -499,7 +499,7 @@ public sealed class OnlineMediaCartForm : Form
             {
                 while (!task.Wait(10))
                 {
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
                 }
             }
             catch (AggregateException ex)

@@ -10,6 +10,7 @@ using NorroTor.BL.Project.Helpers;
 using NorroTor.Browser;
 using NorroTor.Core.Helpers;
 using NorroTor.UI;
+using Helper = NorroTor.BL.Project.Helpers.Helper;
 
 public sealed class PageCache : ObjectButtonList
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorroTor.BL.Core;
 using NorroTor.BL.Core.Providers;
-using NorroTor.BL.Project.SiteElements.InfoPage;
+using static NorroTor.BL.Project.SiteElements.InfoPage;
 using NorroTor.BL.Project.SiteElements;
 using NorroTor.BL.Project.Settings;
 using NorroTor.BL.Project.Interfaces;

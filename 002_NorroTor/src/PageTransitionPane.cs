@@ -360,7 +360,7 @@ public sealed class PageTransitionPane : SelectedPageProvider
         // cmbTransition
         // 
         this.cmbTransition.BackColor = Color.FromArgb(252, 252, 252);
-        this.cmbTransition.BorderStyle = BorderStyle.FixedSingle;
+        this.cmbTransition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.cmbTransition.Dock = DockStyle.Fill;
         this.cmbTransition.Font = new Font(StringResolver.GetString(1998642436), 9.75f);
         this.cmbTransition.HeaderStyle = ColumnHeaderStyle.None;

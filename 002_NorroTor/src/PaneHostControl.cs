@@ -7,11 +7,12 @@ using NorroTor.BL.Project.Interfaces;
 using NorroTor.BL.States;
 using NorroTor.Core.Helpers;
 using NorroTor.UI;
+using static PaneManager;
 
 /// <summary>
 /// Base control for the panes hosted in the main editor window.
 /// </summary>
-public class PaneHostControl : UserControl, IPageEditorState, IStateful<IPageEditorState>, IDisposable
+public partial class PaneHostControl : UserControl, IPageEditorState, IStateful<IPageEditorState>, IDisposable
 {
   #region Events
 
@@ -263,7 +264,7 @@ public class PaneHostControl : UserControl, IPageEditorState, IStateful<IPageEdi
   {
   }
 
-  public virtual async Task<bool> CloseAsync()
+  public virtual async Task<bool> CanLeaveAsync()
   {
     // IsValid runs on the UI thread via ValidateOnUi, while the awaiting caller is not blocked.
     return await Task<bool>.Factory.StartNew(ValidateOnUi);
@@ -373,7 +374,7 @@ public class PaneHostControl : UserControl, IPageEditorState, IStateful<IPageEdi
   {
   }
 
-  public virtual async Task DeactivateAsync()
+  public virtual async Task LoadAsync()
   {
     await Task.Factory.StartNew(() =>
     {

@@ -27,6 +27,6 @@ internal sealed class PaneState : State<IPageEditorState>
     /// </summary>
     public override IPageEditorState CreateObject()
     {
-        return MainForm.GetViewState().CreateObject(GetPane());
+        return MainForm.GetViewState().OpenPane(GetPane());
     }
 }

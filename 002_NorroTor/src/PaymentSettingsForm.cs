@@ -643,7 +643,7 @@ public sealed class PaymentSettingsForm : Form
 				this.autoShipmentCheck.Checked = ((StancerPayment)this.editedPayment).AutoShipment;
 				break;
 			case PaymentType.Custom:
-				this.customCodePanel.GetController().oky(this.editedPayment.GetHTML(false, string.Empty));
+				this.customCodePanel.GetController().SetText(this.editedPayment.GetHTML(false, string.Empty));
 				break;
 		}
 		// A postponed payment has no provider. The provider is set to PayPal only so the hidden
@@ -936,7 +936,7 @@ public sealed class PaymentSettingsForm : Form
 				case PaymentType.Custom:
 					this.editedPayment = new CustomPayment
 					{
-						HTMLCode = this.customCodePanel.GetController().ola()
+						HTMLCode = this.customCodePanel.GetController().GetText()
 					};
 					break;
 			}

@@ -44,7 +44,7 @@ public sealed class PluginAppListView
         catalogListView.SelectedIndexChanged += catalogListView_SelectedIndexChanged;
 
         catalogImageList.ImageSize = GetIconSize(false, true);
-        catalogListView.View = View.LargeIcon;
+        catalogListView.View = System.Windows.Forms.View.LargeIcon;
 
         this.search = search;
 
@@ -111,7 +111,7 @@ public sealed class PluginAppListView
 
         if (resetLargeIcons)
         {
-            catalogListView.View = View.LargeIcon;
+            catalogListView.View = System.Windows.Forms.View.LargeIcon;
             catalogImageList.ImageSize = GetIconSize(false, true);
         }
 
@@ -432,7 +432,7 @@ public sealed class PluginAppListView
 
     private void catalogListView_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
     {
-        if (catalogListView.View != View.Details || !(e.Item.Tag is AppDescriptor) || papLibrary == null)
+        if (catalogListView.View != System.Windows.Forms.View.Details || !(e.Item.Tag is AppDescriptor) || papLibrary == null)
         {
             return;
         }
@@ -603,7 +603,7 @@ public sealed class PluginAppListView
 
     private void catalogListView_DrawItem(object sender, DrawListViewItemEventArgs e)
     {
-        if (catalogListView.View != View.LargeIcon || !(e.Item.Tag is AppDescriptor) || papLibrary == null)
+        if (catalogListView.View != System.Windows.Forms.View.LargeIcon || !(e.Item.Tag is AppDescriptor) || papLibrary == null)
         {
             return;
         }

@@ -17,6 +17,7 @@ using NorroTor.BL.States;
 using NorroTor.Browser;
 using NorroTor.Core.Helpers;
 using NorroTor.UI;
+using Helper = NorroTor.BL.Project.Helpers.Helper;
 
 public sealed class PortfolioPane :
     ObjectPortfolioProvider
@@ -945,7 +946,7 @@ public sealed class PortfolioPane :
             e.Cancel = true;
     }
 
-    public override void __n4bebe86d478a6ca7caeb6ec6(KeyEventArgs e)
+    public override void HandleKeyDown(KeyEventArgs e)
     {
         if (!treeCards.Focused)
             return;
@@ -1002,7 +1003,7 @@ public sealed class PortfolioPane :
             }
         }
 
-        base.__n4bebe86d478a6ca7caeb6ec6(e);
+        base.HandleKeyDown(e);
 
         return;
     }

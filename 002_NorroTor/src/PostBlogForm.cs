@@ -21,6 +21,7 @@ using NorroTor.BL.Project.SiteElements;
 using NorroTor.Core.Helpers;
 using NorroTor.Core.Helpers.AI.Contexts;
 using NorroTor.Core.Helpers.AI.Request;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed class PostBlogForm : Form, IGridItemOperations<EditableImage>, IAiRequestProvider
 {
@@ -480,7 +481,7 @@ public sealed class PostBlogForm : Form, IGridItemOperations<EditableImage>, IAi
         this._notifyImageEditorChangedDelegate = notifyImageEditorChangedDelegate;
     }
 
-    public bool CanRotate(GalleryControl imageEditor) => false;
+    public bool CanAdd(GalleryControl imageEditor) => false;
     public bool CanEditSection(GalleryControl imageEditor) => false;
     public bool CanRemove(GalleryControl imageEditor) => true;
     public bool CanReorder(GalleryControl imageEditor) => false;
@@ -536,7 +537,7 @@ public sealed class PostBlogForm : Form, IGridItemOperations<EditableImage>, IAi
         return false;
     }
 
-    public bool IsEnabled(EditableImage image)
+    public bool IsMarked(EditableImage image)
     {
         return image.Properties.IsEnabled;
     }
@@ -612,7 +613,7 @@ public sealed class PostBlogForm : Form, IGridItemOperations<EditableImage>, IAi
         return images;
     }
 
-    public bool RemoveItems(GalleryControl imageEditor, List<EditableImage> images)
+    public bool TryReorder(GalleryControl imageEditor, List<EditableImage> images)
     {
         if (!object.Equals(imageEditor, this._imageContainer))
         {
@@ -1672,7 +1673,7 @@ public sealed class PostBlogForm : Form, IGridItemOperations<EditableImage>, IAi
         this._entriesList.TabIndex = 0;
         this._entriesList.TileSize = new Size(168, 15);
         this._entriesList.UseCompatibleStateImageBehavior = false;
-        this._entriesList.View = View.Details;
+        this._entriesList.View = System.Windows.Forms.View.Details;
         this._entriesList.SelectedIndexChanged += new EventHandler(this.OnEntriesSelectionChanged);
         // 
         // _entriesColumn

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using Path = System.IO.Path;
 using System.Windows.Forms;
 using NorroTor.BL.Core;
 using NorroTor.BL.Core.FileCreation.Sources;
@@ -205,7 +206,7 @@ public sealed partial class PostEditorForm : Form, IGridItemOperations<EditableI
         _onSigOnSizeModified = b;
     }
 
-    public bool CanAddItems(GalleryControl a)
+    public bool CanAdd(GalleryControl a)
     {
         return false;
     }
@@ -292,7 +293,7 @@ public sealed partial class PostEditorForm : Form, IGridItemOperations<EditableI
         return false;
     }
 
-    public bool IsEnabled(EditableImage a)
+    public bool IsMarked(EditableImage a)
     {
         return a.Properties.IsEnabled;
     }
@@ -330,7 +331,7 @@ public sealed partial class PostEditorForm : Form, IGridItemOperations<EditableI
         return new List<EditableImage>();
     }
 
-    public bool CanDropItems(GalleryControl a, List<EditableImage> b)
+    public bool TryReorder(GalleryControl a, List<EditableImage> b)
     {
         return false;
     }

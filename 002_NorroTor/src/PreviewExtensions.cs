@@ -28,6 +28,7 @@ using Color = System.Drawing.Color;
 using Font = NorroTor.Core.Helpers.Fonts.Font;
 using FontStyle = NorroTor.Core.Helpers.Fonts.FontStyle;
 using Region = System.Drawing.Region;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 internal static class PreviewExtensions
 {

@@ -13,6 +13,7 @@ using NorroTor.BL.Project.Helpers;
 using NorroTor.BL.Project.Settings.ShoppingCart;
 using NorroTor.BL.Project.Settings.ShoppingCart.Items;
 using NorroTor.Core.Helpers;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMedia>, IAiRequestProvider
 {
@@ -121,7 +122,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         changeHandler = handler;
     }
 
-    public bool CanSort(GalleryControl gallery)
+    public bool CanAdd(GalleryControl gallery)
     {
         return false;
     }
@@ -208,7 +209,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         return false;
     }
 
-    public bool HasImageEdits(VisualMedia media)
+    public bool IsMarked(VisualMedia media)
     {
         EditableImage image;
         return media.TryGetImage(out image) && image.Properties.IsEnabled;
@@ -324,7 +325,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         return result;
     }
 
-    public bool RemoveItems(GalleryControl gallery, List<VisualMedia> items)
+    public bool TryReorder(GalleryControl gallery, List<VisualMedia> items)
     {
         if (!object.Equals(gallery, imageSelector))
         {

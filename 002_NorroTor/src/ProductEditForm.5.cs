@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorroTor.BL.Project.Common;
+using NorroTor.UI;
 
 public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMedia>, IAiRequestProvider
 {
@@ -866,7 +867,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         this.pendingField.Text = StringResolver.GetString(1999428628);
         this.pendingField.AddClickListener(new EventHandler(this.UpdateAvailabilityIcon));
         this.availabilityIcon.BackColor = SystemColors.Control;
-        this.availabilityIcon.BorderStyle = BorderStyle.FixedSingle;
+        this.availabilityIcon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.availabilityIcon.Font = new Font(StringResolver.GetString(1998642436), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.availabilityIcon.Image = ImageResources.GetBitmap003();
         this.availabilityIcon.ImageAlign = ContentAlignment.MiddleLeft;

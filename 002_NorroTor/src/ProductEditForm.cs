@@ -14,6 +14,7 @@ using NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods;
 using NorroTor.BL.Projects.Common.Sources;
 using NorroTor.Core.Helpers;
 using TabItem = DevComponents.DotNetBar.TabItem;
+using NorroTor.UI;
 
 public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMedia>, IAiRequestProvider
 {

@@ -11,7 +11,6 @@ using NorroTor.BL.Project.Helpers;
 using NorroTor.BL.Project.Objects;
 using NorroTor.BL.Project.Settings.ShoppingCart;
 using NorroTor.UI;
-using NorroTor.UI.CustomControls;
 using NorroTor.BL.Project.Settings.ShoppingCart.Items;
 using NorroTor.BL.Core.FileCreation.Sources;
 

@@ -29,7 +29,7 @@ public sealed class ProfileDialog : Form
     {
         InitializeComponent();
         ControlLocalizer.LocalizeControls(Controls, StringResolver.GetString(1999350119));
-        Text = Application.ProductName;
+        Text = NorroTor.Core.Helpers.Application.ProductName;
         errorProvider.Icon = ImageResources.GetIcon054();
         // The info tab shows the notes on Load, so SetNotes must be called before the dialog is
         // shown.

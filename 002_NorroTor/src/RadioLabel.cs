@@ -247,4 +247,8 @@ public sealed class RadioLabel : Label, IVisualElement
     {
         Enabled = value;
     }
+
+    Padding IVisualElement.GetMargin() => Margin;
+
+    void IVisualElement.SetMargin(Padding value) => Margin = value;
 }

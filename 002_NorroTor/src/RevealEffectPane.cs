@@ -822,7 +822,7 @@ public sealed class RevealEffectPane : PaneHostControl
         // 
         this.lvScrollAnimation.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         this.lvScrollAnimation.BackColor = Color.FromArgb(252, 252, 252);
-        this.lvScrollAnimation.BorderStyle = BorderStyle.FixedSingle;
+        this.lvScrollAnimation.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.lvScrollAnimation.Font = new Font(StringResolver.GetString(1998642436), 9.75F);
         this.lvScrollAnimation.HeaderStyle = ColumnHeaderStyle.None;
         this.lvScrollAnimation.HideSelection = false;
@@ -888,7 +888,7 @@ public sealed class RevealEffectPane : PaneHostControl
         // 
         this.lvAnimation.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         this.lvAnimation.BackColor = Color.FromArgb(252, 252, 252);
-        this.lvAnimation.BorderStyle = BorderStyle.FixedSingle;
+        this.lvAnimation.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.lvAnimation.Font = new Font(StringResolver.GetString(1998642436), 9.75F);
         this.lvAnimation.HeaderStyle = ColumnHeaderStyle.None;
         this.lvAnimation.HideSelection = false;

@@ -1534,7 +1534,7 @@ public sealed class RichTextEditor : UserControl, IVisualElement
             // The link is cloned, so changes made in a dialog that is then cancelled do not reach
             // the editor's link.
             form.SetCurrentLink(e.GetInfoLink().Clone() as InfoLink);
-            if (form.ShowDialog(MainForm.GetViewState().GetOwnerWindow()) == DialogResult.OK)
+            if (form.ShowDialog(MainForm.GetViewState().HostControl()) == DialogResult.OK)
             {
                 this.Editor.SetLink(form.GetCurrentLink());
             }

@@ -316,6 +316,10 @@ public sealed class RoundedButton : Button
 		return contentHeight;
 	}
 
+	public int GetPreferredHeight() => GetContentHeight();
+	public int GetHeightForAutoSize() => GetContentHeight();
+	public int jxm() => GetContentHeight();
+
 	private void UpdateLayout()
 	{
 		// Layout is skipped until the control has a parent and a name. Before then, setters leave

@@ -6,6 +6,7 @@ using NorroTor.BL.Project.Helpers;
 using NorroTor.BL.Project.Common;
 using NorroTor.BL.Project.Settings;
 using NorroTor.Core.Helpers;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed partial class SettingsForm : Form
 {

@@ -83,7 +83,7 @@ public sealed class SettingsPane : InfoProjectGeneralSettingsProvider
   public override bool IsValid()
   {
     // The selected breakpoint width is cleared only when the current pane is Default.
-    if (MainForm.GetViewState().GetCurrentPane() == PaneEnum.Default)
+    if (MainForm.GetViewState().CurrentPane() == PaneEnum.Default)
       PreviewForm.selectedBreakPointWidth = -1;
     return base.IsValid();
   }

@@ -36,7 +36,7 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		UpdateToolbarState();
 	}
 
-	protected override async Task<bool> ConfirmAsync(PaneManager.PaneNavigation request)
+	public override async Task<bool> ConfirmAsync(PaneManager.PaneNavigation request)
 	{
 		if(isRefreshing)
 			return false;

@@ -160,7 +160,7 @@ public sealed class SideBlockSettingsForm : Form
 
          case nameof(SideBlockType.Html):
             this.m_block.Type = SideBlockType.Html;
-            this.m_block.Code = this.ucCodePageRight.GetController().GetContent();
+            this.m_block.Code = this.ucCodePageRight.GetController().GetText();
             break;
 
          case nameof(SideBlockType.PageImage):
@@ -188,7 +188,7 @@ public sealed class SideBlockSettingsForm : Form
          // the same Code property, so only the selected type's content is kept.
          case nameof(SideBlockType.Combar):
             this.m_block.Type = SideBlockType.Combar;
-            this.m_block.Code = this.ucCodePageLeft.GetController().GetContent();
+            this.m_block.Code = this.ucCodePageLeft.GetController().GetText();
             break;
       }
 
@@ -973,8 +973,8 @@ public sealed class SideBlockSettingsForm : Form
              this.dlFacebookColors.DropDownIndex = 0;
              this.txtBlockName.RawText = this.m_block.Title;
              this.txtBlockName.Select();
-             this.ucCodePageLeft.GetController().SetContent(string.Empty);
-             this.ucCodePageRight.GetController().SetContent(string.Empty);
+             this.ucCodePageLeft.GetController().SetText(string.Empty);
+             this.ucCodePageRight.GetController().SetText(string.Empty);
              this.nudItemsNumber.NumericValue = 5;
              this.txtFacebookUrl.RawText = StringResolver.GetString(1999430914);
              this.nudFbHeight.NumericValue = 250;
@@ -1016,10 +1016,10 @@ public sealed class SideBlockSettingsForm : Form
                      this.rbCloudsTags.Checked = !this.m_block.ShowCloudsCategories;
                      break;
                  case SideBlockType.Html:
-                     this.ucCodePageRight.GetController().SetContent(this.m_block.Code);
+                     this.ucCodePageRight.GetController().SetText(this.m_block.Code);
                      break;
                  case SideBlockType.Combar:
-                     this.ucCodePageLeft.GetController().SetContent(this.m_block.Code);
+                     this.ucCodePageLeft.GetController().SetText(this.m_block.Code);
                      break;                  
              }
          });

@@ -384,7 +384,7 @@ public sealed class SiteTreeEditor : PaneHostControl {
    /// Quando viene premuto un tasto sulla tastiera.
    /// </summary>
    /// <param name="e">KeyEventArgs.</param>
-   public override void ProcessKeyDown(KeyEventArgs e) {
+   public override void HandleKeyDown(KeyEventArgs e) {
       if (atv1.SelectedNode == null)
          return;
       if (atv1.SelectedNode.IsEditing)
@@ -435,7 +435,7 @@ public sealed class SiteTreeEditor : PaneHostControl {
          if (buttonMoveDown.Enabled)
             buttonMoveDown_Click(this, EventArgs.Empty);
       }
-      base.ProcessKeyDown(e);
+      base.HandleKeyDown(e);
    }
 
    #endregion

@@ -14,6 +14,11 @@ using ImageMagick;
 public sealed class SitemapEditorPane : VideoSoundListPane
 {
 	private NorroTor.Browser.BrowserControl browserControl = null;
+	private ObjectVideoSound prk() => GetCurrentObject();
+	private NorroTor.BL.Core.BLManager far() => GetBusinessManager();
+	private SeparatorLabel fai => Caption;
+	private System.Windows.Forms.Label fag => StatusLabel;
+	private void faq(string value) => SetStatus(value);
 
 	#region "General"
 

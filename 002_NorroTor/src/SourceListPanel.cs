@@ -894,7 +894,7 @@ public sealed class SourceListPanel : UserControl, IVisualElement
         SuspendLayout();
         lvSources.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         lvSources.BackColor = Color.FromArgb(252, 252, 252);
-        lvSources.BorderStyle = BorderStyle.FixedSingle;
+        lvSources.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         lvSources.Columns.AddRange(new ColumnHeader[] { colPath, colLink, colAltTitle });
         lvSources.Font = new Font(StringResolver.GetString(1998642436), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         lvSources.FullRowSelect = true;
@@ -908,7 +908,7 @@ public sealed class SourceListPanel : UserControl, IVisualElement
         lvSources.Size = new Size(249, 248);
         lvSources.TabIndex = 1;
         lvSources.UseCompatibleStateImageBehavior = false;
-        lvSources.View = View.Details;
+        lvSources.View = System.Windows.Forms.View.Details;
         lvSources.SelectedIndexChanged += new EventHandler(lvSources_SelectedIndexChanged);
         lvSources.Resize += new EventHandler(lvSources_ResizeComplete);
         colPath.Text = string.Empty;

@@ -22,7 +22,7 @@ public sealed class StickyBarState : State<IPageEditorState>
     /// </summary>
     public override IPageEditorState CreateObject()
     {
-        return TemplateStickyBarPane.mkh((TemplateStickyBarPane)MainForm.GetViewState().akx(PaneEnum.TemplateStickyBar), this);
+        return TemplateStickyBarPane.FromState((TemplateStickyBarPane)MainForm.GetViewState().OpenPane(PaneEnum.TemplateStickyBar), this);
     }
 
     public BreakPoint GetBreakPoint()

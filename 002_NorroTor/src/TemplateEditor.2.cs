@@ -724,18 +724,18 @@ public sealed partial class TemplateEditor : UserControl
             if (preview && pluginSync.IsAutoSwitchEnabled() && selection.CanShowPreview)
             {
                 var selectedObj = selection.First()?.Object;
-                if (!Equals(selectedObj, pluginSync.GetSelectedObject()))
-                    pluginSync.SetSelectedObject(selectedObj);
+                if (!Equals(selectedObj, pluginSync.GetObject()))
+                    pluginSync.SetObject(selectedObj);
             }
             else
             {
-                pluginSync.SetSelectedObject(null);
+                pluginSync.SetObject(null);
             }
         }
         else
         {
-            if (pluginSync.GetSelectedObject() != null)
-                pluginSync.SetSelectedObject(null);
+            if (pluginSync.GetObject() != null)
+                pluginSync.SetObject(null);
         }
         UpdateToolbarState();
     }

@@ -18,16 +18,6 @@ using NorroTor.BL.Project.Pages;
 using NorroTor.BL.Project.Sections;
 using NorroTor.BL.Project.Templates;
 using NorroTor.BL.Project.Templates.Properties;
-using NorroTor.UI.Buttons;
-using NorroTor.UI.ControlExtenders.ObjectProperties;
-using NorroTor.UI.Controls;
-using NorroTor.UI.Dialogs;
-using NorroTor.UI.EventArgs;
-using NorroTor.UI.Lists;
-using NorroTor.UI.Menus;
-using NorroTor.UI.Objects;
-using NorroTor.UI.Objects.SlideShow;
-using NorroTor.UI.Panels;
 using Size = System.Drawing.Size;
 
 public sealed partial class TemplateEditor : UserControl

@@ -11,6 +11,7 @@ using NorroTor.BL.Project.Templates;
 using NorroTor.BL.Project.Templates.Properties;
 using NorroTor.BL.States;
 using NorroTor.UI;
+using static PaneManager;
 
 public sealed class TemplateGraphicsPane : TemplateObjectsFacadeHost
 {
@@ -138,9 +139,9 @@ public sealed class TemplateGraphicsPane : TemplateObjectsFacadeHost
         base.ApplyChanges(toggleType);
     }
 
-    public override async Task LoadPane()
+    public override async Task LoadAsync()
     {
-        await base.LoadPane();
+        await base.LoadAsync();
 
         stateApplied = false;
         // Runs MovePrevious through ImageHelpers.InvokeSafely with this pane as the control,
@@ -272,7 +273,7 @@ public sealed class TemplateGraphicsPane : TemplateObjectsFacadeHost
         }
     }
 
-    public override void ProcessKeyDown(KeyEventArgs e)
+    public override void HandleKeyDown(KeyEventArgs e)
     {
         pPreview.OnEditorKeyDown(null, e);
     }

@@ -238,7 +238,7 @@ public sealed class TemplateInstaller
 				{
 					while (!task.Wait(10))
 					{
-						Application.DoEvents();
+						System.Windows.Forms.Application.DoEvents();
 					}
 				}
 				catch (AggregateException ex)
@@ -297,7 +297,7 @@ public sealed class TemplateInstaller
 				{
 					while (!task.Wait(10))
 					{
-						Application.DoEvents();
+						System.Windows.Forms.Application.DoEvents();
 					}
 				}
 				catch (AggregateException ex)

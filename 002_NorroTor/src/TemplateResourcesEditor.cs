@@ -37,7 +37,7 @@ public sealed partial class TemplateResourcesEditor : HtmlCodeObjectModel {
     	base.MovePrevious();
 
     	errorProvider.Clear();
-    	htmlEditor.GetController().oky(GetValue().UserHTML);
+    	htmlEditor.GetController().SetText(GetValue().UserHTML);
     	widthField.NumericValue = (decimal)GetValue().FrameWidth;
     	heightField.NumericValue = (decimal)GetValue().FrameHeight;
     	scrollBarsCheck.Checked = GetValue().ShowScrollBars;
@@ -47,7 +47,7 @@ public sealed partial class TemplateResourcesEditor : HtmlCodeObjectModel {
     	// height click listener.
     	heightField.Enabled = !GetValue().AutoHeight;
     	scrollBarsCheck.Enabled = !GetValue().AutoHeight;
-    	cssEditor.GetController().oky(GetValue().UserCSS);
+    	cssEditor.GetController().SetText(GetValue().UserCSS);
     	filesListView.Items.Clear();
     	// Files with an empty path are skipped, so they get no row and drop out of the list shown
     	// here.

@@ -219,9 +219,9 @@ public sealed class TemplateResponsiveSettingsPane : PaneHostControl
 		return base.ApplyChangesAsync(navigation);
 	}
 
-	public override async Task __nb0838dd9a326eb891eafd999()
+	public override async Task LoadAsync()
 	{
-		await base.__nb0838dd9a326eb891eafd999();
+		await base.LoadAsync();
 		// A transaction is opened only when none is pending, so earlier edits are kept.
 		if (transaction == null)
 		{

@@ -357,7 +357,7 @@ public sealed class TemplateStickyBarPane : TemplateFacadeProvider
 		}
 	}
 
-	public override void OnPaneKeyDown(KeyEventArgs e)
+	public override void HandleKeyDown(KeyEventArgs e)
 	{
 		this.templateCodePanel.OnEditorKeyDown(null, e);
 	}

@@ -14,6 +14,7 @@ using NorroTor.Core.DataTypes;
 using NorroTor.Core.Helpers;
 using NorroTor.Core.Helpers.Fonts;
 using ImageMagick;
+using Helper = NorroTor.Core.Helpers.Helper;
 
 public sealed class TemplateStylesPane3 : TemplateStylesFacadeLoader
 {

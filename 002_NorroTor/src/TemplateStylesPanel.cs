@@ -281,9 +281,9 @@ public sealed class TemplateStylesPanel : PaneHostControl
 		return base.ApplyChangesAsync(navigation);
 	}
 
-	public override async System.Threading.Tasks.Task LoadSectionsAsync()
+	public override async System.Threading.Tasks.Task LoadAsync()
 	{
-		await base.LoadSectionsAsync();
+		await base.LoadAsync();
 		// Creates the transaction only once. A second load keeps the edits already made inside the
 		// open transaction.
 		if (this.transaction == null)

@@ -311,7 +311,7 @@ internal sealed class ThumbnailGallery<T> : IControlLayout
             if (c != null)
                 list.Add(c);
         }
-        return _handler.SetItems(gallery, list);
+        return _handler.TryReorder(gallery, list);
     }
 
     public List<ToolStripItem> GetToolStripItems(GalleryControl gallery)
@@ -328,7 +328,7 @@ internal sealed class ThumbnailGallery<T> : IControlLayout
     {
         var items = new List<ToolStripItem>();
 
-        var ex = _handler.CanEditTransition(gallery);
+        var ex = _handler.CanAdd(gallery);
         var ch = _handler.CanRemove(gallery);
         // The dialog mode is stored because ButtonImage_Click opens InputDialog2 with it later;
         // None also means the image button is not created.

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NorroTor.BL.Core;
 using NorroTor.BL.Project;
+using Helpers = NorroTor.BL.Project.Helpers;
 
 public sealed class TipPopup : Form
 {

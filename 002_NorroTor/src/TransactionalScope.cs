@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using NorroTor.BL.Core.Helpers.Transactions;
 using NorroTor.Core.Interfaces;
+using static PaneManager;
 
 /// <summary>
 /// Editing pane that works on a transactional copy of one entity, taken either from a fixed

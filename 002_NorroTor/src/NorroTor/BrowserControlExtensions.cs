@@ -3,8 +3,6 @@ using NorroTor.Browser.Helpers;
 using NorroTor.Browser.Interfaces;
 using NorroTor.BL.Core.Helpers;
 
-namespace NorroTor
-{
     static class BrowserControlExtensions
     {
         /// <summary>
@@ -17,4 +15,3 @@ namespace NorroTor
             b.InitializeBrowser(new CustomCommandIconHandler(b), new JsDialogHandler(), inner, debug, forceHttps, id, WebServer.SiteUrl(string.Empty));
         }
     }
-}

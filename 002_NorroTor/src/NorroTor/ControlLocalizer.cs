@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace NorroTor
-{
     /// <summary>
     /// Localization Helper
     /// 
@@ -195,4 +193,3 @@ namespace NorroTor
         }
 
     }
-}

@@ -81,14 +81,14 @@ namespace NorroTor.Controls.Grids
         public class RowClipboardData
         {
             private int[] columnsWidth;
-            private List<dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<InfoObject>.ClipboardPair> objects;
+            private List<ClipboardSerializer<InfoObject>.ClipboardPair> objects;
 
             public RowClipboardData()
             {
                 // Starts with an empty width array and object list rather than null, so a paste
                 // can read both without null checks.
                 this.ColumnsWidth = new int[0];
-                this.Objects = new List<dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<InfoObject>.ClipboardPair>();
+                this.Objects = new List<ClipboardSerializer<InfoObject>.ClipboardPair>();
             }
 
             public int[] ColumnsWidth
@@ -103,7 +103,7 @@ namespace NorroTor.Controls.Grids
                 }
             }
 
-            public List<dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<InfoObject>.ClipboardPair> Objects
+            public List<ClipboardSerializer<InfoObject>.ClipboardPair> Objects
             {
                 get
                 {
@@ -121,14 +121,14 @@ namespace NorroTor.Controls.Grids
         /// </summary>
         public class SectionClipboardData
         {
-            private dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<PageSection>.ClipboardPair section;
-            private dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<SectionFormat>.ClipboardPair sectionFormat;
+            private ClipboardSerializer<PageSection>.ClipboardPair section;
+            private ClipboardSerializer<SectionFormat>.ClipboardPair sectionFormat;
 
             public SectionClipboardData()
             {
             }
 
-            public dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<PageSection>.ClipboardPair Section
+            public ClipboardSerializer<PageSection>.ClipboardPair Section
             {
                 get
                 {
@@ -140,7 +140,7 @@ namespace NorroTor.Controls.Grids
                 }
             }
 
-            public dje_z33BFTHESEXMJA3R726SAU4EX9PFUL74AD6G4RH6G_ejd<SectionFormat>.ClipboardPair SectionFormat
+            public ClipboardSerializer<SectionFormat>.ClipboardPair SectionFormat
             {
                 get
                 {

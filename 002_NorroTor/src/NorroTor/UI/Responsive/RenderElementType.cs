@@ -1,5 +1,4 @@
 using System;
-using WXCommon;
 using System.Web;
 
 namespace NorroTor.UI.Responsive

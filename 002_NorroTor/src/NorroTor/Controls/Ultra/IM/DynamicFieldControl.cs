@@ -1,5 +1,3 @@
-namespace NorroTor.Controls.Ultra.IM
-{
     using NorroTor.BL.Core.Providers;
     using NorroTor.BL.Core.Settings;
     using NorroTor.BL.Project.Common;
@@ -1056,14 +1054,14 @@ namespace NorroTor.Controls.Ultra.IM
         {
             get
             {
-                return this.pay;
+                return this.horizontalPairAlignment;
             }
             set
             {
                 if (editorKind == EditorKind.Position && this.alignmentGroup == AlignmentGroup.Horizontal && !this.centered)
                 {
-                    bool flag = this.pay != value;
-                    this.pay = value;
+                    bool flag = this.horizontalPairAlignment != value;
+                    this.horizontalPairAlignment = value;
                     UpdateDisplay();
                     if (flag)
                     {
@@ -1308,4 +1306,3 @@ namespace NorroTor.Controls.Ultra.IM
 
         #endregion
     }
-}

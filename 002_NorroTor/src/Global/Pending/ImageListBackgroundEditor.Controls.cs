@@ -1,0 +1,61 @@
+using NorroTor.BL.Project.Common.Responsive.Interfaces;
+using NorroTor.BL.Project.SectionFormats.Backgrounds;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Drawing2D;
+using System.Drawing;
+using System.Windows.Forms;
+using System;
+
+public sealed partial class ImageListBackgroundEditor
+{
+    // Controls that the designer code builds and the other parts use; their declarations
+    // were missing.
+    private System.Windows.Forms.ToolStripButton addButton;
+    private System.Windows.Forms.ToolStripMenuItem addMenuItem;
+    private System.Windows.Forms.Panel advancedOptionsPanel;
+    private ImageButton advancedTabButton;
+    private DynamicFieldControl animationColorControl;
+    private DynamicFieldControl animationFirstColorControl;
+    private SeparatorLabel animationHeaderLabel;
+    private DynamicFieldControl animationImageControl;
+    private DynamicFieldControl animationSecondColorControl;
+    private SeparatorLabel backgroundTypeLabel;
+    private SeparatorLabel colorHeaderLabel;
+    private ActionLabel colorStatesLabel;
+    private DynamicFieldControl defaultColorControl;
+    private System.Windows.Forms.ToolTip disabledToolTip;
+    private System.Windows.Forms.ToolStripSeparator dividerSeparator;
+    private System.Windows.Forms.ToolStrip dividerToolStrip;
+    private DynamicFieldControl firstSizeControl;
+    private DynamicFieldControl fontColorControl;
+    private DynamicFieldControl fontControl;
+    private DynamicFieldControl fontSizeControl;
+    private DynamicFieldControl fontStyleControl;
+    private System.Windows.Forms.ToolStrip formatToolStrip;
+    private DynamicFieldControl imageListDisplayControl;
+    private System.Windows.Forms.ContextMenuStrip itemsContextMenu;
+    private System.Windows.Forms.ToolStripButton marginsButton;
+    private System.Windows.Forms.Panel optionsPanel;
+    private System.Windows.Forms.TableLayoutPanel patternLayout;
+    private DynamicFieldControl patternOpacityControl;
+    private DynamicFieldControl patternScaleControl;
+    private DynamicFieldControl patternSourceControl;
+    private DynamicFieldControl patternTypeControl;
+    private SeparatorLabel previewLabel;
+    private System.Windows.Forms.ToolStripButton removeButton;
+    private System.Windows.Forms.ToolStripMenuItem removeMenuItem;
+    private DynamicFieldControl secondSizeControl;
+    private System.Windows.Forms.ToolStripButton selectButton;
+    private System.Windows.Forms.ToolStripMenuItem selectMenuItem;
+    private System.Windows.Forms.ToolStrip selectToolStrip;
+    private System.Windows.Forms.Panel sizePanel;
+    private System.Windows.Forms.TableLayoutPanel solidColorLayout;
+    private System.Windows.Forms.TableLayoutPanel styleLayout;
+    private ImageButton styleTabButton;
+    private SeparatorLabel textStyleLabel;
+    private System.Windows.Forms.Panel textStylePanel;
+    private DynamicFieldControl videoFallbackControl;
+    private System.Windows.Forms.TableLayoutPanel videoLayout;
+    private DynamicFieldControl videoOpacityControl;
+}

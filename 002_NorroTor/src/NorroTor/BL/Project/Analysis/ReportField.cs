@@ -1,0 +1,29 @@
+namespace NorroTor.BL.Project.Analysis
+{
+    public enum ReportField
+    {
+        BlockingIP,
+        BlogPostComments,
+        BlogPostCommentsModeration,
+        BlogPostContent,
+        BlogPostContentImage,
+        BlogPostContentLink,
+        BlogPostTitle,
+        BlogSidebarBullet,
+        CellFormatLink,
+        CellFormatTopImageLink,
+        EmailFormButtonImageAlt,
+        FocusOutline,
+        ModuleLangLink,
+        NorroTor_View_TemplateEmailEdit,
+        PageToTop,
+        ProductImage,
+        TemplateBackground,
+        TemplateContent,
+        TemplateFooter,
+        TemplateFooterBackground,
+        TemplateHeader,
+        TemplateHeaderBackground,
+        TemplateSideBar,
+    }
+}

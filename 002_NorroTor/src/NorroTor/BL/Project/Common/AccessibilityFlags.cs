@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Common
+{
+    public enum AccessibilityFlags
+    {
+        Alt,
+        Title,
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class AccessibilityProperties : ICloneable
+    {
+        public string Alt { get; set; } = string.Empty;
+
+        public bool IsDecorative { get; set; }
+
+        public string Title { get; set; } = string.Empty;
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    /// <summary>The style of the cards that list blog posts or products.</summary>
+    public class CardStyle
+    {
+        public bool AddToWishlistOnly { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Project.Common.BorderStyle BorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
+
+        public global::NorroTor.Core.DataTypes.Padding ButtonMargin { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Alignment ButtonPosition { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.CardButtonType ButtonType { get; set; }
+
+        public decimal CardsPerRow { get; set; }
+
+        public decimal ContentHeightPx { get; set; }
+
+        public decimal ContentWidthPerc { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Alignment ContentsAlign { get; set; }
+
+        public bool EnableLink { get; set; }
+
+        public decimal Gap { get; set; }
+
+        public bool GoToCartAfterProductAdding { get; set; }
+
+        public decimal Height { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.Blog.HighlightMode HighlightMode { get; set; }
+
+        public global::NorroTor.Core.DataTypes.Padding ImageMargin { get; set; }
+
+        public global::NorroTor.BL.Project.Common.ImageEffectType ImageMouseOverEffect { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.CardsLayout Layout { get; set; }
+
+        public bool PaginationEnabled { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor PriceStrikedTextColor { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor RatingStarColor { get; set; }
+
+        public decimal RowsPerPage { get; set; }
+
+        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; }
+
+        public bool ShowAuthor { get; set; }
+
+        public bool ShowAvailability { get; set; }
+
+        public bool ShowButton { get; set; }
+
+        public bool ShowCategory { get; set; }
+
+        public bool ShowDate { get; set; }
+
+        public bool ShowDescription { get; set; }
+
+        public bool ShowOptions { get; set; }
+
+        public bool ShowPrice { get; set; }
+
+        public bool ShowQuantity { get; set; }
+
+        public bool ShowRating { get; set; }
+
+        public bool ShowReadTime { get; set; }
+
+        public bool ShowTitle { get; set; }
+
+        public bool ShowVAT { get; set; }
+
+        public bool ShowWishlist { get; set; }
+
+        public global::NorroTor.Core.DataTypes.Padding TxtBlockMargin { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.CardType Type { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor WishlistColor { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle ButtonTxtStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle TitleTxtStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle DetailsTxtStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle DescriptionTxtStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle PriceTxtStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        public global::NorroTor.BL.Project.Common.BorderStyle ButtonBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ButtonImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+    }
+}

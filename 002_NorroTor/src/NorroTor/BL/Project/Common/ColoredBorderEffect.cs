@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class ColoredBorderEffect : Effect
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; }
+
+        public int Thickness { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.Comments
+{
+    public class DisqusCommentsBox : CommentsBox
+    {
+        public string SiteShortName { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.Comments
+{
+    public class Wsx5CommentsBox : CommentsBox
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; }
+
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius BorderRadius { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackColor { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonForeColor { get; set; }
+
+        public decimal CommentsPerPage { get; set; }
+
+        public string EmailNotificationAddress { get; set; } = string.Empty;
+
+        public bool EnableCaptcha { get; set; }
+
+        public string FileSubfolder { get; set; } = string.Empty;
+
+        public global::NorroTor.Core.Helpers.Fonts.FontStyle FontStyle { get; set; }
+
+        public bool SendEmailNotification { get; set; }
+
+        public bool ShowAbuseButton { get; set; }
+
+        public bool ShowCommentsAfterAdminApproval { get; set; }
+
+        public bool ShowCommentsInDescendingOrder { get; set; }
+
+        public bool ShowCommentsOnMultipleColumns { get; set; }
+
+        public int StarsStyle { get; set; }
+
+        public global::NorroTor.BL.Project.Common.Comments.CommentsType Type { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class Effect : ICloneable
+    {
+        public bool Enabled { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

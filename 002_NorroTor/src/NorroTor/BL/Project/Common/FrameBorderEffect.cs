@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class FrameBorderEffect : Effect
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; }
+
+        public int FrameBorderType { get; set; }
+
+        public int InnerWidth { get; set; }
+
+        public int OuterWidth { get; set; }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+
+namespace NorroTor.BL.Project.Common.InfoLink
+{
+    /// <summary>
+    /// What happens when a visitor clicks an element: open a page, a file or address, write an
+    /// e-mail, call, show a message ... One subclass per kind of link. A link may also show a tip.
+    /// </summary>
+    public abstract class InfoLink : ICloneable
+    {
+        public enum LinkType
+        {
+            Undefined,
+            None,
+            Page,
+            FileUrl,
+            Email,
+            Blog,
+            BlogPost,
+            MessageBox,
+            ShowBoxGallery,
+            Sound,
+            Print,
+            Phone,
+            Teams,
+            Telegram,
+            Viber,
+            Vkontakte,
+            Whatsapp,
+            FacebookMessenger,
+            RSSFeed,
+        }
+
+        public abstract LinkType Type { get; }
+
+        /// <summary>The text of the tip shown over the linked element.</summary>
+        public string TipText { get; set; } = string.Empty;
+
+        public int TipWidth { get; set; } = 200;
+
+        public int TipImageWidth { get; set; } = 100;
+
+        /// <summary>A link that does nothing and shows no tip.</summary>
+        public static bool IsNullOrEmpty(InfoLink link)
+        {
+            return link == null || ((link.Type == LinkType.Undefined || link.Type == LinkType.None) && string.IsNullOrEmpty(link.TipText));
+        }
+
+        /// <summary>A short text telling where the link goes.</summary>
+        public virtual string GetDescription()
+        {
+            return Type.ToString();
+        }
+
+        /// <summary>Releases the files the link uses.</summary>
+        public virtual void RemoveSources()
+        {
+        }
+
+        public virtual object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class OpacityEffect : Effect
+    {
+        public int Opacity { get; set; }
+    }
+}

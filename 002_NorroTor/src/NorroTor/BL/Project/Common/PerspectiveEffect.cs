@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class PerspectiveEffect : Effect
+    {
+        public int Horizontal { get; set; }
+
+        public int Vertical { get; set; }
+    }
+}

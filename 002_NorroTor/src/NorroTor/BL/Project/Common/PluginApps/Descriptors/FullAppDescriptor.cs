@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors
+{
+    public class FullAppDescriptor
+    {
+        public global::System.IO.Stream Icon { get; set; }
+
+        public global::System.IO.Stream PreviewImage { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public class AppColorField : AppInputField
+    {
+        public bool EnableTransparent { get; set; }
+
+        public bool ShowOpacity { get; set; }
+    }
+}

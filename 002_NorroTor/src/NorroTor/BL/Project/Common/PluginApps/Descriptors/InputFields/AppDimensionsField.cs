@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public class AppDimensionsField : AppInputField
+    {
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppDimensionsFieldValue DefaultValue { get; set; }
+
+        public bool KeepRatio { get; set; }
+
+        public bool ShowWidthUnit { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public class AppMarginsHorVerField : AppInputField
+    {
+        public bool ShowHor { get; set; }
+
+        public bool ShowVer { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public class AppNumberFieldValue : AppInputFieldValue
+    {
+        public decimal Value { get; set; }
+    }
+}

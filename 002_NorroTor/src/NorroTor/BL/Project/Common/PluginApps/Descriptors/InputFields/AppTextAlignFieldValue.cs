@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public class AppTextAlignFieldValue : AppInputFieldValue
+    {
+        public global::NorroTor.BL.Project.Helpers.Alignment TextAlign { get; set; }
+    }
+}

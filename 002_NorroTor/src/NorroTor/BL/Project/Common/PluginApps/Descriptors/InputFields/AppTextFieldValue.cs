@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public class AppTextFieldValue : AppInputFieldValue
+    {
+        public string Value { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class QuadBorderColors : ICloneable
+    {
+        public QuadBorderColors()
+        {
+        }
+
+        /// <summary>The same value on every side.</summary>
+        public QuadBorderColors(global::NorroTor.BL.Core.Settings.XMLColor all)
+        {
+            Top = all;
+            Right = all;
+            Bottom = all;
+            Left = all;
+        }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor Bottom { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor Left { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor Right { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor Top { get; set; }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

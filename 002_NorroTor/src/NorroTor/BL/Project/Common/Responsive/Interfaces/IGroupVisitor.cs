@@ -1,0 +1,6 @@
+namespace NorroTor.BL.Project.Common.Responsive.Interfaces
+{
+    public interface IGroupVisitor
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common.Responsive.Rendering
+{
+    public class RenderBlankSpace
+    {
+        public float ColSpan { get; set; }
+
+        public float RowSpan { get; set; }
+
+        public float StartCol { get; set; }
+
+        public float StartRow { get; set; }
+    }
+}

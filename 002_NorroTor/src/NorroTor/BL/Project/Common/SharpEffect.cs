@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class SharpEffect : Effect
+    {
+        public int Value { get; set; }
+    }
+}

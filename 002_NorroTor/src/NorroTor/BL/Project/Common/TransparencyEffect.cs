@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Common
+{
+    public class TransparencyEffect : Effect
+    {
+        public int Tolerance { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor TransparencyColor { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace NorroTor.BL.Project.Common
+{
+    public enum VideoSourceEnum
+    {
+        Absolute,
+        File,
+        Internet,
+        InternetFile,
+        InternetVideo,
+        Local,
+        LocalFile,
+        Relative,
+        Service,
+        VideoService,
+        YouTube,
+        YouTubeVimeo,
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Facades
+{
+    public class InfoProjectInternetExportFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<InfoProjectInternetExportFacade>
+    {
+        public int BlogEntriesCount { get; set; }
+
+        public bool BlogExported { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.InfoAdvDataManagement DataManagement { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoFTPSettings FTPSettings { get; set; }
+
+        public string FTPWebsiteURL { get; set; } = string.Empty;
+
+        public bool ForceDomainWww { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Hosting.Package HostingPackage { get; set; }
+
+        public bool IsModified { get; set; }
+
+        public string PHPVersion { get; set; } = string.Empty;
+
+        public bool RSSFeedExported { get; set; }
+
+        public int RSSFeedNewsListCount { get; set; }
+
+        public string UploadedDomain { get; set; } = string.Empty;
+
+        public int UploadedPackageId { get; set; }
+
+        public bool UploadedToInternet { get; set; }
+
+        public global::System.DateTime UploadedToInternetDate { get; set; }
+
+        public string WebsiteURL { get; set; } = string.Empty;
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another InfoProjectInternetExportFacade (e.g. the copy a transaction changed).</summary>
+        public void Update(InfoProjectInternetExportFacade other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public string UploadedEmail { get; set; } = string.Empty;
+    }
+}

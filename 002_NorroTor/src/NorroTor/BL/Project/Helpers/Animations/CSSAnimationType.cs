@@ -1,0 +1,34 @@
+namespace NorroTor.BL.Project.Helpers.Animations
+{
+    public enum CSSAnimationType
+    {
+        blink,
+        bounce,
+        bounceIn,
+        buzz,
+        fadeIn,
+        fadeOut,
+        flash,
+        flyIn,
+        flyOut,
+        headshake,
+        heartbeat,
+        jello,
+        pulse,
+        rollIn,
+        rubberBand,
+        shake,
+        slideInDown,
+        slideInLeft,
+        slideInRight,
+        slideInUp,
+        slideOutDown,
+        slideOutLeft,
+        slideOutRight,
+        slideOutUp,
+        swing,
+        tada,
+        wobble,
+        zoomIn,
+    }
+}

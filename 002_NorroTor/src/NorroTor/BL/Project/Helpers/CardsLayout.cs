@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum CardsLayout
+    {
+        Horizontal,
+        Mixed,
+        PAGINATE,
+        StoreDefault,
+    }
+}

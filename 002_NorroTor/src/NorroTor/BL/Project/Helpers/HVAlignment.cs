@@ -1,0 +1,33 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum HVAlignment
+    {
+        Bottom,
+        BottomCenter,
+        BottomLeft,
+        BottomRight,
+        Center,
+        CenterBottom,
+        CenterLeft,
+        CenterMiddle,
+        CenterRight,
+        CenterTop,
+        CenteredCenter,
+        Left,
+        LeftBottom,
+        LeftCenter,
+        LeftMiddle,
+        MiddleCenter,
+        MiddleLeft,
+        MiddleRight,
+        Right,
+        RightBottom,
+        RightCenter,
+        RightMiddle,
+        RightTop,
+        Top,
+        TopCenter,
+        TopLeft,
+        TopRight,
+    }
+}

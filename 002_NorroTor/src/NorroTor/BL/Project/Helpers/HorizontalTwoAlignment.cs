@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum HorizontalTwoAlignment
+    {
+        Left,
+        LeftOut,
+        Right,
+        RightOut,
+    }
+}

@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum SynchronizationType
+    {
+        Next,
+        Prev,
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum VerticalAlignment
+    {
+        Bottom,
+        Center,
+        Middle,
+        Top,
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum VerticalTwoAlignment
+    {
+        Bottom,
+        BottomOut,
+        Top,
+        TopOut,
+    }
+}

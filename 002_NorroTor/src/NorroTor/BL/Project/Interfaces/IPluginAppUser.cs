@@ -1,0 +1,6 @@
+namespace NorroTor.BL.Project.Interfaces
+{
+    public interface IPluginAppUser
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Objects
+{
+    public enum BackGroundStyle
+    {
+        Gradient,
+        Image,
+        ImageAndTiles,
+        None,
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class ColoredBorderMouseOverEffect : MouseOverEffect
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+
+        public decimal Width { get; set; }
+    }
+}

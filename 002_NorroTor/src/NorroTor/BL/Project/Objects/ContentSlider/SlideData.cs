@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.ContentSlider
+{
+    public class SlideData
+    {
+
+        public string ButtonLabel { get; set; } = string.Empty;
+
+        public string Description { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
+
+        public string Title { get; set; } = string.Empty;
+    }
+}

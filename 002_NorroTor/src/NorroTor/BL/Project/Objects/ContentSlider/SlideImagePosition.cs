@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Objects.ContentSlider
+{
+    public enum SlideImagePosition
+    {
+        Left,
+        Right,
+        TopLeft,
+        TopRight,
+    }
+}

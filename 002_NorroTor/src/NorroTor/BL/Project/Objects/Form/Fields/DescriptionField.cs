@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.Form.Fields
+{
+    public class DescriptionField : FormField
+    {
+        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; }
+
+        public string TextDescription { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.Form.Fields
+{
+    public class ListField : FormField
+    {
+        public decimal NumRows { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class GlowMouseOverEffect : MouseOverEffect
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+
+        public decimal Spread { get; set; }
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using NorroTor.BL.Project.Helpers;
+
+namespace NorroTor.BL.Project.Objects
+{
+    /// <summary>
+    /// An object placed in a page's grid: it fills NumColumns x NumRows cells of its section,
+    /// starting at (StartColumn, StartRow), or the section's full width.
+    /// </summary>
+    public abstract class InfoObject : NorroTor.BL.Project.Files.OutputGenerator, ICloneable, global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, NorroTor.BL.Project.Interfaces.IObject, NorroTor.BL.Project.Interfaces.IObjectUser, global::NorroTor.BL.Project.Interfaces.IStateful<InfoObject>
+    {
+        public int ObjectNumber { get; set; }
+
+        /// <summary>The ID of the page section that holds the object.</summary>
+        public int SectionID { get; set; }
+
+        public int StartColumn { get; set; }
+
+        public int StartRow { get; set; }
+
+        public int NumColumns { get; set; } = 1;
+
+        public int NumRows { get; set; } = 1;
+
+        public bool FullWidth { get; set; }
+
+        public bool Hidden { get; set; }
+
+        public string Anchor { get; set; } = string.Empty;
+
+        public string ObjectPrefix { get; set; } = string.Empty;
+
+        public bool LazyLoad { get; set; }
+
+        public bool StickyEnabled { get; set; }
+
+        public int StickyTop { get; set; }
+
+        public EffectType EffectType { get; set; } = EffectType.None;
+
+        /// <summary>The format (background, borders, margins ...) of the object's cell.</summary>
+        public CellFormat Format { get; set; } = new CellFormat();
+
+        /// <summary>The animation shown when the object comes into view (EffectType.Reveal).</summary>
+        public NorroTor.BL.Project.Helpers.Animations.ObjectRevealEffect RevealEffect { get; set; }
+
+        /// <summary>The animation shown while the page scrolls (EffectType.Scroll).</summary>
+        public NorroTor.BL.Project.Helpers.Animations.ObjectScrollEffect ScrollEffect { get; set; }
+
+        /// <summary>The ID of the page that holds the object (GetInvalidPageID() when none).</summary>
+        public int ParentPageID { get; set; } = NorroTor.BL.Project.SiteElements.InfoPage.GetInvalidPageID();
+
+        public bool HasParentPage
+        {
+            get { return ParentPageID != NorroTor.BL.Project.SiteElements.InfoPage.GetInvalidPageID(); }
+        }
+
+        /// <summary>The kind of the object.</summary>
+        public abstract PageObjectType InfoObjectType { get; }
+
+        public string InfoObjectTypeString
+        {
+            get { return InfoObjectType.ToString(); }
+        }
+
+        /// <summary>The object's ID in the page's HTML, e.g. "pluginAppObj_3_02".</summary>
+        public string ObjectIDString
+        {
+            get { return string.Format("{0}Obj_{1}_{2:00}", ObjectPrefix, ParentPageID, ObjectNumber); }
+        }
+
+        /// <summary>An object with no content yet (a free grid cell).</summary>
+        public virtual bool Empty
+        {
+            get { return false; }
+        }
+
+        public virtual bool LazyLoadCapable
+        {
+            get { return true; }
+        }
+
+        public virtual bool StickyCapable
+        {
+            get { return true; }
+        }
+
+        /// <summary>The size in cells a new object of this kind takes.</summary>
+        public virtual System.Drawing.Size InitialSize
+        {
+            get { return new System.Drawing.Size(1, 1); }
+        }
+
+        /// <summary>Called when the object is put into a page (parentPageID) or taken out of it (null).</summary>
+        public virtual void OnParentSet(int? parentPageID)
+        {
+            ParentPageID = parentPageID ?? NorroTor.BL.Project.SiteElements.InfoPage.GetInvalidPageID();
+        }
+
+        /// <summary>A copy of the cell format, for the cell format pane to change.</summary>
+        public NorroTor.BL.Project.Objects.Facades.InfoObjectCellFormatFacade GetCellFormatFacade()
+        {
+            return new NorroTor.BL.Project.Objects.Facades.InfoObjectCellFormatFacade { Format = (CellFormat)Format.Clone() };
+        }
+
+        /// <summary>The object's effect and loading settings, for the effects pane to change.</summary>
+        public NorroTor.BL.Project.Objects.Facades.InfoObjectRevealEffectFacade GetRevealEffectFacade()
+        {
+            var facade = new NorroTor.BL.Project.Objects.Facades.InfoObjectRevealEffectFacade();
+            NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(this, facade);
+            facade.StickyTop = StickyTop;
+            return facade;
+        }
+
+        /// <summary>Calls the visitor's Visit for the object's kind.</summary>
+        public abstract void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor);
+
+        public virtual string GetLocalizedName(bool withNumber)
+        {
+            return withNumber ? InfoObjectTypeString + " " + ObjectNumber : InfoObjectTypeString;
+        }
+
+        /// <summary>Releases the files the object uses.</summary>
+        public virtual void RemoveSources()
+        {
+        }
+
+        public virtual object Clone()
+        {
+            return MemberwiseClone();
+        }
+
+        public global::NorroTor.BL.States.State<InfoObject> GetState()
+        {
+            return new global::NorroTor.BL.Project.Storage.Helpers.InfoObjectState(this);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class InnerTextMouseOverEffect : MouseOverEffect
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; }
+
+        public bool Overflow { get; set; }
+
+        public string Text { get; set; } = string.Empty;
+    }
+}

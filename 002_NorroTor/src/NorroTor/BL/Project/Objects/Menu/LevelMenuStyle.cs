@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.Menu
+{
+    /// <summary>The style of a menu's sub levels.</summary>
+    public class LevelMenuStyle
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor BoxBackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Project.Common.ShadowFormat BoxShadow { get; set; }
+
+        public int ButtonsDistance { get; set; }
+
+        public int ButtonsHeight { get; set; }
+
+        public global::NorroTor.Core.DataTypes.Padding ButtonsPadding { get; set; }
+
+        public int ButtonsWidth { get; set; }
+
+        public bool CurrentButtonAsHover { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Position OpeningDirection { get; set; }
+
+        public int RowsPerColumn { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle SeparatorButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle();
+
+        public global::NorroTor.BL.Project.Objects.Menu.LevelMenuEffects.LevelMenuEffectType ShowHideEffect { get; set; }
+
+        public int Type { get; set; }
+
+        public global::NorroTor.BL.Project.Common.BorderStyle BoxBorder { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
+
+        public global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle CurrentButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle();
+
+        public global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle HoverButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle();
+
+        public global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle DefaultButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle();
+
+        public global::NorroTor.BL.Project.Common.BorderStyle BoxBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using NorroTor.BL.Project.Helpers;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class ObjectGallery : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectGallery>
+    {
+        public override void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor)
+        {
+            visitor.Visit(this);
+        }
+
+        public override PageObjectType InfoObjectType
+        {
+            get { return PageObjectType.Gallery; }
+        }
+
+        /// <summary>Takes over the values of another ObjectGallery (e.g. the copy a transaction changed).</summary>
+        public void Update(ObjectGallery other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public bool AutoPlay { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.HVAlignment BulletsPosition { get; set; }
+
+        public int BulletsStyle { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.GalleryButtonsBehavior ButtonsBehavior { get; set; }
+
+        public int ButtonsStyle { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor ControlBarColor { get; set; }
+
+        public bool EnableFullScreen { get; set; }
+
+        public bool EnableShowBox { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; }
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.ObjectGalleryItem> Items { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.ObjectGalleryItem>();
+
+        public global::NorroTor.BL.Project.Common.Dimensions MaxDimensions { get; set; }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer MusicFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public bool RandomView { get; set; }
+
+        public sbyte RowsPerPage { get; set; }
+
+        public int ShowBoxHeight { get; set; }
+
+        public int ShowBoxWidth { get; set; }
+
+        public bool ShowBullets { get; set; }
+
+        public bool ShowControlBar { get; set; }
+
+        public bool ShowDescriptionToolTip { get; set; }
+
+        public bool ShowThumbsInControlBar { get; set; }
+
+        public bool ShowThumbsInShowBox { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor ThumbColor { get; set; }
+
+        public bool ThumbCustom { get; set; }
+
+        public decimal ThumbFrameMargin { get; set; }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ThumbImageFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public decimal ThumbMargin { get; set; }
+
+        public int ThumbStyle { get; set; }
+
+        public sbyte ThumbsPerRow { get; set; }
+
+        public int ThumbsPosition { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.ObjectGalleryType Type { get; set; }
+    }
+}

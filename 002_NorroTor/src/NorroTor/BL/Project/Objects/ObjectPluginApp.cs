@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using NorroTor.BL.Project.Helpers;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class ObjectPluginApp : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectPluginApp>
+    {
+        public override void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor)
+        {
+            visitor.Visit(this);
+        }
+
+        private IConsoleMessageHandler consoleMessageHandler;
+
+        /// <summary>Sets who receives the console messages of the app's page.</summary>
+        public void SetConsoleMessageHandler(IConsoleMessageHandler handler)
+        {
+            consoleMessageHandler = handler;
+        }
+
+        /// <summary>Hands a console message of the app's page to the handler, if any.</summary>
+        public void OnConsoleMessage(string message)
+        {
+            consoleMessageHandler?.OnConsoleMessageReceived(message);
+        }
+
+        public override PageObjectType InfoObjectType
+        {
+            get { return PageObjectType.PluginApp; }
+        }
+
+        /// <summary>Takes over the values of another ObjectPluginApp (e.g. the copy a transaction changed).</summary>
+        public void Update(ObjectPluginApp other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.AppDescriptor AppDescriptor { get; set; }
+
+        public string UUID { get; set; } = string.Empty;
+
+        public int MaxInnerWidth { get; set; }
+
+        public bool NeedUpdate { get; set; }
+
+        public static string PreviewTag { get; set; } = string.Empty;
+
+        public object RequiredPageExtension { get; set; }
+
+        public bool RequiresSpecialPageExtension { get; set; }
+
+        public int UIPreviewSuggested { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Objects
+{
+    public enum ObjectSearchTarget
+    {
+        Articles,
+        Pages,
+    }
+}

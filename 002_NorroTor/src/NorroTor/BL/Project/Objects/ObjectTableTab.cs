@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class ObjectTableTab
+    {
+        public bool Empty { get; set; }
+
+        public bool EnableHeightsDebug { get; set; }
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer> Fonts { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer>();
+
+        public int Position { get; set; }
+
+        public string RawCSS { get; set; } = string.Empty;
+
+        public string RawHTML { get; set; } = string.Empty;
+
+        public string Title { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Objects
+{
+    public enum ObjectTextTableType
+    {
+        Horizontal,
+        Vertical,
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using NorroTor.BL.Project.Helpers;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class ObjectTitle : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectTitle>
+    {
+        public enum HtmlTagType
+        {
+            Undefined,
+            h1,
+            h2,
+            h3,
+            h4,
+            h5,
+            h6,
+        }
+
+        public override void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor)
+        {
+            visitor.Visit(this);
+        }
+
+        public override PageObjectType InfoObjectType
+        {
+            get { return PageObjectType.Title; }
+        }
+
+        /// <summary>Takes over the values of another ObjectTitle (e.g. the copy a transaction changed).</summary>
+        public void Update(ObjectTitle other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public global::NorroTor.BL.Project.Helpers.Alignment Alignment { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleEffect Effect { get; set; }
+
+        public bool FitFontSize { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle Style { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.ObjectTitle.HtmlTagType TagType { get; set; }
+
+        public string Text { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; }
+    }
+}

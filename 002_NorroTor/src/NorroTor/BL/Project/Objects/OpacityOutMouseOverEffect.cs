@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects
+{
+    public class OpacityOutMouseOverEffect : MouseOverEffect
+    {
+        public decimal Opacity { get; set; }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.Portfolio
+{
+    public class CardData : global::NorroTor.BL.Project.Interfaces.IStateful<CardData>, ICloneable
+    {
+        public string Category { get; set; } = string.Empty;
+
+        public global::System.DateTime Date { get; set; }
+
+        public string Description { get; set; } = string.Empty;
+
+        public bool EnableDate { get; set; }
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties ImageAccessibilityProps { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link1 { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link2 { get; set; }
+
+        public string LinkCaption1 { get; set; } = string.Empty;
+
+        public string LinkCaption2 { get; set; } = string.Empty;
+
+        public int Position { get; set; }
+
+        public string Title { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.States.State<CardData> GetState()
+        {
+            return new global::NorroTor.BL.Project.Storage.Helpers.CardDataState(this);
+        }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

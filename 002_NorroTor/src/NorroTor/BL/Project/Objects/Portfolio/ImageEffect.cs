@@ -1,0 +1,11 @@
+namespace NorroTor.BL.Project.Objects.Portfolio
+{
+    public enum ImageEffect
+    {
+        Default,
+        Gray,
+        Grayscale,
+        Hover,
+        HoverGray,
+    }
+}

@@ -1,0 +1,16 @@
+namespace NorroTor.BL.Project.Objects.RichText
+{
+    public enum HtmlHeading
+    {
+        H1,
+        H2,
+        H3,
+        H4,
+        H5,
+        H6,
+        H7,
+        Normal,
+        Tip,
+        Unknown,
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.RichText
+{
+    public class RtfLink : ICloneable
+    {
+        public uint ID { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

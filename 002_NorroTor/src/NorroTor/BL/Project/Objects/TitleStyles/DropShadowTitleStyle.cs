@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.TitleStyles
+{
+    public class DropShadowTitleStyle : TitleStyle
+    {
+        public int Diffusion { get; set; }
+
+        public int DistanceX { get; set; }
+
+        public int DistanceY { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor StyleColor { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.TitleStyles
+{
+    public class LongShadowTitleStyle : TitleStyle
+    {
+        public int DistanceX { get; set; }
+
+        public int DistanceY { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor StyleColor { get; set; }
+    }
+}

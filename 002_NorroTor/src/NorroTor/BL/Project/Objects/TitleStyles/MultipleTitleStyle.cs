@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.TitleStyles
+{
+    public class MultipleTitleStyle : TitleStyle
+    {
+        public int Diffusion { get; set; }
+
+        public int DistanceX { get; set; }
+
+        public int DistanceY { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.TitleStyles
+{
+    public class NeonTitleStyle : TitleStyle
+    {
+        public int Diffusion { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Objects.TitleStyles
+{
+    public class PerspectiveTitleEffect : TitleEffect
+    {
+        public int AngleX { get; set; }
+
+        public int AngleY { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Objects.TitleStyles
+{
+    public enum TitleEffectType
+    {
+        None,
+        Perspective,
+        Rotation,
+        Skew,
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Objects
+{
+    public enum VideoPlayModeEnum
+    {
+        AutoplayWithSoundMuted,
+        AutoplayWithSoundUnmuted,
+        NoAutoplay,
+        PlayAudioOnly,
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.SectionFormats.Backgrounds
+{
+    public class ColorSectionFormatBackground : SectionFormatBackground
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.SectionFormats.Backgrounds
+{
+    public enum GoogleStaticMapType
+    {
+        Hybrid,
+        Roadmap,
+        Satellite,
+        Terrain,
+    }
+}

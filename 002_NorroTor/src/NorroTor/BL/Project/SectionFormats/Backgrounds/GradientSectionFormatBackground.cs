@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.SectionFormats.Backgrounds
+{
+    public class GradientSectionFormatBackground : SectionFormatBackground
+    {
+        public decimal Diffusion { get; set; }
+
+        public decimal Direction { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor EndColor { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor StartColor { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.SectionFormats.Backgrounds
+{
+    public enum SectionFormatImageListDisplayType
+    {
+        Fixed,
+        Random,
+        Slideshow,
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.SectionFormats
+{
+    public class GridPageSectionFormatFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<GridPageSectionFormatFacade>
+    {
+        public bool AutoScrolling { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Position BulletsPosition { get; set; }
+
+        public int BulletsStyle { get; set; }
+
+        public SectionFormatCollection SectionFormats { get; set; } = new SectionFormatCollection();
+
+        public bool FullHeightRows { get; set; }
+
+        public bool ShowBullets { get; set; }
+
+        public bool ShowScrollButton { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another GridPageSectionFormatFacade (e.g. the copy a transaction changed).</summary>
+        public void Update(GridPageSectionFormatFacade other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public global::NorroTor.BL.Project.SiteElements.GridPage.ScrollBtnType ScrollButtonType { get; set; }
+
+        public global::NorroTor.BL.Project.SiteElements.GridPage.ScrollEffectType ScrollEffect { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.SectionFormats
+{
+    public class SectionFormat : global::NorroTor.BL.Project.Interfaces.IStateful<SectionFormat>, ICloneable
+    {
+        public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackground Background { get; set; }
+
+        public int BottomMargin { get; set; }
+
+        public bool Empty { get; set; }
+
+        public bool FullWidth { get; set; }
+
+        public string ID { get; set; } = string.Empty;
+
+        public int MiddleMargin { get; set; }
+
+        public bool Parallax { get; set; }
+
+        public decimal ParallaxZoom { get; set; }
+
+        public int SectionCount { get; set; }
+
+        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; }
+
+        public bool ShapeEmpty { get; set; }
+
+        public bool ShapeFlip { get; set; }
+
+        public int ShapeHeight { get; set; }
+
+        public int ShapeType { get; set; }
+
+        public int TopMargin { get; set; }
+
+        public global::NorroTor.BL.States.State<SectionFormat> GetState()
+        {
+            return new global::NorroTor.BL.Project.Storage.Helpers.SectionFormatState(this);
+        }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        public global::NorroTor.BL.Project.Common.BorderStyle BorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ShapeSource { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+    }
+}

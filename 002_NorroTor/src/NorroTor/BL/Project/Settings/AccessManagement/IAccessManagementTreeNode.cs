@@ -1,0 +1,6 @@
+namespace NorroTor.BL.Project.Settings.AccessManagement
+{
+    public interface IAccessManagementTreeNode
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.Advertising.Media
+{
+    public class HorizontalBarAdvertising
+    {
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+
+        public bool OnlyOnce { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.VerticalTwoAlignment Position { get; set; }
+    }
+}

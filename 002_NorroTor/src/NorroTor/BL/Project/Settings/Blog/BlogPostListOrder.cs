@@ -1,0 +1,16 @@
+namespace NorroTor.BL.Project.Settings.Blog
+{
+    public enum BlogPostListOrder
+    {
+        AuthorAscending,
+        AuthorDescending,
+        CategoryAscending,
+        CategoryDescending,
+        Custom,
+        DateAscending,
+        DateDescending,
+        TitleAscending,
+        TitleDescending,
+        Unsorted,
+    }
+}

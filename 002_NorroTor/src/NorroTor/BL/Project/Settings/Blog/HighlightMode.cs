@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Settings.Blog
+{
+    public enum HighlightMode
+    {
+        GRID,
+        MOSAIC,
+        NONE,
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.Captcha
+{
+    public class X5Captcha
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings
+{
+    public class InfoAdvDataManagement : ICloneable
+    {
+        public string CommonEmailAddress { get; set; } = string.Empty;
+
+        public bool EnableSenderHeader { get; set; }
+
+        public string PublicFolder { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Settings.SMTPEncryption SMTPEncryption { get; set; }
+
+        public string SMTPHost { get; set; } = string.Empty;
+
+        public string SMTPPassword { get; set; } = string.Empty;
+
+        public decimal SMTPPort { get; set; }
+
+        public string SMTPUsername { get; set; } = string.Empty;
+
+        public bool UseSMTP { get; set; }
+
+        public bool UseSMTPAuth { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

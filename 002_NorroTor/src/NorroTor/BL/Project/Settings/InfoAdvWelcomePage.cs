@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings
+{
+    public class InfoAdvWelcomePage : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<InfoAdvWelcomePage>
+    {
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties AnimationAccessibilityProps { get; set; }
+
+        public global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint DefaultResolution { get; set; }
+
+        public string HTML { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties ImageAccessibilityProps { get; set; }
+
+        public bool JumpToHomepage { get; set; }
+
+        public decimal JumpToHomepageSeconds { get; set; }
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties PageBackgroundAccessibilityProps { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.HVAlignment PageBackgroundAlignment { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor PageBackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Repeat PageBackgroundRepeat { get; set; }
+
+        public bool ShowWelcomePage { get; set; }
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties VideoAccessibilityProps { get; set; }
+
+        public string VideoServiceUrl { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Common.VideoSourceEnum VideoSource { get; set; }
+
+        public string VideoUrl { get; set; } = string.Empty;
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another InfoAdvWelcomePage (e.g. the copy a transaction changed).</summary>
+        public void Update(InfoAdvWelcomePage other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPointCollection Resolutions { get; set; } = new global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPointCollection();
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer AnimationFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public int Height { get; set; }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ImageFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer PageBackgroundImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Settings.WelcomeContentType Type { get; set; }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer VideoFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public int Width { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Settings.PrivacySecurity
+{
+    public enum PrivacyPolicyBannerStyle
+    {
+        BarNotice,
+        BoxNotice,
+    }
+}

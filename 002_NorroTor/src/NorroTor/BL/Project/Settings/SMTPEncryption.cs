@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Settings
+{
+    public enum SMTPEncryption
+    {
+        None,
+        SSL,
+        TLS,
+    }
+}

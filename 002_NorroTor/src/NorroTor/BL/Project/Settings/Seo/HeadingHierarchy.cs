@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Settings.Seo
+{
+    public enum HeadingHierarchy
+    {
+        OneHOneSection,
+        OneHPerPageSection,
+        SectionByPage,
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.Seo
+{
+    public class OpeningHour
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.Seo
+{
+    public class OpeningHoursRange
+    {
+        public int Day { get; set; }
+
+        public decimal EndHour { get; set; }
+
+        public decimal EndMinute { get; set; }
+
+        public decimal StartHour { get; set; }
+
+        public decimal StartMinute { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.ShoppingCart
+{
+    public class CouponData
+    {
+        public decimal Amount { get; set; }
+
+        public bool ApplyDiscountOnShippingAndPayment { get; set; }
+
+        public string Code { get; set; } = string.Empty;
+
+        public decimal DiscountAbsolute { get; set; }
+
+        public decimal DiscountRelative { get; set; }
+
+        public global::System.DateTime EndDate { get; set; }
+
+        public bool EndDateActive { get; set; }
+
+        public global::System.DateTime StartDate { get; set; }
+
+        public bool StartDateActive { get; set; }
+    }
+}

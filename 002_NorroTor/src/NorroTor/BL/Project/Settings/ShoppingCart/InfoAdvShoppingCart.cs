@@ -1,0 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NorroTor.BL.Project.Settings.ShoppingCart.Items;
+
+namespace NorroTor.BL.Project.Settings.ShoppingCart
+{
+    public class InfoAdvShoppingCart : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<InfoAdvShoppingCart>
+    {
+        public enum CartNotificationEmailType
+        {
+            Cart,
+            EmailToManager,
+            ManagerReceipt,
+            Paypal,
+            VisitorReceipt,
+        }
+
+        public enum CartDataSendMode
+        {
+            ContainsQueryString,
+            Email,
+            Fastbooking,
+            Input,
+            NotificationEmail,
+            Standard,
+        }
+
+        public enum ElementPosition
+        {
+
+        }
+
+        public bool AcceptAgreementText { get; set; }
+
+        public bool AttachOrderDataInCSV { get; set; }
+
+        public int CartAvailableStyle { get; set; }
+
+        public int CartStepsStyleID { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor CellBackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor CellTextColor { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor ColBorderColor { get; set; }
+
+        public bool ContainsDigitalProducts { get; set; }
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.CouponData> CouponList { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.CouponData>();
+
+        public decimal DefaultVAT { get; set; }
+
+        public char DefaultVATName { get; set; }
+
+        public string Email { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.CartOrderEmailSendTiming EmailSendTiming { get; set; }
+
+        public bool EnableCoupon { get; set; }
+
+        public bool EnableFBCSV { get; set; }
+
+        public bool EnableMinimumTotal { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor HeadBackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor HeadTextColor { get; set; }
+
+        public decimal MinimumTotal { get; set; }
+
+
+        public global::NorroTor.BL.Project.Common.PriceFormat PricesFormat { get; set; }
+
+        public bool ProductsAreUsingDynamicAvailability { get; set; }
+
+        public bool ProductsCanUseDynamicAvailability { get; set; }
+
+        public string ReviewEmail { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Core.Settings.XMLColor RowBorderColor { get; set; }
+
+        public bool SendEmailNotification { get; set; }
+
+        public bool ShowShipmentFields { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor TableBorderColor { get; set; }
+
+        public global::NorroTor.Core.DataTypes.Padding TableBorderRadius { get; set; }
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup> TaxConfigurationGroups { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup>();
+
+        public int VATStyle { get; set; }
+
+        public bool ZebraTable { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another InfoAdvShoppingCart (e.g. the copy a transaction changed).</summary>
+        public void Update(InfoAdvShoppingCart other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        /// <summary>The products and categories of the cart, each naming its category.</summary>
+        public List<ElementData> Elements { get; set; } = new List<ElementData>();
+
+        /// <summary>All the categories.</summary>
+        public IReadOnlyList<ProductCategoryData> ProductCategoryList
+        {
+            get { return Elements.OfType<ProductCategoryData>().ToList(); }
+        }
+
+        public bool ExistsElement(string id)
+        {
+            return Elements.Any(e => e.ID == id);
+        }
+
+        /// <summary>A product can be added when no element has its ID yet.</summary>
+        public bool CanAddProduct(ProductData product)
+        {
+            return string.IsNullOrEmpty(product.ID) || !ExistsElement(product.ID);
+        }
+
+        /// <summary>Adds a product at the end of its category; a product without ID gets a new one.</summary>
+        public ProductData AddProduct(ProductData product)
+        {
+            if (string.IsNullOrEmpty(product.ID))
+                product.ID = NewID();
+            product.Position = GetCategoryElements(product.Category).Count;
+            Elements.Add(product);
+            return product;
+        }
+
+        public ProductData GetProduct(string id)
+        {
+            return Elements.OfType<ProductData>().FirstOrDefault(p => p.ID == id);
+        }
+
+        /// <summary>Another product (not 'exceptID') with the given SKU, or null.</summary>
+        public ProductData GetProductBySKU(string sku, string exceptID)
+        {
+            return string.IsNullOrEmpty(sku) ? null : Elements.OfType<ProductData>().FirstOrDefault(p => p.SKU == sku && p.ID != exceptID);
+        }
+
+        public void RemoveProduct(string id)
+        {
+            var product = GetProduct(id);
+            if (product != null)
+            {
+                Elements.Remove(product);
+                ResetElementsPositions(product.Category);
+            }
+        }
+
+        /// <summary>Adds a category named 'name' in 'parentID', at 'position' among the elements there.</summary>
+        public ProductCategoryData AddCategory(string name, string parentID, int position)
+        {
+            var category = new ProductCategoryData { ID = NewID(), Name = name, Category = parentID ?? string.Empty };
+            var siblings = GetCategoryElements(category.Category);
+            position = Math.Max(0, Math.Min(position, siblings.Count));
+            siblings.Insert(position, category);
+            Elements.Add(category);
+            for (int i = 0; i < siblings.Count; i++)
+                siblings[i].Position = i;
+            return category;
+        }
+
+        public ProductCategoryData GetCategoryByName(string name, string parentID)
+        {
+            return Elements.OfType<ProductCategoryData>().FirstOrDefault(c => c.Name == name && c.Category == (parentID ?? string.Empty));
+        }
+
+        /// <summary>Removes a category with its sub categories; each of their products is handed to 'removeProduct' (or just removed).</summary>
+        public void RemoveCategory(string id, Action<ProductData> removeProduct)
+        {
+            foreach (var sub in GetCategoryCategories(id).ToList())
+                RemoveCategory(sub.ID, removeProduct);
+            foreach (var product in GetCategoryProducts(id, false).ToList())
+            {
+                removeProduct?.Invoke(product);
+                Elements.Remove(product);
+            }
+            var category = Elements.OfType<ProductCategoryData>().FirstOrDefault(c => c.ID == id);
+            if (category != null)
+            {
+                Elements.Remove(category);
+                ResetElementsPositions(category.Category);
+            }
+        }
+
+        /// <summary>The products and categories directly in a category, in their order.</summary>
+        public List<ElementData> GetCategoryElements(string categoryID)
+        {
+            return Elements.Where(e => e.Category == (categoryID ?? string.Empty)).OrderBy(e => e.Position).ToList();
+        }
+
+        public List<ProductCategoryData> GetCategoryCategories(string categoryID)
+        {
+            return GetCategoryElements(categoryID).OfType<ProductCategoryData>().ToList();
+        }
+
+        /// <summary>The products of a category, and with 'recursive' those of its sub categories too.</summary>
+        public List<ProductData> GetCategoryProducts(string categoryID, bool recursive)
+        {
+            var result = GetCategoryElements(categoryID).OfType<ProductData>().ToList();
+            if (recursive)
+            {
+                foreach (var sub in GetCategoryCategories(categoryID))
+                    result.AddRange(GetCategoryProducts(sub.ID, true));
+            }
+            return result;
+        }
+
+        /// <summary>Numbers the elements of a category again from 0, in their order.</summary>
+        public void ResetElementsPositions(string categoryID)
+        {
+            var elements = GetCategoryElements(categoryID);
+            for (int i = 0; i < elements.Count; i++)
+                elements[i].Position = i;
+        }
+
+        /// <summary>The codes of all the coupons.</summary>
+        public List<string> GetAllCoupons()
+        {
+            return CouponList.Select(c => c.Code).ToList();
+        }
+
+        private static string NewID()
+        {
+            return Guid.NewGuid().ToString("N");
+        }
+
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer NoPreviewAvailableImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.InfoAdvShoppingCart.CartDataSendMode SendMode { get; set; }
+
+        /// <summary>The currency of the prices.</summary>
+        public global::NorroTor.BL.Core.Libraries.Currency PricesCurrency { get; set; }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
+{
+    public class ProductData : ElementData
+    {
+        public global::System.Collections.Generic.List<string> AllSubOptions { get; set; } = new global::System.Collections.Generic.List<string>();
+
+        public int AvailabilityWarningItemsNumber { get; set; }
+
+        public string Brand { get; set; } = string.Empty;
+
+        public string Description { get; set; } = string.Empty;
+
+        public global::System.DateTime DiscountEndDate { get; set; }
+
+        public bool DiscountEndDateActive { get; set; }
+
+        public global::System.DateTime DiscountStartDate { get; set; }
+
+        public bool DiscountStartDateActive { get; set; }
+
+        public bool Edited { get; set; }
+
+        public bool EnableMinQty { get; set; }
+
+        public bool EnableQuantityDiscount { get; set; }
+
+        public decimal FixedDiscountAbsolute { get; set; }
+
+        public string FixedDiscountCoupon { get; set; } = string.Empty;
+
+        public bool FixedDiscountCouponEnabled { get; set; }
+
+        public decimal FixedDiscountRelative { get; set; }
+
+        public decimal GuaranteeYears { get; set; }
+
+        public bool Hidden { get; set; }
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.VisualMedia> Images { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.VisualMedia>();
+
+        public global::System.DateTime LastDownloadTime { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
+
+        public decimal LowestPrice { get; set; }
+
+        public decimal MinQty { get; set; }
+
+        public string Model { get; set; } = string.Empty;
+
+        public bool New { get; set; }
+
+        public int PendingItems { get; set; }
+
+        public decimal Price { get; set; }
+
+        public bool ProducerGuarantee { get; set; }
+
+        public global::NorroTor.BL.Project.Common.ProductPageLinkType ProductPageLinkType { get; set; }
+
+        public string SKU { get; set; } = string.Empty;
+
+        public bool ShowLowestPrice { get; set; }
+
+        public bool ShowThumbsInShowBox { get; set; }
+
+        public string Slug { get; set; } = string.Empty;
+
+        public string TagDescription { get; set; } = string.Empty;
+
+        public string TagKeywords { get; set; } = string.Empty;
+
+        public string TagTitle { get; set; } = string.Empty;
+
+        public bool TagTitleEnabled { get; set; }
+
+        public string TaxConfigurationGroup { get; set; } = string.Empty;
+
+        public decimal Weight { get; set; }
+
+        public int ImagesMaxHeight { get; set; }
+
+        public int ImagesMaxWidth { get; set; }
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductOption> ProductOptions { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductOption>();
+    }
+}

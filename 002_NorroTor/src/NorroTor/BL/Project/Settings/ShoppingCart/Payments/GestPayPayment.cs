@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.ShoppingCart.Payments
+{
+    public class GestPayPayment : AbstractPayment
+    {
+        public string ApiKey { get; set; } = string.Empty;
+
+        public bool AutoShipment { get; set; }
+
+        public int ConfirmationPage { get; set; }
+
+        public int ErrorPage { get; set; }
+
+        public bool IsSandboxAccount { get; set; }
+
+        public string ShopLogin { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.ShoppingCart.Payments
+{
+    public class PayUPayment : AbstractPayment
+    {
+        public string AppId { get; set; } = string.Empty;
+
+        public bool AutoShipment { get; set; }
+
+        public int ConfirmationPage { get; set; }
+
+        public int ErrorPage { get; set; }
+
+        public bool IsSandboxAccount { get; set; }
+
+        public string PrivateKey { get; set; } = string.Empty;
+
+        public string PublicKey { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Settings.ShoppingCart
+{
+    public class ProductOption : ICloneable
+    {
+        public string ID { get; set; } = string.Empty;
+
+        public string Name { get; set; } = string.Empty;
+
+        public decimal PriceVariation { get; set; }
+
+        public decimal WeightVariation { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using NorroTor.BL.Project.Common;
+
+namespace NorroTor.BL.Project.SiteElements
+{
+    /// <summary>
+    /// A page's properties as the page properties pane edits them: titles, description, file name,
+    /// site map entry and custom code.
+    /// </summary>
+    public class PageProperties : ICloneable
+    {
+        public string Description { get; set; } = string.Empty;
+
+        public string Keywords { get; set; } = string.Empty;
+
+        public bool AllowExtendedTitle { get; set; }
+
+        public string ExtendedPageTitle { get; set; } = string.Empty;
+
+        public bool AllowTagTitle { get; set; }
+
+        public string TagTitle { get; set; } = string.Empty;
+
+        /// <summary>When set, Filename was chosen by the user and no longer follows the label.</summary>
+        public bool AllowFilename { get; set; }
+
+        public string Filename { get; set; } = string.Empty;
+
+        /// <summary>The file extension the user chose for the page ("" for the default one).</summary>
+        public string UserFileNameFormat { get; set; } = string.Empty;
+
+        public bool NoGraphic { get; set; }
+
+        public decimal NoGraphicWidth { get; set; }
+
+        public bool HideHeader { get; set; }
+
+        public bool HideFooter { get; set; }
+
+        public bool AddToSitemap { get; set; } = true;
+
+        public int Frequency { get; set; }
+
+        public int Priority { get; set; }
+
+        public bool PageBodyCustomSettingsEnabled { get; set; }
+
+        public bool PageContentCustomSettingsEnabled { get; set; }
+
+        public bool PageContentCustomMarginEnabled { get; set; }
+
+        public PageCustomCodes CustomCodes { get; set; } = new PageCustomCodes();
+
+        public object Clone()
+        {
+            var clone = (PageProperties)MemberwiseClone();
+            clone.CustomCodes = (PageCustomCodes)CustomCodes.Clone();
+            return clone;
+        }
+    }
+
+    /// <summary>The code the user adds at fixed places of a page's HTML.</summary>
+    public class PageCustomCodes : ICloneable
+    {
+        public string BeforeHTML { get; set; } = string.Empty;
+
+        public string AfterOpenedHEAD { get; set; } = string.Empty;
+
+        public string BeforeClosedHEAD { get; set; } = string.Empty;
+
+        public string AfterOpenedBODY { get; set; } = string.Empty;
+
+        public string BeforeClosedBODY { get; set; } = string.Empty;
+
+        public string InBODY { get; set; } = string.Empty;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.SiteElements
+{
+    public enum SiteElementType
+    {
+        Level,
+        Page,
+        Separator,
+    }
+}

@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public enum EmailElementPosition
+    {
+        EmbededWithTheContent,
+        Outside,
+    }
+}

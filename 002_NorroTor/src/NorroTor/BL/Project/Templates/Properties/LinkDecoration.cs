@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public enum LinkDecoration
+    {
+        NONE,
+        UNDERLINE,
+        Underline,
+    }
+}

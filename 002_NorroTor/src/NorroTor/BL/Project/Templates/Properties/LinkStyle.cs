@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public class LinkStyle : ICloneable
+    {
+        public bool HoverUseActiveLinkSettings { get; set; }
+
+        public bool VisitedUseActiveLinkSettings { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink ActiveLink { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.LinkDecoration ActiveLinkDecoration { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink HoverLink { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.LinkDecoration HoverLinkDecoration { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink VisitedLink { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public enum ShowBoxAnimation
+    {
+        AvailableEffects,
+    }
+}

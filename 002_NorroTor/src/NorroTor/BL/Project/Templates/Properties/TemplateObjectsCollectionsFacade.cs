@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public class TemplateObjectsCollectionsFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<TemplateObjectsCollectionsFacade>
+    {
+        public global::System.Collections.Generic.IDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.Properties.TemplateProperties> DynamicProperties { get; set; }
+
+        public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Templates.Properties.TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection> ObjectsCollection { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Templates.Properties.TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection>();
+
+        public bool ResponsiveEnabled { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another TemplateObjectsCollectionsFacade (e.g. the copy a transaction changed).</summary>
+        public void Update(TemplateObjectsCollectionsFacade other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+    }
+}

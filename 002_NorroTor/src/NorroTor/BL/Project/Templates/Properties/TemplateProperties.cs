@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public class TemplateProperties : global::NorroTor.BL.Project.Interfaces.IStateful<TemplateProperties>, ICloneable
+    {
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Body { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Content { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Footer { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties FooterBackground { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Header { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties HeaderBackground { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties SideBar { get; set; }
+
+        public global::NorroTor.BL.States.State<TemplateProperties> GetState()
+        {
+            return new global::NorroTor.BL.Project.Storage.Helpers.TemplatePropertiesState(this);
+        }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateStickyBarSectionProperties StickyBar { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    public class TemplateStylesFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<TemplateStylesFacade>
+    {
+        public global::NorroTor.BL.Project.Templates.Properties.ShowBoxStyle ShowBox { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TipStyle Tip { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another TemplateStylesFacade (e.g. the copy a transaction changed).</summary>
+        public void Update(TemplateStylesFacade other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateDefaults Defaults { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateDefaults();
+
+        public global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle Email { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle();
+    }
+}

@@ -1,0 +1,11 @@
+namespace NorroTor.BL.Project.Templates.Properties
+{
+    /// <summary>How a tip appears.</summary>
+    public enum ToolTipEffect
+    {
+        None,
+        Fade,
+        Slide,
+        Zoom,
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace NorroTor.BL.Project.Templates
+{
+    /// <summary>Where a template object is at one break point: its place, size, stacking order and visibility.</summary>
+    public class TemplateObjectPlacement : ICloneable
+    {
+        public global::System.Drawing.Point Position { get; set; }
+
+        public global::System.Drawing.Size Size { get; set; }
+
+        public bool Visible { get; set; }
+
+        public int ZIndex { get; set; }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

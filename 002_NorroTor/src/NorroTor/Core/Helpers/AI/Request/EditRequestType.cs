@@ -1,0 +1,57 @@
+namespace NorroTor.Core.Helpers.AI.Request
+{
+    /// <summary>
+    /// How the AI assistant is asked to change a text; a field lists the kinds it offers. The name is sent with the request.
+    /// </summary>
+    public enum EditRequestType
+    {
+        AddFAQ,
+        AddKeywords,
+        AutoAltText,
+        Change,
+        ChangeTone,
+        CheckOrthography,
+        Continue,
+        Correct,
+        CorrectGrammar,
+        Custom,
+        Describe,
+        Edit,
+        Expand,
+        ExperienceLevelAdvanced,
+        ExperienceLevelBeginner,
+        ExperienceLevelExpert,
+        ExperienceLevelIntermediate,
+        ExperienceLevelProfessional,
+        Extend,
+        Fix,
+        FixErrors,
+        Formalize,
+        Format,
+        Improve,
+        ImproveWriting,
+        Length,
+        Lengthen,
+        Longer,
+        ModifyTone,
+        Reduce,
+        Reformulate,
+        Reformulation,
+        Rephrase,
+        Resume,
+        Rewrite,
+        Shorten,
+        Shorter,
+        Simplify,
+        Summarize,
+        TextSummary,
+        ToAIntresting,
+        ToAdvanced,
+        ToBetterWording,
+        Tone,
+        ToneAndVice,
+        Translate,
+        TranslateLanguage,
+        WordPress
+    }
+}

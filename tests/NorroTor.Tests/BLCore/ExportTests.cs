@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Threading;
+using Ionic.Zip;
+using NorroTor.BL;
+using NorroTor.BL.Core;
+using NorroTor.BL.Core.FileCreation;
+using NorroTor.BL.Core.FileCreation.FTP;
+using NorroTor.BL.Core.Helpers;
+using NorroTor.BL.Project.Common;
+using NorroTor.BL.Project.Facades;
+using Xunit;
+
+namespace NorroTor.Tests.BLCore
+{
+    [Collection("BLManager")]
+    public class ExportTests
+    {
+        private static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        private static string NewTempFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "blcore_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        private static InfoProject TwoPageProject()
+        {
+            InfoProject project = InfoProject.CreateNew("Site", "Home");
+            project.SiteElements.Add(project.CreateNewGridPage(project.SiteElements.MenuNode, "About us"));
+            return project;
+        }
+
+        [Fact]
+        public void ATwoPageSiteIsExportedToDiskWithBothPages()
+        {
+            string folder = NewTempFolder();
+            BLManager.GetInstance().CurrentProject = TwoPageProject();
+            DiskExportHandler handler = new DiskExportHandler();
+            List<string> errors = new List<string>();
+            handler.OnBuildError += (s, e) => errors.Add(e.Message);
+
+            handler.BuildFiles();
+            handler.copyFiles(folder);
+
+            Assert.Empty(errors);
+            Assert.Contains("<h1>Home</h1>", File.ReadAllText(Path.Combine(folder, "index.html")));
+            string about = File.ReadAllText(Path.Combine(folder, "about-us.html"));
+            Assert.Contains("<h1>About us</h1>", about);
+            Assert.Contains("href=\"index.html\"", about);
+        }
+
+        [Fact]
+        public void ABatchExportZipHoldsThePages()
+        {
+            string zip = Path.Combine(NewTempFolder(), "site.zip");
+            BatchExportHandler handler = new BatchExportHandler();
+
+            handler.StartExportBatch(TwoPageProject(), zip, new InfoProjectLocalExportFacade());
+
+            using (ZipFile file = ZipFile.Read(zip))
+            {
+                Assert.NotNull(file["index.html"]);
+                Assert.NotNull(file["about-us.html"]);
+            }
+        }
+
+        [Fact]
+        public void APageIsFetchedFromThePreviewServer()
+        {
+            File.WriteAllText(Path.Combine(WebServer.DocumentRoot, "fetched.html"), "<p>preview</p>");
+
+            using (HttpClient client = new HttpClient())
+            {
+                Assert.Equal("<p>preview</p>", client.GetStringAsync(WebServer.SiteUrl("fetched.html")).Result);
+                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync(WebServer.SiteUrl("../outside.html")).Result.StatusCode);
+            }
+        }
+
+        [Fact]
+        public void AConnectionTestAgainstAClosedPortFailsAtItsConnectingStep()
+        {
+            InfoFTPSettings settings = new InfoFTPSettings { Host = "127.0.0.1", Port = FreePort(), Username = "user", Password = "pass" };
+            List<ConnectionTestStep> steps = new List<ConnectionTestStep>();
+            object outcome = null;
+            FTPConnection connection = new FTPConnection(() => true);
+
+            connection.TestConnection(settings, null, string.Empty, false, (step, value) =>
+            {
+                steps.Add(step);
+                if (step == ConnectionTestStep._7_Timeout)
+                {
+                    outcome = value;
+                }
+            }, null).Wait();
+
+            Assert.Equal(new[] { ConnectionTestStep._1_DNSResolving, ConnectionTestStep._2_Connecting, ConnectionTestStep._7_Timeout, ConnectionTestStep._8_PermissionResult }, steps.ToArray());
+            Assert.Equal(false, outcome);
+            Assert.NotNull(connection.TestException);
+        }
+
+        [Fact]
+        public void TheGeneratedSiteIsUploadedToTheLocalFtpServerAndListedThere()
+        {
+            string root = NewTempFolder();
+            int port = FreePort();
+            Process server = Process.Start(new ProcessStartInfo(File.Exists("/usr/bin/python3") ? "/usr/bin/python3" : "python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -w -d \"{root}\" -u user -P pass") { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
+            try
+            {
+                InfoProject project = InfoProject.CreateNew("Site", "Home");
+                project.FTPSettings = new InfoFTPSettings { Host = "127.0.0.1", Port = port, Username = "user", Password = "pass", UsePassive = true, MaxSimultaneousConnections = 1 };
+                BLManager.GetInstance().CurrentProject = project;
+                FTPConnection connection = new FTPConnection(project.FTPSettings, () => true);
+                for (int i = 0; i < 50 && !Connects(connection); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                ManualResetEventSlim finished = new ManualResetEventSlim();
+                FTPExportHandler handler = new FTPExportHandler(() => true);
+                handler.OnFinishedOperations += (s, e) => finished.Set();
+
+                handler.BuildFiles().Wait();
+                Assert.True(handler.CreateFolders().Result);
+                handler.UploadFiles().Wait();
+                Assert.True(finished.Wait(30000));
+
+                Assert.False(handler.NeedRetries());
+                Assert.Contains("index.html", connection.GetList().Cast<Rebex.IO.FileSystemItem>().Select(item => item.Name));
+                Assert.True(File.Exists(Path.Combine(root, "index.html")));
+                connection.Disconnect();
+                handler.Dispose();
+            }
+            finally
+            {
+                server.Kill();
+            }
+        }
+
+        private static bool Connects(FTPConnection connection)
+        {
+            try
+            {
+                connection.EnsureConnection(true);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}
