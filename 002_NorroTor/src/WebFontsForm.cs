@@ -21,7 +21,7 @@ public sealed class WebFontsForm : System.Windows.Forms.Form
         fontTypeImages.Images.Add(ImageResources.GetBitmap487());
         fontTypeImages.Images.Add(ImageResources.GetBitmap488());
     }
-    private NorroTor.BL.Core.Libraries.FontsLibrary fontsLibrary = null;
+    private NorroTor.BL.Project.Helpers.Fonts.FontsLibrary fontsLibrary = null;
     private List<FontSelection> addedFonts = null;
     private List<FontSelection> removedFonts = null;
 

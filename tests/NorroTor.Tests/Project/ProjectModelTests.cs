@@ -144,6 +144,23 @@ namespace NorroTor.Tests.Project
         }
 
         [Fact]
+        public void ShipmentPriceFollowsTheStepReachedByTotalOrWeight()
+        {
+            var shipment = new NorroTor.BL.Project.Settings.ShoppingCart.ShipmentData { Price = 7m };
+            shipment.Amounts.Add(new NorroTor.BL.Project.Settings.ShoppingCart.MinimumValuePair(0m, 5m));
+            shipment.Amounts.Add(new NorroTor.BL.Project.Settings.ShoppingCart.MinimumValuePair(100m, 0m));
+            shipment.Weights.Add(new NorroTor.BL.Project.Settings.ShoppingCart.MinimumValuePair(10m, 12m));
+
+            Assert.Equal(7m, shipment.GetPrice(150m, 3m));
+            shipment.PriceType = NorroTor.BL.Project.Settings.ShoppingCart.PriceTypes.DependOnAmount;
+            Assert.Equal(5m, shipment.GetPrice(99.99m, 3m));
+            Assert.Equal(0m, shipment.GetPrice(100m, 3m));
+            shipment.PriceType = NorroTor.BL.Project.Settings.ShoppingCart.PriceTypes.DependOnWeight;
+            Assert.Equal(0m, shipment.GetPrice(150m, 3m));
+            Assert.Equal(12m, shipment.GetPrice(150m, 10m));
+        }
+
+        [Fact]
         public void ProjectSavedByANewerVersionIsRefused()
         {
             var project = MakeProject();

@@ -46,10 +46,27 @@ namespace NorroTor.BL.Project.Objects
 
         public static string PreviewTag { get; set; } = string.Empty;
 
-        public object RequiredPageExtension { get; set; }
+        public string RequiredPageExtension { get; set; } = string.Empty;
 
         public bool RequiresSpecialPageExtension { get; set; }
 
         public int UIPreviewSuggested { get; set; }
+
+        /// <summary>The values of the app's input fields, by field ID.</summary>
+        public Dictionary<string, global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldValue> FieldValues { get; set; } = new Dictionary<string, global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldValue>();
+
+        /// <summary>The value of an input field, or null when the field has none yet.</summary>
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldValue GetFieldValue(string fieldID)
+        {
+            global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldValue value;
+            return FieldValues.TryGetValue(fieldID, out value) ? value : null;
+        }
+
+        public void SetFieldValue(string fieldID, global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldValue value)
+        {
+            FieldValues[fieldID] = value;
+            NeedUpdate = true;
+        }
+
     }
 }

@@ -241,5 +241,12 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         /// <summary>The currency of the prices.</summary>
         public global::NorroTor.BL.Core.Libraries.Currency PricesCurrency { get; set; }
+
+        /// <summary>The ways of shipping the customer can choose.</summary>
+        public List<ShipmentData> ShipmentList { get; set; } = new List<ShipmentData>();
+
+        /// <summary>The ways of paying the customer can choose.</summary>
+        public List<NorroTor.BL.Project.Settings.ShoppingCart.Payments.AbstractPayment> PaymentList { get; set; } = new List<NorroTor.BL.Project.Settings.ShoppingCart.Payments.AbstractPayment>();
+
     }
 }

@@ -29,5 +29,42 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public PriceTypes PriceType { get; set; } = PriceTypes.Fixed;
+
+        /// <summary>The price steps by order total (PriceType DependOnAmount).</summary>
+        public List<MinimumValuePair> Amounts { get; set; } = new List<MinimumValuePair>();
+
+        /// <summary>The price steps by order weight (PriceType DependOnWeight).</summary>
+        public List<MinimumValuePair> Weights { get; set; } = new List<MinimumValuePair>();
+
+        /// <summary>
+        /// The shipment's price for an order of the given total and weight: the fixed price, or the
+        /// value of the highest step whose minimum the total (or weight) reaches; 0 below the first step.
+        /// </summary>
+        public decimal GetPrice(decimal amount, decimal weight)
+        {
+            switch (PriceType)
+            {
+                case PriceTypes.DependOnAmount:
+                    return GetStepValue(Amounts, amount);
+                case PriceTypes.DependOnWeight:
+                    return GetStepValue(Weights, weight);
+                default:
+                    return Price;
+            }
+        }
+
+        private static decimal GetStepValue(List<MinimumValuePair> steps, decimal value)
+        {
+            MinimumValuePair best = null;
+            foreach (var step in steps)
+            {
+                if (step.Minimum <= value && (best == null || step.Minimum > best.Minimum))
+                    best = step;
+            }
+            return best == null ? 0m : best.Value;
+        }
+
     }
 }
