@@ -38,7 +38,7 @@ public sealed class BrowserForm2 : Form
 		{
 			browser.BeforeInitialize += Browser_BeforeInitialize;
 			browser.LoadError += Browser_LoadError;
-			BrowserControlExtensions.InitializeWithSpinner(browser, url);
+			BrowserControlExtensions.InitializeWithSpinner(browser, url, false, false, null);
 			BLManager instance = BLManager.GetInstance();
 			// The context menu stays disabled unless debug mode is on and browser debugging is not
 			// hidden.

@@ -321,7 +321,7 @@ public sealed class FtpUploadPane2 : PaneHostControl
 
 	private void _ftpNewOperation(object sender, FTPOperation op)
 	{
-		_ftpList.SetItemState(op, ListViewUpdater<FTPOperation>.ItemState.Insert);
+		_ftpList.SetItemState(op, ListViewUpdater<FTPOperation>.ItemState.Add);
 	}
 
 	private void _ftpUpdatedOperation(object sender, FTPOperation op, bool gui)

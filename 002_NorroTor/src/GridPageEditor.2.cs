@@ -740,7 +740,7 @@ public sealed partial class GridPageEditor : PaneHostControl
             // untouched.
             infoObject = (this.PageFacade.Objects[this.selection.Index].Clone() as InfoObject);
             infoObject.RemoveFGs(true);
-            GridPageEditor.InfoObjectLoader.uhp(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
+            GridPageEditor.InfoObjectLoader.Save(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
             infoObject.RemoveSources();
             // Nulling the clone marks success, so the finally block only cleans up after a
             // failure.
@@ -780,7 +780,7 @@ public sealed partial class GridPageEditor : PaneHostControl
         {
             infoObject = (this.PageFacade.Objects[this.selection.Index].Clone() as InfoObject);
             infoObject.RemoveFGs(true);
-            GridPageEditor.InfoObjectLoader.uhp(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
+            GridPageEditor.InfoObjectLoader.Save(this.LocalizedKeyPrimary, infoObject, SourcesManagerProvider.SourcesManager);
             infoObject.RemoveSources();
             infoObject = null;
         }
@@ -834,12 +834,12 @@ public sealed partial class GridPageEditor : PaneHostControl
                         InfoObject infoObject2 = null;
                         if (this.CanPasteClipboard<InfoObject>(GridPageEditor.InfoObjectLoader, this.LocalizedKeyPrimary))
                         {
-                            infoObject2 = GridPageEditor.InfoObjectLoader.uhq(this.LocalizedKeyPrimary, SourcesManagerProvider.SourcesManager);
+                            infoObject2 = GridPageEditor.InfoObjectLoader.Load(this.LocalizedKeyPrimary, SourcesManagerProvider.SourcesManager);
                         }
                         else if (this.CanPasteClipboard<TemplateObjectSelection>(GridPageEditor.TemplateSelectionLoader, this.LocalizedKeyTertiary))
                         {
                             // Only the first object of a template selection is pasted.
-                            foreach (TemplateObject current in GridPageEditor.TemplateSelectionLoader.uhq(this.LocalizedKeyTertiary, SourcesManagerProvider.SourcesManager))
+                            foreach (TemplateObject current in GridPageEditor.TemplateSelectionLoader.Load(this.LocalizedKeyTertiary, SourcesManagerProvider.SourcesManager))
                             {
                                 infoObject2 = (current.Object as InfoObject);
                                 infoObject2.ObjectPrefix = string.Empty;

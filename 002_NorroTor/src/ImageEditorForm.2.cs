@@ -531,7 +531,7 @@ public sealed partial class ImageEditorForm : Form
 	private void OnCropFieldChanged(object sender, EventArgs e)
 	{
 		// A non-null Tag on sin blocks feedback while the fields are filled in from code.
-		if (this.sin.Tag != null)
+		if (this.cropGroupLabel.Tag != null)
 		{
 			return;
 		}
@@ -563,7 +563,7 @@ public sealed partial class ImageEditorForm : Form
 			this.cropRatio = 0.0;
 			this.modeCombo.Tag = null;
 		}
-		this.ApplyEditorChanges(this.sin, EventArgs.Empty);
+		this.ApplyEditorChanges(this.cropGroupLabel, EventArgs.Empty);
 	}
 
 	private void OnAdjustmentSelected(object sender, EventArgs e)

@@ -404,7 +404,7 @@ public sealed partial class ImageEditorForm : Form
 			return;
 
 		((Effect) effectList.Items[e.Index]).Enabled = e.NewValue == CheckState.Checked;
-		UpdateEffectsPreview(null, EventArgs.Empty);
+		UpdateEffectPreview(null, EventArgs.Empty);
 	}
 
 	/// <summary>Sélection du slider pour les paramètres</summary>
@@ -501,7 +501,7 @@ public sealed partial class ImageEditorForm : Form
 
 		// Changing an effect's color also enables that effect.
 		effectList.SetItemChecked(effectList.SelectedIndex, true);
-		UpdateEffectsPreview(null, EventArgs.Empty);
+		UpdateEffectPreview(null, EventArgs.Empty);
 	}
 
 	/// <summary>Changement du type de bevel</summary>
@@ -517,7 +517,7 @@ public sealed partial class ImageEditorForm : Form
 		else if (sender.Equals(borderTypeEditor)) ((FrameBorderEffect) effectList.SelectedItem).FrameBorderType = borderTypeEditor.DropDownIndex;
 
 		effectList.SetItemChecked(effectList.SelectedIndex, true);
-		UpdateEffectsPreview(null, EventArgs.Empty);
+		UpdateEffectPreview(null, EventArgs.Empty);
 	}
 
 	/// <summary>Clic sur "Récupérer"</summary>
@@ -549,7 +549,7 @@ public sealed partial class ImageEditorForm : Form
 		editorProperties.FlipVertical = flipVertical;
 		editorProperties.Orientation = orientation;
 		// The preview is refreshed before the controls are filled from the new properties.
-		RefreshPreview(1);
+		ResetPreviews(1);
 		PopulateEditorControls();
 
 		ImageHelpers.ShowMessage(ControlLocalizer.Translate(StringResolver.GetString(1999219162)), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -733,7 +733,7 @@ public sealed partial class ImageEditorForm : Form
 					break;
 			}
 
-			UpdateEffectsPreview(null, EventArgs.Empty);
+			UpdateEffectPreview(null, EventArgs.Empty);
 		}
 
 		// The timer runs once per change. It stops after a single tick until a slider restarts it.

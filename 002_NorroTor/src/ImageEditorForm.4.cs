@@ -103,7 +103,7 @@ public sealed partial class ImageEditorForm : Form
 					// centre of the target cell (cells are 85 pixels; 72 and 42 are the offsets
 					// into a cell). The picture's Top is added because it is negative while
 					// scrolled.
-					OnWatermarkPreviewClick(null, new MouseEventArgs(MouseButtons.None, 0, 72 + column * 85, row * 85 + 42 + gridPreviewBox.Top, 0));
+					OnWatermarkGridMouseClick(null, new MouseEventArgs(MouseButtons.None, 0, 72 + column * 85, row * 85 + 42 + gridPreviewBox.Top, 0));
 				}
 				else if (borderSelector.Checked)
 				{

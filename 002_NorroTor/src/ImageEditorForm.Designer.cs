@@ -132,7 +132,7 @@ public sealed partial class ImageEditorForm : Form
         leftRulerPanel.Name = StringResolver.GetString(1999326344);
         leftRulerPanel.Size = new System.Drawing.Size(219, 476);
         leftRulerPanel.TabIndex = 3;
-        leftRulerPanel.MouseDown += new MouseEventHandler(OnWatermarkPreviewClick);
+        leftRulerPanel.MouseDown += new MouseEventHandler(OnWatermarkGridMouseClick);
         gridScrollBar.Dock = DockStyle.Right;
         gridScrollBar.LargeChange = 500;
         gridScrollBar.Location = new System.Drawing.Point(202, 0);
@@ -141,7 +141,7 @@ public sealed partial class ImageEditorForm : Form
         gridScrollBar.Size = new System.Drawing.Size(17, 476);
         gridScrollBar.SmallChange = 100;
         gridScrollBar.TabIndex = 1;
-        gridScrollBar.Scroll += new ScrollEventHandler(OnWatermarkScroll);
+        gridScrollBar.Scroll += new ScrollEventHandler(OnGridScroll);
         gridPreviewBox.BackColor = System.Drawing.Color.White;
         gridPreviewBox.Enabled = false;
         gridPreviewBox.Location = new System.Drawing.Point(0, 0);
@@ -149,8 +149,8 @@ public sealed partial class ImageEditorForm : Form
         gridPreviewBox.Name = StringResolver.GetString(1999326386);
         gridPreviewBox.Size = new System.Drawing.Size(200, 222);
         gridPreviewBox.TabIndex = 0;
-        gridPreviewBox.MouseWheel += new MouseEventHandler(OnWatermarkMouseWheel);
-        gridPreviewBox.Paint += new PaintEventHandler(OnWatermarkPaint);
+        gridPreviewBox.MouseWheel += new MouseEventHandler(OnGridMouseWheel);
+        gridPreviewBox.Paint += new PaintEventHandler(OnGridPaint);
         baseBox.Location = new System.Drawing.Point(20, 20);
         baseBox.Name = StringResolver.GetString(1999326017);
         baseBox.Size = new System.Drawing.Size(660, 560);
@@ -455,8 +455,8 @@ public sealed partial class ImageEditorForm : Form
         cropCanvas.Size = new System.Drawing.Size(660, 560);
         cropCanvas.SizeMode = PictureBoxSizeMode.CenterImage;
         cropCanvas.TabIndex = 1;
-        cropCanvas.MouseDown += new MouseEventHandler(OnCropMouseDown);
-        cropCanvas.MouseMove += new MouseEventHandler(OnCropMouseMove);
+        cropCanvas.MouseDown += new MouseEventHandler(OnCropCanvasMouseDown);
+        cropCanvas.MouseMove += new MouseEventHandler(OnCropCanvasMouseMove);
         cropCanvas.MouseUp += new MouseEventHandler((object a, MouseEventArgs e) =>
 {
     dragPoint = Point.Empty;
@@ -521,7 +521,7 @@ public sealed partial class ImageEditorForm : Form
         adjustSlider3.TabIndex = 12;
         adjustSlider3.TickFrequency = 25;
         adjustSlider3.Value = 100;
-        adjustSlider3.ValueChanged += new EventHandler(OnAdjustSliderChanged);
+        adjustSlider3.ValueChanged += new EventHandler(OnSliderScroll);
         adjustSlider2.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
         adjustSlider2.AutoSize = false;
         adjustSlider2.ImeMode = ImeMode.NoControl;
@@ -533,7 +533,7 @@ public sealed partial class ImageEditorForm : Form
         adjustSlider2.TabIndex = 9;
         adjustSlider2.TickFrequency = 25;
         adjustSlider2.Value = 100;
-        adjustSlider2.ValueChanged += new EventHandler(OnAdjustSliderChanged);
+        adjustSlider2.ValueChanged += new EventHandler(OnSliderScroll);
         adjustSlider1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
         adjustSlider1.AutoSize = false;
         adjustSlider1.ImeMode = ImeMode.NoControl;
@@ -545,7 +545,7 @@ public sealed partial class ImageEditorForm : Form
         adjustSlider1.TabIndex = 6;
         adjustSlider1.TickFrequency = 25;
         adjustSlider1.Value = 100;
-        adjustSlider1.ValueChanged += new EventHandler(OnAdjustSliderChanged);
+        adjustSlider1.ValueChanged += new EventHandler(OnSliderScroll);
         adjustmentList.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
         adjustmentList.BorderStyle = BorderStyle.None;
         adjustmentList.Font = new Font(StringResolver.GetString(1998642436), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1159,7 +1159,7 @@ public sealed partial class ImageEditorForm : Form
         borderTopField.TabIndex = 13;
         borderTopField.BoldButton = null;
         borderTopField.ItalicButton = null;
-        borderTopField.AddClickListener(new EventHandler(OnBorderFieldChanged));
+        borderTopField.AddClickListener(new EventHandler(OnSliderFieldChanged));
         borderRightField.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
         borderRightField.AutoValidate = AutoValidate.Disable;
         borderRightField.IconSide = DynamicFieldControl.FieldState.Right;
@@ -1176,7 +1176,7 @@ public sealed partial class ImageEditorForm : Form
         borderRightField.TabIndex = 10;
         borderRightField.BoldButton = null;
         borderRightField.ItalicButton = null;
-        borderRightField.AddClickListener(new EventHandler(OnBorderFieldChanged));
+        borderRightField.AddClickListener(new EventHandler(OnSliderFieldChanged));
         brightnessPanel.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
         brightnessPanel.TextFont = new Font(StringResolver.GetString(1998642436), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
         brightnessPanel.TextColor = System.Drawing.Color.FromArgb(68, 68, 68);
@@ -1203,7 +1203,7 @@ public sealed partial class ImageEditorForm : Form
         borderLeftField.TabIndex = 7;
         borderLeftField.BoldButton = null;
         borderLeftField.ItalicButton = null;
-        borderLeftField.AddClickListener(new EventHandler(OnBorderFieldChanged));
+        borderLeftField.AddClickListener(new EventHandler(OnSliderFieldChanged));
         effectNameBox.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
         effectNameBox.TextFont = new Font(StringResolver.GetString(1998642436), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
         effectNameBox.TextColor = System.Drawing.Color.FromArgb(68, 68, 68);
@@ -1277,7 +1277,7 @@ public sealed partial class ImageEditorForm : Form
         anchorSelector.TabIndex = 6;
         anchorSelector.Text = StringResolver.GetString(1999324437);
         anchorSelector.ToolTipText = null;
-        anchorSelector.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        anchorSelector.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         effectsTab.BackColor = System.Drawing.Color.Transparent;
         effectsTab.NormalBackColor = System.Drawing.Color.Transparent;
         effectsTab.BackgroundImage = (Image)resources.GetObject(StringResolver.GetString(1999324452));
@@ -1302,7 +1302,7 @@ public sealed partial class ImageEditorForm : Form
         effectsTab.TabIndex = 5;
         effectsTab.Text = StringResolver.GetString(1999325410);
         effectsTab.ToolTipText = null;
-        effectsTab.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        effectsTab.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         zoomPanel.BackColor = System.Drawing.Color.Transparent;
         zoomPanel.TextColor = System.Drawing.Color.FromArgb(68, 68, 68);
         zoomPanel.ImeMode = ImeMode.NoControl;
@@ -1336,7 +1336,7 @@ public sealed partial class ImageEditorForm : Form
         cornerSelector.TabIndex = 4;
         cornerSelector.Text = StringResolver.GetString(1999325047);
         cornerSelector.ToolTipText = null;
-        cornerSelector.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        cornerSelector.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         borderSelector.BackColor = System.Drawing.Color.Transparent;
         borderSelector.NormalBackColor = System.Drawing.Color.Transparent;
         borderSelector.BackgroundImage = (Image)resources.GetObject(StringResolver.GetString(1999324171));
@@ -1361,7 +1361,7 @@ public sealed partial class ImageEditorForm : Form
         borderSelector.TabIndex = 3;
         borderSelector.Text = StringResolver.GetString(1999325144);
         borderSelector.ToolTipText = null;
-        borderSelector.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        borderSelector.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         blendSelector.BackColor = System.Drawing.Color.Transparent;
         blendSelector.NormalBackColor = System.Drawing.Color.Transparent;
         blendSelector.BackgroundImage = (Image)resources.GetObject(StringResolver.GetString(1999324402));
@@ -1386,7 +1386,7 @@ public sealed partial class ImageEditorForm : Form
         blendSelector.TabIndex = 1;
         blendSelector.Text = StringResolver.GetString(1999350246);
         blendSelector.ToolTipText = null;
-        blendSelector.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        blendSelector.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         edgeSelector.BackColor = System.Drawing.Color.Transparent;
         edgeSelector.NormalBackColor = System.Drawing.Color.Transparent;
         edgeSelector.BackgroundImage = (Image)resources.GetObject(StringResolver.GetString(1999323989));
@@ -1411,7 +1411,7 @@ public sealed partial class ImageEditorForm : Form
         edgeSelector.TabIndex = 2;
         edgeSelector.Text = StringResolver.GetString(1999348302);
         edgeSelector.ToolTipText = null;
-        edgeSelector.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        edgeSelector.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         alignSelector.BackColor = System.Drawing.Color.Transparent;
         alignSelector.NormalBackColor = System.Drawing.Color.Transparent;
         alignSelector.BackgroundImage = (Image)resources.GetObject(StringResolver.GetString(1999323964));
@@ -1437,7 +1437,7 @@ public sealed partial class ImageEditorForm : Form
         alignSelector.TabIndex = 0;
         alignSelector.Text = StringResolver.GetString(1999350231);
         alignSelector.ToolTipText = null;
-        alignSelector.AddPressListener(new MouseEventHandler(OnToolButtonPress));
+        alignSelector.AddPressListener(new MouseEventHandler(OnSelectorMouseClick));
         applyButton.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
         applyButton.BackColor = System.Drawing.Color.White;
         applyButton.DialogResult = DialogResult.OK;

@@ -725,8 +725,8 @@ public sealed partial class ImageEditorForm : Form
 			// triggered this, the typed values are left alone and only the limits are updated.
 			if (sender == null)
 			{
-				cropLeftField.NumericValue = ClampFieldValue((decimal)(cropRect.X * cropScale), cropLeftField);
-				cropTopField.NumericValue = ClampFieldValue((decimal)(cropRect.Y * cropScale), cropTopField);
+				cropLeftField.NumericValue = ClampToField((decimal)(cropRect.X * cropScale), cropLeftField);
+				cropTopField.NumericValue = ClampToField((decimal)(cropRect.Y * cropScale), cropTopField);
 			}
 
 			// The width and height limits follow the current left and top, so the crop can't
@@ -736,8 +736,8 @@ public sealed partial class ImageEditorForm : Form
 
 			if (sender == null)
 			{
-				cropWidthField.NumericValue = ClampFieldValue((decimal)(cropRect.Width * cropScale), cropWidthField);
-				cropHeightField.NumericValue = ClampFieldValue((decimal)(cropRect.Height * cropScale), cropHeightField);
+				cropWidthField.NumericValue = ClampToField((decimal)(cropRect.Width * cropScale), cropWidthField);
+				cropHeightField.NumericValue = ClampToField((decimal)(cropRect.Height * cropScale), cropHeightField);
 			}
 		}
 		else
@@ -763,7 +763,7 @@ public sealed partial class ImageEditorForm : Form
 		imageBounds = new Rectangle((cropCanvas.Width - cropCanvas.Image.Width) / 2, (cropCanvas.Height - cropCanvas.Image.Height) / 2, cropCanvas.Image.Width, cropCanvas.Image.Height);
 		image.Dispose();
 
-		UpdateTabPreview(1);
+		ResetPreviews(1);
 	}
 
 	// Évènement de changement sur l'onglet filters uniquement pour appliquer les filters en temps réel
@@ -811,7 +811,7 @@ public sealed partial class ImageEditorForm : Form
 		if (filterPreviewBox.Image != null) filterPreviewBox.Image.Dispose();
 		filterPreviewBox.Image = ImageHelpers.ToBitmap(image);
 		image.Dispose();
-		UpdateTabPreview(2);
+		ResetPreviews(2);
 		this.Cursor = previousCursor;
 	}
 
@@ -835,7 +835,7 @@ public sealed partial class ImageEditorForm : Form
 		if (baseBox.Image != null) baseBox.Image.Dispose();
 		baseBox.Image = ImageHelpers.ToBitmap(image);
 		image.Dispose();
-		UpdateTabPreview(3);
+		ResetPreviews(3);
 		this.Cursor = previousCursor;
 	}
 
@@ -854,7 +854,7 @@ public sealed partial class ImageEditorForm : Form
 		if (maskPreviewBox.Image != null) maskPreviewBox.Image.Dispose();
 		maskPreviewBox.Image = ImageHelpers.ToBitmap(image);
 		image.Dispose();
-		UpdateTabPreview(4);
+		ResetPreviews(4);
 		this.Cursor = previousCursor;
 	}
 	#endregion

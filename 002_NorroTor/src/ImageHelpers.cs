@@ -36,6 +36,7 @@ using NorroTor.BL.Project.Common.PluginApps;
 using NorroTor.BL.Project.Common.PluginApps.Descriptors;
 using NorroTor.BL.Project.Dialogs;
 using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Helpers.Fonts;
 using NorroTor.BL.Project.Helpers.Common;
 using NorroTor.BL.Project.Helpers.Common.Event;
 using NorroTor.BL.Project.Helpers.Common.Project;
@@ -1886,7 +1887,7 @@ using Label = NorroTor.Translations.Label;
 		{
 			// This conversion changes the format of the given image itself. Callers that need the
 			// original format must store it first, as ApplyBitmapEdit does.
-			if (sender.Format == MagickFormat.WBmp || sender.Format == MagickFormat.Sun || sender.Format == MagickFormat.Pcx || sender.Format == MagickFormat.WebP || sender.Format == MagickFormat.Psd
+			if (sender.Format == MagickFormat.Wbmp || sender.Format == MagickFormat.Sun || sender.Format == MagickFormat.Pcx || sender.Format == MagickFormat.WebP || sender.Format == MagickFormat.Psd
 				|| (sender.Format == MagickFormat.Heic && sender.HasAlpha) || sender.Format == MagickFormat.Xbm || sender.Format == MagickFormat.Caption || sender.Format == MagickFormat.Label)
 			{
 				//These formats are converted to PNG format

@@ -320,7 +320,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
     /// no serializer or format, or when saving fails.
     /// </summary>
     private bool TryCopyFormat() {
-        if(this.xmlSerializer != null && this.sectionFormat != null) {
+        if(xmlSerializer != null && this.sectionFormat != null) {
             try {
                 this.SaveSectionFormat();
                 // The foreground removal is done on a clone, so the section being edited keeps its
@@ -330,7 +330,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
                 StringBuilder stringBuilder=new StringBuilder();
                 StringWriter stringWriter=new StringWriter(stringBuilder);
                 try {
-                    this.xmlSerializer.Serialize(stringWriter, sectionFormat.GetState());
+                    xmlSerializer.Serialize(stringWriter, sectionFormat.GetState());
                 }finally {
                     ((IDisposable)stringWriter).Dispose();
                 }
@@ -352,7 +352,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
     /// entry, shows a message.
     /// </summary>
     private void OnPasteClicked(object sender, EventArgs e) {
-        if(this.xmlSerializer == null) {
+        if(xmlSerializer == null) {
             return;
         }
         try {
@@ -360,7 +360,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
                 State<SectionFormat> serializableParserState=null;
                 StringReader stringReader=new StringReader(this.permissions.GetData(this.clipboardKeyName));
                 try {
-                    serializableParserState=(this.xmlSerializer.Deserialize(stringReader) as State<SectionFormat>);
+                    serializableParserState=(xmlSerializer.Deserialize(stringReader) as State<SectionFormat>);
                 }finally {
                     ((IDisposable)stringReader).Dispose();
                 }
@@ -438,12 +438,12 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 
     private void OnTopMarginEdited(object sender, EventArgs e) {
         // These flags record which margins the user has typed in.
-        this.topMarginEdited=true;
+        this.videoSourceChanged=true;
         this.RefreshPreview(sender, e);
     }
 
     private void OnBottomMarginEdited(object sender, EventArgs e) {
-        this.bottomMarginEdited=true;
+        this.posterImageChanged=true;
         this.RefreshPreview(sender, e);
     }
 

@@ -414,9 +414,9 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.previewPictureBox.TabStop = false;
         this.previewPictureBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnMouseDown);
         this.previewPictureBox.MouseLeave += new System.EventHandler((sender, e) => {
-                if (this.hoveredIndex != -1)
+                if (this.mouseMovingOverSplitIconIndex != -1)
                 {
-                    this.hoveredIndex = -1;
+                    this.mouseMovingOverSplitIconIndex = -1;
                     this.RebuildPreview();
                 }
                 this.previewPictureBox.Cursor = Cursors.Arrow;

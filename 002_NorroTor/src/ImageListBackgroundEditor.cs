@@ -33,7 +33,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 		}
 
 		// The item keys are cleared on every load, even when background is null.
-		itemsKey.Clear();
+		itemsKey.ClearItems();
 		transitionEffectControl.DropDownIndex = FromTransitionEffect(background.TransitionEffect);
 		staySecondsControl.NumericValue = background.StaySeconds;
 		transitionSecondsControl.NumericValue = background.TransitionSeconds;
@@ -51,7 +51,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 
 		background.Color = overlayColorControl.FillColor;
 		background.Images = new List<ImageListSectionFormatBackgroundItem>();
-		background.Images.AddRange(imageListEditor.GetItems());
+		background.Images.AddRange(imageListEditor.GetSelectedItems());
 		background.TransitionEffect = ToTransitionEffect(transitionEffectControl.DropDownIndex);
 		background.StaySeconds = staySecondsControl.NumericValue;
 		background.TransitionSeconds = transitionSecondsControl.NumericValue;
@@ -74,8 +74,8 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 		// The change flags are reset after loading, so filling the controls does not count as a
 		// user change.
 		videoSourceChanged = false;
-		posterImageControl.LoadSource(background.PosterImage.SourceId, false);
-		posterImageControl.Accessibility = background.PosterImageAccessibilityProps;
+		videoFallbackControl.LoadSource(background.PosterImage.SourceId, false);
+		videoFallbackControl.Accessibility = background.PosterImageAccessibilityProps;
 		posterImageChanged = false;
 		videoOpacityControl.NumericValue = (decimal)background.Opacity;
 	}
@@ -102,8 +102,8 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 			videoSourceControl.FileSelection == DynamicFieldControl.SourceKind.Internet ? VideoSourceEnum.Internet : VideoSourceEnum.YouTube;
 		background.VideoAccessibilityProps = videoSourceControl.Accessibility;
 		old = background.PosterImage.RealPath;
-		background.PosterImage.Update(posterImageControl.SelectedSource);
-		background.PosterImageAccessibilityProps = posterImageControl.Accessibility;
+		background.PosterImage.Update(videoFallbackControl.SelectedSource);
+		background.PosterImageAccessibilityProps = videoFallbackControl.Accessibility;
 		// The same rule applies to the poster image and its generated field.
 		if (!Equals(background.PosterImage.RealPath, old) || posterImageChanged)
 		{

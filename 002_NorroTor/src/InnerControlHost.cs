@@ -35,7 +35,7 @@ public sealed class InnerControlHost : Control, IVisualElement
 
   public bool GetInnerFlag()
   {
-    return GetInner().GetInnerFlag();
+    return GetInner().GetEnabled();
   }
 
   /// <summary>

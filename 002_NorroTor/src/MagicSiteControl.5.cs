@@ -101,12 +101,12 @@ public sealed partial class MagicSiteControl : UserControl
 
     public void RunFirstPass()
     {
-        RunWithMessagePump(ProcessPendingAsync);
+        RunWithMessagePump(OpenInitialProjectAsync);
     }
 
     public void RunSecondPass()
     {
-        RunWithMessagePump(ProcessSelectedAsync);
+        RunWithMessagePump(OpenSelectedProjectAsync);
     }
 
     private bool ConfirmOverwrite(IFileSystem fs, string name)

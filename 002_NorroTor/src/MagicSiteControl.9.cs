@@ -356,7 +356,7 @@ public sealed partial class MagicSiteControl : UserControl
 
         public void CreateProjectWithTemplate(string id)
         {
-            owner.magicSiteNotifier.SetTemplate(id);
+            owner.magicSiteNotifier.SetTemplateId(id);
             // isInitialized is true only when no template id is given, so choosing a template runs
             // a fresh initialisation.
             owner.isInitialized = string.IsNullOrEmpty(id);

@@ -31,7 +31,7 @@ using Application = NorroTor.Core.Helpers.Application;
 /// Main window: hosts the step panes and side menu, saves projects with retry, runs the local test
 /// preview and persists window and application settings on exit.
 /// </summary>
-public sealed class MainForm : Form
+public sealed partial class MainForm : Form
 {
 	private bool isBusy;
 

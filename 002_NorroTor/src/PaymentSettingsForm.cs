@@ -1199,20 +1199,20 @@ public sealed class PaymentSettingsForm : Form
 		// FastLane is offered only for a fully approved account with the extra present, and only
 		// while Ctrl is held when the dialog opens.
 		CartOptionsDialog dialog = new CartOptionsDialog(this.isFullyApproved, this.applePayAvailable, this.googlePayAvailable, this.vaultingAvailable, this.isFullyApproved && this.fastlaneAvailable && Control.ModifierKeys == Keys.Control, this.cartDataSendMode);
-		dialog.ofd(this.enableCreditCards || !this.isFullyApproved);
-		dialog.off(this.enablePayLater);
-		dialog.ofh(this.enableApplePay && this.applePayAvailable);
-		dialog.ofj(this.enableGooglePay && this.googlePayAvailable);
-		dialog.ofl(this.enableVaulting && this.vaultingAvailable);
-		dialog.ofn(this.enableFastLane && this.fastlaneAvailable && this.isFullyApproved);
+		dialog.SetCharsetInHtml(this.enableCreditCards || !this.isFullyApproved);
+		dialog.SetSeoFriendly(this.enablePayLater);
+		dialog.SetHelp(this.enableApplePay && this.applePayAvailable);
+		dialog.SetBookmark(this.enableGooglePay && this.googlePayAvailable);
+		dialog.SetUseVatTax(this.enableVaulting && this.vaultingAvailable);
+		dialog.SetUseOrdersQueue(this.enableFastLane && this.fastlaneAvailable && this.isFullyApproved);
 		if (dialog.ShowDialog() == DialogResult.OK)
 		{
-			this.enableCreditCards = dialog.ofc();
-			this.enablePayLater = dialog.ofe();
-			this.enableApplePay = dialog.ofg();
-			this.enableGooglePay = dialog.ofi();
-			this.enableVaulting = dialog.ofk();
-			this.enableFastLane = dialog.ofm();
+			this.enableCreditCards = dialog.GetCharsetInHtml();
+			this.enablePayLater = dialog.GetSeoFriendly();
+			this.enableApplePay = dialog.GetHelp();
+			this.enableGooglePay = dialog.GetBookmark();
+			this.enableVaulting = dialog.GetUseVatTax();
+			this.enableFastLane = dialog.GetUseOrdersQueue();
 		}
 		// The dialog is disposed explicitly because a form shown with ShowDialog is not disposed
 		// when it closes.

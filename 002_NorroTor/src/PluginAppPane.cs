@@ -1026,7 +1026,7 @@ public sealed class PluginAppPane : ObjectEditorForm<ObjectPluginApp>, IConsoleM
                             fieldControl = new DynamicFieldControl()
                             {
                                 InputKind = DynamicFieldControl.EditorKind.SITENODE,
-                                LinkBinding = siteNodesField.DisableLevels ? InfoPageSelectorDialog.SelectionMode.SITEMAP : siteNodesField.DisablePages ? InfoPageSelectorDialog.SelectionMode.LEVEL : InfoPageSelectorDialog.SelectionMode.PAGE
+                                LinkBinding = siteNodesField.DisableLevels ? InfoPageSelectorDialog.SelectionMode.Page : siteNodesField.DisablePages ? InfoPageSelectorDialog.SelectionMode.Level : InfoPageSelectorDialog.SelectionMode.Any
                             };
                         }
                         else

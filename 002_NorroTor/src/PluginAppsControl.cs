@@ -757,7 +757,8 @@ public sealed class PluginAppsControl : UserControl
     public enum AppsTab
     {
         Page,
-        Template
+        Template,
+        Objects = Page
     }
 
     public sealed class ObjectSelectedEventArgs : EventArgs

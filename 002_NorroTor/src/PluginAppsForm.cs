@@ -259,7 +259,7 @@ public sealed partial class PluginAppsForm : Form
 
         this.Enabled = true;
         m_PluginAppsLibrary.GetRemoteCategories();
-        this.Search();
+        this.txtSearch_TextChanged(this, EventArgs.Empty);
         m_ObjectsManagement.ClearPreviewCache();
         Refresh();
 

@@ -694,7 +694,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         {
             var deliveryMethodDigital = new DigitalDelivery
             {
-                Description = textBoxDigitalProductDescription.RawText,
+                Description = deliveryNotesField.RawText,
                 RemoteURL = availabilityEntryField.RawText,
                 SourceType = availabilityModeField.DropDownIndex == 0 ? DigitalDelivery.FileSourceType.Local : DigitalDelivery.FileSourceType.Remote,
                 TemporaryDownloadLink = tempLinkCheck.Checked,
@@ -717,9 +717,9 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         GetProduct().MinQty = (int)minQtyBox.NumericValue;
         // End minimum quantity
 
-        foreach (var ps in preferencesSettings)
+        foreach (var ps in pendingPropertyActions)
         {
-            ps.Save(shoppingCart);
+            ps.Apply(shoppingCart);
         }
 
         GetProduct().Properties.Clear();

@@ -479,7 +479,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
             item = deliveryListView.Items.Insert(index - 1, (ListViewItem)deliveryListView.SelectedItems[0].Clone());
             deliveryListView.Items.RemoveAt(index + 1);
         }
-        else if (sender.Equals(ssl))
+        else if (sender.Equals(subOptionMoveDownButton))
         {
             item = deliveryListView.Items.Insert(index + 2, (ListViewItem)deliveryListView.SelectedItems[0].Clone());
             deliveryListView.Items.RemoveAt(index);
@@ -875,7 +875,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
                 {
                     // Existing properties are queued for deletion so the removal is applied when
                     // the changes are saved.
-                    sql.Add(new DeletePropertyAction(text));
+                    pendingPropertyActions.Add(new DeletePropertyAction(text));
                 }
                 else
                 {
@@ -883,7 +883,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
                 }
                 descriptionEditor.Items.Remove(descriptionEditor.SelectedItems[num]);
             }
-            sub.Checked = true;
+            infoModifiedCheck.Checked = true;
         }
     }
 
@@ -922,7 +922,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         {
             // Renaming an existing property is recorded; renaming a new one only updates
             // groupNames.
-            sql.Add(new OptionRenamedChange(text, newName));
+            pendingPropertyActions.Add(new OptionRenamedChange(text, newName));
         }
         else
         {
@@ -931,7 +931,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         }
         if (!e.CancelEdit)
         {
-            sub.Checked = true;
+            infoModifiedCheck.Checked = true;
         }
         // Tab was pressed while the name was being edited, so editing moves on to the value cell.
         if (isDirty && selectedInfoItem != null)

@@ -118,7 +118,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
     }
     private void SetSelectedKind(ControlKey controlKey)
     {
-        sum.Checked = controlKey == ControlKey.None;
+        generalToggle.Checked = controlKey == ControlKey.None;
         pageToggle.Checked = controlKey == ControlKey.Left;
         linkToggle.Checked = controlKey == ControlKey.Center;
         colorToggle.Checked = controlKey == ControlKey.Right;

@@ -124,7 +124,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
     private DynamicFieldControl availabilityStatusField;
     private DynamicFieldControl downloadDaysBox;
     private ActionLabel tempLinkCheck;
-    private DynamicFieldControl deliveryDescriptionField;
+    private DynamicFieldControl deliveryNotesField;
     private ActionLabel showThumbsCheck;
     private RoundedButton imageAddCheck;
     private RoundedButton imageRemoveCheck;
@@ -664,13 +664,13 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
             availabilityStatusField.SelectedSource = ProjectProvider.Project.Sources.GetSourceByRef(digital.LocalFileSource.SourceId);
             downloadDaysBox.NumericValue = digital.TemporaryDownloadLinkDays;
             tempLinkCheck.Checked = digital.TemporaryDownloadLink;
-            deliveryDescriptionField.RawText = digital.Description;
+            deliveryNotesField.RawText = digital.Description;
             availabilityModeField.DropDownIndex = digital.SourceType == SourceType.RemoteURL ? 0 : 1;
         }
 
         bool b;
         // All digital delivery fields follow the read-only flag together.
-        b = deliveryDescriptionField.Enabled = !isReadOnly;
+        b = deliveryNotesField.Enabled = !isReadOnly;
         tempLinkCheck.Enabled = b;
         downloadDaysBox.Enabled = b;
         availabilityStatusField.Enabled = b;

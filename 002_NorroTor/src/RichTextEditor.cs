@@ -18,6 +18,7 @@ using NorroTor.Browser;
 using NorroTor.Browser.Helpers;
 using NorroTor.Core.Helpers.AI.Contexts;
 using NorroTor.Core.Helpers.AI.Request;
+using CustomMenu = NorroTor.Browser.Helpers.CustomMenu;
 
 public sealed class RichTextEditor : UserControl, IVisualElement
 {
@@ -968,10 +969,10 @@ public sealed class RichTextEditor : UserControl, IVisualElement
     private void EditImageAccessibility()
     {
         RichTextEditorBridge.ImageProperties properties = this.Editor.GetImageProperties();
-        AccessibilityDialog dialog = new AccessibilityDialog(properties.GetAccessibility(), StringResolver.GetString(1998635506));
+        AccessibilityDialog dialog = new AccessibilityDialog(properties.AccessibilityProps, StringResolver.GetString(1998635506));
         if (dialog.ShowDialog(this) == DialogResult.OK)
         {
-            properties.SetAccessibility(dialog.GetAccessibilityProperties());
+            properties.AccessibilityProps = dialog.GetAccessibilityProperties();
             this.Editor.SetImageProperties(properties);
         }
 
@@ -984,12 +985,12 @@ public sealed class RichTextEditor : UserControl, IVisualElement
         CropForm form = new CropForm(false);
         // The size dialog is fed a rectangle at the origin, so only its size matters. The aspect
         // ratio is linked, so changing width rescales height.
-        form.SetCropArea(new Rectangle(Point.Empty, properties.GetSize()));
+        form.SetCropArea(new Rectangle(Point.Empty, properties.Size));
         form.LockSizeInputs(false);
         form.SetAspectLinked(true);
         if (form.ShowDialog(this) == DialogResult.OK)
         {
-            properties.SetSize(form.GetCropArea().Size);
+            properties.Size = form.GetCropArea().Size;
             this.Editor.SetImageProperties(properties);
         }
 
@@ -1533,7 +1534,7 @@ public sealed class RichTextEditor : UserControl, IVisualElement
             form.SetTipTabEnabled(this.Editor.GetConfiguration().Tooltip);
             // The link is cloned, so changes made in a dialog that is then cancelled do not reach
             // the editor's link.
-            form.SetCurrentLink(e.GetInfoLink().Clone() as InfoLink);
+            form.SetCurrentLink(e.Link.Clone() as InfoLink);
             if (form.ShowDialog(MainForm.GetViewState().HostControl()) == DialogResult.OK)
             {
                 this.Editor.SetLink(form.GetCurrentLink());

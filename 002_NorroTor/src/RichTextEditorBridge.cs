@@ -26,7 +26,7 @@ using ProjectHelper = NorroTor.BL.Project.Helpers.Helper;
 /// <summary>
 ///     JS-based text editor.
 /// </summary>
-public sealed class RichTextEditorBridge : IDisposable
+public sealed partial class RichTextEditorBridge : IDisposable
 {
     private EventHandler _afterValueChanged;
     private EventHandler _afterSelectionChange;

@@ -16,19 +16,19 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 	void FilterTimer_Tick(object sender, EventArgs e)
 	{
 		// Stopped so one pause in typing applies the filter once.
-		dqp.Stop();
+		refreshTimer.Stop();
 
 		bool matched = ApplyFilter(null);
 
-		if(String.IsNullOrEmpty(dvs.RawText))
+		if(String.IsNullOrEmpty(SearchTextBox.RawText))
 		{
-			dvs.BackColor = Color.White;
-			if(dre.SelectedNode != null)
-				dre.SelectedNode.EnsureVisible();
+			SearchTextBox.BackColor = Color.White;
+			if(productTree.SelectedNode != null)
+				productTree.SelectedNode.EnsureVisible();
 		}
 		else
 		{
-			dvs.BackColor = matched
+			SearchTextBox.BackColor = matched
 				? Color.FromArgb(230, 255, 230)
 				: Color.FromArgb(255, 230, 230);
 		}
@@ -52,21 +52,21 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		DevComponents.AdvTree.Node node;
 		// The array must hold at least SelectedNodes.Count for CopyTo; unused slots stay null and
 		// are skipped below.
-		var selectedNodes = new DevComponents.AdvTree.Node[Math.Max(dqi.ElementList.Count, dre.SelectedNodes.Count)];
-		dre.SelectedNodes.CopyTo(selectedNodes);
+		var selectedNodes = new DevComponents.AdvTree.Node[Math.Max(shoppingCart.ElementList.Count, productTree.SelectedNodes.Count)];
+		productTree.SelectedNodes.CopyTo(selectedNodes);
 
 		var selectedItems = new List<ElementData>();
 		foreach(DevComponents.AdvTree.Node selectedNode in selectedNodes)
 			if(selectedNode != null)
 				selectedItems.Add((ElementData)selectedNode.Tag);
 
-		var categories = new List<ProductCategoryData>(dqi.ProductCategoryList);
+		var categories = new List<ProductCategoryData>(shoppingCart.ProductCategoryList);
 		categories.Sort(CompareByPosition);
 
 		// Read before Nodes.Clear resets the scroll, and restored only after reselection.
-		int scrollY = dre.AutoScrollPosition.Y;
-		dre.BeginUpdate();
-		dre.Nodes.Clear(); GC.Collect();
+		int scrollY = productTree.AutoScrollPosition.Y;
+		productTree.BeginUpdate();
+		productTree.Nodes.Clear(); GC.Collect();
 
 		foreach(var category in categories)
 			if(String.IsNullOrEmpty(((ElementData)category).Category))
@@ -75,13 +75,13 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 				if(node==null)
 					continue;
 
-				dre.Nodes.Add(node);
+				productTree.Nodes.Add(node);
 				// The first root is selected only when nothing was selected before the rebuild.
-				if(selectedItems.Count == 0 && dre.Nodes.Count == 1)
-					dre.SelectNode(node, DevComponents.AdvTree.eTreeAction.Code);
+				if(selectedItems.Count == 0 && productTree.Nodes.Count == 1)
+					productTree.SelectNode(node, DevComponents.AdvTree.eTreeAction.Code);
 			}
 
-		dre.EndUpdate();
+		productTree.EndUpdate();
 
 		GC.Collect();
 		ExpandStoredCategories();
@@ -91,14 +91,14 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		// Selection is restored by tag, so items whose node no longer exists are dropped silently.
 		foreach(var item in selectedItems)
 		{
-			foundNode = FindNodeByTag(dre.Nodes, item);
+			foundNode = FindNodeByTag(productTree.Nodes, item);
 			if(foundNode != null)
-				dre.SelectedNodes.Add(foundNode);
+				productTree.SelectedNodes.Add(foundNode);
 		}
 
-		dre.AutoScrollPosition = new Point(0, scrollY);
-		if(dre.SelectedNode != null)
-			dre.SelectedNode.EnsureVisible();
+		productTree.AutoScrollPosition = new Point(0, scrollY);
+		if(productTree.SelectedNode != null)
+			productTree.SelectedNode.EnsureVisible();
 	}
 
 	[Serializable]

@@ -264,7 +264,7 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		this.refreshTimer = new Timer();
 		// Refresh ticks fire every 250 ms once the timer is started.
 		this.refreshTimer.Interval = 250;
-		this.refreshTimer.Tick += new EventHandler(this.OnRefreshTimerTick2);
+		this.refreshTimer.Tick += new EventHandler(this.FilterTimer_Tick);
 	}
 	
 	public override PaneEnum GetActivePane()

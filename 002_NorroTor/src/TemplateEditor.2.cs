@@ -638,7 +638,7 @@ public sealed partial class TemplateEditor : UserControl
         alignDropDownButton.Visible = collectionsFacade.ResponsiveEnabled;
         var butHTML = pasteButton;
         var toHTML = openMenuItem;
-        toHTML.Enabled = butHTML.Enabled = infoExporter != null && infoExporter.CanPaste(sourceKey) || selectionExporter != null && selectionExporter.CanPaste(exportKey);
+        toHTML.Enabled = butHTML.Enabled = infoExporter != null && infoExporter.Exists(sourceKey) || selectionExporter != null && selectionExporter.Exists(exportKey);
         var butCopyObjects = sendBackwardButton;
         var toCopyObjects = renameMenuItem;
         selectAllMenuItem.Enabled = bringForwardButton.Enabled = !selection.Empty && objectsCollection.Count > 1;
@@ -721,7 +721,7 @@ public sealed partial class TemplateEditor : UserControl
             {
                 selection.Remove(toe);
             }
-            if (preview && pluginSync.IsAutoSwitchEnabled() && selection.CanShowPreview)
+            if (preview && pluginSync.IsPreviewEnabled() && selection.CanShowPreview)
             {
                 var selectedObj = selection.First()?.Object;
                 if (!Equals(selectedObj, pluginSync.GetObject()))

@@ -189,7 +189,7 @@ partial class TemplateEditor
                         p.X = this.size.Width - p.X - size.Width;
                     }
                     global::NorroTor.BL.Project.Templates.TemplateObject templateObject = global::NorroTor.BL.Project.Templates.TemplateObject.Create(newInstance, this.SnapPointToGrid(p), size, this.GetBLManager().CurrentProject.BreakPoints);
-                    this.UpdatePartialBounds(templateObject, this.breakPoint, this.section, this.collectionsFacade.DynamicProperties);
+                    UpdatePartialBounds(templateObject, this.breakPoint, this.section, this.collectionsFacade.DynamicProperties);
                     if (!this.collectionsFacade.ResponsiveEnabled)
                     {
                         templateObject.Confirm();
@@ -304,7 +304,7 @@ partial class TemplateEditor
         this.undoButton.Text = StringResolver.GetString(1998619497);
         this.undoButton.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
         this.undoButton.ToolTipText = StringResolver.GetString(1998619497);
-        this.undoButton.Click += new global::System.EventHandler(this.ShowVisibleObjects);
+        this.undoButton.Click += new global::System.EventHandler(this.UndoClick);
         this.redoButton.Font = new global::System.Drawing.Font(StringResolver.GetString(1998642436), 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
         this.redoButton.Image = ImageResources.GetBitmap398();
         this.redoButton.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
@@ -316,7 +316,7 @@ partial class TemplateEditor
         this.redoButton.Text = StringResolver.GetString(1998619397);
         this.redoButton.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
         this.redoButton.ToolTipText = StringResolver.GetString(1998619397);
-        this.redoButton.Click += new global::System.EventHandler(this.ShowHiddenObjects);
+        this.redoButton.Click += new global::System.EventHandler(this.RedoClick);
         this.alignToolStrip.AllowMerge = false;
         this.alignToolStrip.BackColor = global::System.Drawing.Color.Transparent;
         this.alignToolStrip.Dock = global::System.Windows.Forms.DockStyle.None;
@@ -745,7 +745,7 @@ partial class TemplateEditor
         this.objectCanvas.Location = new global::System.Drawing.Point(0, 0);
         this.objectCanvas.Margin = new global::System.Windows.Forms.Padding(0);
         this.objectCanvas.Name = StringResolver.GetString(1998629892);
-        this.objectCanvas.SetSelectedTab(PluginAppsControl.AppsTab.wdq);
+        this.objectCanvas.SetSelectedTab(PluginAppsControl.AppsTab.Objects);
         this.objectCanvas.SetNewsVisible(true);
         this.objectCanvas.Size = new global::System.Drawing.Size(469, 225);
         this.objectCanvas.TabIndex = 60;

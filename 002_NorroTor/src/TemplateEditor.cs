@@ -578,7 +578,7 @@ public sealed partial class TemplateEditor : UserControl
                     case Keys.Z: // Undo
                         if (undoButton.Enabled)
                         {
-                            ShowVisibleObjects(undoButton, EventArgs.Empty);
+                            UndoClick(undoButton, EventArgs.Empty);
                         }
                         else
                         {
@@ -588,7 +588,7 @@ public sealed partial class TemplateEditor : UserControl
                     case Keys.Y: // Redo
                         if (redoButton.Enabled)
                         {
-                            ShowHiddenObjects(redoButton, EventArgs.Empty);
+                            RedoClick(redoButton, EventArgs.Empty);
                         }
                         else
                         {

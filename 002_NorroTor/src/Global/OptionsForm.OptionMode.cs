@@ -10,6 +10,7 @@ public sealed partial class OptionsForm
         Thumbnail,
         Amount,
         Weight,
-        PriceTier
+        PriceTier,
+        Quantity
     }
 }

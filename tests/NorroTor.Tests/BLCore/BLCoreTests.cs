@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using NorroTor.BL;
 using NorroTor.BL.Core;
+using NorroTor.BL.Core.Helpers;
 using NorroTor.BL.Core.Helpers.Transactions;
 using NorroTor.BL.Core.Libraries;
 using NorroTor.BL.Core.Libraries.Projects;
@@ -104,6 +106,30 @@ namespace NorroTor.Tests.BLCore
             Assert.True(projects.GetMetadata("MySite").IsOpen);
             projects.Close(false);
             Assert.False(projects.GetMetadata("MySite").IsOpen);
+        }
+
+        [Fact]
+        public void AnImportedPackageBecomesANewProjectUnderAFreeName()
+        {
+            BLManager manager = BLManager.GetInstance();
+            manager.GlobalSettings.ProjectsFolder = NewTempFolder();
+            string source = Path.Combine(NewTempFolder(), "Bakery");
+            ProjectStorage.Save(InfoProject.CreateNew("Bakery", "Home"), source);
+            string package = Path.Combine(NewTempFolder(), "Bakery.zip");
+            using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
+            {
+                zip.AddDirectory(source, "Bakery");
+                zip.Save(package);
+            }
+            ProjectSelectionHelper helper = new ProjectSelectionHelper();
+            List<string> imported = new List<string>();
+            helper.OnImportFinished += (s, e) => imported.Add(e.ProjectName);
+
+            helper.Import("Clients", package);
+            helper.Import("Clients", package);
+
+            Assert.Equal(new[] { Path.Combine("Clients", "Bakery"), Path.Combine("Clients", "Bakery (2)") }, imported);
+            Assert.Equal(new[] { "Bakery", "Bakery (2)" }, manager.Projects.GetAll("Clients").Select(p => p.Name));
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using Ionic.Zip;
 using NorroTor.BL;
 using NorroTor.BL.Core;
@@ -80,33 +81,33 @@ namespace NorroTor.Tests.BLCore
         }
 
         [Fact]
-        public void APageIsFetchedFromThePreviewServer()
+        public async Task APageIsFetchedFromThePreviewServer()
         {
             File.WriteAllText(Path.Combine(WebServer.DocumentRoot, "fetched.html"), "<p>preview</p>");
 
             using (HttpClient client = new HttpClient())
             {
-                Assert.Equal("<p>preview</p>", client.GetStringAsync(WebServer.SiteUrl("fetched.html")).Result);
-                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync(WebServer.SiteUrl("../outside.html")).Result.StatusCode);
+                Assert.Equal("<p>preview</p>", await client.GetStringAsync(WebServer.SiteUrl("fetched.html")));
+                Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync(WebServer.SiteUrl("../outside.html"))).StatusCode);
             }
         }
 
         [Fact]
-        public void AConnectionTestAgainstAClosedPortFailsAtItsConnectingStep()
+        public async Task AConnectionTestAgainstAClosedPortFailsAtItsConnectingStep()
         {
             InfoFTPSettings settings = new InfoFTPSettings { Host = "127.0.0.1", Port = FreePort(), Username = "user", Password = "pass" };
             List<ConnectionTestStep> steps = new List<ConnectionTestStep>();
             object outcome = null;
             FTPConnection connection = new FTPConnection(() => true);
 
-            connection.TestConnection(settings, null, string.Empty, false, (step, value) =>
+            await connection.TestConnection(settings, null, string.Empty, false, (step, value) =>
             {
                 steps.Add(step);
                 if (step == ConnectionTestStep._7_Timeout)
                 {
                     outcome = value;
                 }
-            }, null).Wait();
+            }, null);
 
             Assert.Equal(new[] { ConnectionTestStep._1_DNSResolving, ConnectionTestStep._2_Connecting, ConnectionTestStep._7_Timeout, ConnectionTestStep._8_PermissionResult }, steps.ToArray());
             Assert.Equal(false, outcome);
@@ -114,7 +115,7 @@ namespace NorroTor.Tests.BLCore
         }
 
         [Fact]
-        public void TheGeneratedSiteIsUploadedToTheLocalFtpServerAndListedThere()
+        public async Task TheGeneratedSiteIsUploadedToTheLocalFtpServerAndListedThere()
         {
             string root = NewTempFolder();
             int port = FreePort();
@@ -133,9 +134,9 @@ namespace NorroTor.Tests.BLCore
                 FTPExportHandler handler = new FTPExportHandler(() => true);
                 handler.OnFinishedOperations += (s, e) => finished.Set();
 
-                handler.BuildFiles().Wait();
-                Assert.True(handler.CreateFolders().Result);
-                handler.UploadFiles().Wait();
+                await handler.BuildFiles();
+                Assert.True(await handler.CreateFolders());
+                await handler.UploadFiles();
                 Assert.True(finished.Wait(30000));
 
                 Assert.False(handler.NeedRetries());

@@ -102,6 +102,13 @@ namespace NorroTor.Tests.Project
             Assert.Empty(facade.Objects);
             Assert.False(added.HasParentPage);
             Assert.True(facade.RemoveRow(1, 2, false));
+
+            // An edit made on a copy (as a transaction does) reaches the page only when taken over.
+            var copy = (GridPageCreationFacade)facade.Clone();
+            copy.AddObject(0, new ObjectFactory(() => new ObjectImage()));
+            Assert.Empty(page.Objects);
+            facade.Update(copy);
+            Assert.Single(page.Objects);
         }
 
         [Fact]
@@ -109,8 +116,11 @@ namespace NorroTor.Tests.Project
         {
             var project = MakeProject();
             project.BreakPoints.Add(new BreakPoint(project.BreakPoints.GetBreakPointUniqueName(), 720, BreakPointType.Intermediate));
+            project.AdvWelcomePage.ResolutionsLinks[project.BreakPoints.Mobile] = "mobile.html";
             ProjectStorage.Save(project, folder);
-            var breakPoints = ProjectStorage.Load(folder).BreakPoints;
+            var opened = ProjectStorage.Load(folder);
+            var breakPoints = opened.BreakPoints;
+            Assert.Equal("mobile.html", opened.AdvWelcomePage.ResolutionsLinks[breakPoints.Mobile]);
 
             var tablet = breakPoints[1];
             Assert.Equal(720, tablet.Width);

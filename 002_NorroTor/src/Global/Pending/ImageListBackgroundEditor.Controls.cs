@@ -58,4 +58,20 @@ public sealed partial class ImageListBackgroundEditor
     private DynamicFieldControl videoFallbackControl;
     private System.Windows.Forms.TableLayoutPanel videoLayout;
     private DynamicFieldControl videoOpacityControl;
+
+    // Hit areas of the preview: a divider's icon box and the span it answers to, each mapped to
+    // the divider's index; -1 while no divider is hovered.
+    private Dictionary<RectangleF, int> buttonsIconDirDic = new Dictionary<RectangleF, int>();
+    private Dictionary<RectangleF, int> sectionRectangleDic = new Dictionary<RectangleF, int>();
+    private int mouseMovingOverSplitIconIndex = -1;
+    private Pen hoverPen = new Pen(Color.FromArgb(71, 115, 153), 1);
+
+    // The clipboard format the copied section backgrounds are stored under.
+    private string clipboardKeyName = typeof(ImageListBackgroundEditor).FullName;
+
+    // Set when the user picks another video or poster image (or the animation image), so the
+    // files generated from the old one are dropped on save.
+    private bool videoSourceChanged;
+    private bool posterImageChanged;
+    private bool middleMarginEdited;
 }

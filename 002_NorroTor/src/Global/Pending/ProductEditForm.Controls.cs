@@ -9,7 +9,6 @@ public sealed partial class ProductEditForm
 {
     // Controls that the designer code builds and the other parts use; their declarations
     // were missing.
-    private DynamicFieldControl deliveryNotesField;
     private ImageButton generalToggle;
     private ActionLabel infoModifiedCheck;
     private ColumnHeader optionTitleHeader;

@@ -89,4 +89,24 @@ namespace NorroTor.BL.Core.Libraries
         {
         }
     }
+
+    /// <summary>
+    /// The user already owns the template being bought.
+    /// </summary>
+    public class TemplateAlreadyPurchasedException : Exception
+    {
+        public TemplateAlreadyPurchasedException(string id) : base(id)
+        {
+        }
+    }
+
+    /// <summary>
+    /// The user's credits don't cover the template being bought.
+    /// </summary>
+    public class TemplateInvalidCreditException : Exception
+    {
+        public TemplateInvalidCreditException(string id) : base(id)
+        {
+        }
+    }
 }

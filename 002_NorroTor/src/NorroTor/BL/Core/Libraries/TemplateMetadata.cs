@@ -61,6 +61,16 @@ namespace NorroTor.BL.Core.Libraries
 
         public decimal Price { get; set; }
 
+        /// <summary>
+        /// Whether the user has bought the template (never known without the catalogue).
+        /// </summary>
+        public bool Owned { get; set; }
+
+        /// <summary>
+        /// The address of the template's page in the catalogue.
+        /// </summary>
+        public string Details { get; set; }
+
         public string LivePreviewAlternative { get; set; }
     }
 }

@@ -105,10 +105,12 @@ namespace NorroTor.BL.Core.Libraries
         }
 
         /// <summary>
-        /// Buying goes through the catalogue, which can't be reached: nothing is bought.
+        /// Buying is paid with the account's credits through the catalogue; no credits are there
+        /// without it, so the purchase is refused.
         /// </summary>
         public void BuyProject(string id)
         {
+            throw new TemplateInvalidCreditException(id);
         }
 
         /// <summary>

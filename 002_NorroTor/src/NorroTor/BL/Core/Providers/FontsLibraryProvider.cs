@@ -1,5 +1,3 @@
-#if BLCORE_TEMPLATE_FONTS
-// Waits for the project model's Template.Fonts (the template's fonts library); built once it exists.
 using NorroTor.BL.Core.Libraries;
 using NorroTor.BL.Project.Helpers.Fonts;
 
@@ -16,4 +14,3 @@ namespace NorroTor.BL.Core.Providers
         }
     }
 }
-#endif

@@ -15,5 +15,12 @@ namespace NorroTor.BL.Project.Common
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        /// <summary>No alternative text and no title were given.</summary>
+        public bool IsEmpty
+        {
+            get { return string.IsNullOrEmpty(Alt) && string.IsNullOrEmpty(Title); }
+        }
+
     }
 }

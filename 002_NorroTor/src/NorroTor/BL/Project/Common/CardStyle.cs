@@ -99,5 +99,7 @@ namespace NorroTor.BL.Project.Common
         public global::NorroTor.BL.Project.Common.BorderStyle ButtonBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ButtonImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Helpers.ImageBackgroundSize ImageBackgroundSize { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace NorroTor.BL.Project.Common
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Common.EffectsType Type { get; set; }
     }
 }

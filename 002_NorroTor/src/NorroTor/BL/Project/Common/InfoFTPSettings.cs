@@ -35,5 +35,7 @@ namespace NorroTor.BL.Project.Common
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Helpers.UploadType UploadMode { get; set; }
     }
 }

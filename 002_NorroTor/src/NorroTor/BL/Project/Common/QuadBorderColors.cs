@@ -30,5 +30,12 @@ namespace NorroTor.BL.Project.Common
         {
             return MemberwiseClone();
         }
+
+        /// <summary>The colors as { top, right, bottom, left }.</summary>
+        public global::NorroTor.BL.Core.Settings.XMLColor[] ToArray()
+        {
+            return new[] { Top, Right, Bottom, Left };
+        }
+
     }
 }

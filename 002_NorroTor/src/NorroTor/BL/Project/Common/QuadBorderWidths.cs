@@ -31,5 +31,12 @@ namespace NorroTor.BL.Project.Common
         {
             return MemberwiseClone();
         }
+
+        /// <summary>The widths as { top, right, bottom, left }.</summary>
+        public int[] ToArray()
+        {
+            return new[] { Top, Right, Bottom, Left };
+        }
+
     }
 }

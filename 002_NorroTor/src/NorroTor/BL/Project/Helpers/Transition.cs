@@ -10,5 +10,7 @@ namespace NorroTor.BL.Project.Helpers
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Common.EffectsType Type { get; set; }
     }
 }

@@ -135,5 +135,9 @@ namespace NorroTor.BL.Project.Objects
         public string UserEmailTo { get; set; } = string.Empty;
 
         public bool UserIncludeData { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.Form.Fields.FormErrorViewMode FieldErrorViewMode { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.Form.Fields.LabelPositioning LabelPosition { get; set; }
     }
 }

@@ -24,5 +24,7 @@ namespace NorroTor.BL.Project.Objects
         public string PreviewUrl { get; set; } = string.Empty;
 
         public string Url { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Objects.ObjectGalleryItemSourceEnum SourceType { get; set; }
     }
 }

@@ -48,7 +48,7 @@ namespace NorroTor.BL.Project.Objects
 
         public bool LocalFileIsSVG { get; set; }
 
-        public global::NorroTor.BL.Project.Objects.ImageOverlayMouseOverEffect MouseOver { get; set; }
+        public global::NorroTor.BL.Project.Objects.MouseOverEffect MouseOver { get; set; }
 
         public global::NorroTor.BL.Project.Objects.MovementType Movement { get; set; }
 
@@ -67,5 +67,7 @@ namespace NorroTor.BL.Project.Objects
         public decimal StartZoom { get; set; }
 
         public bool ZoomSlider { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.OriginType Source { get; set; }
     }
 }

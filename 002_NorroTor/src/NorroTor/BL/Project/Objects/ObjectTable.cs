@@ -63,5 +63,11 @@ namespace NorroTor.BL.Project.Objects
         public global::NorroTor.BL.Project.Objects.ObjectTextTableType Type { get; set; }
 
         public bool UseCustomLinkStyles { get; set; }
+
+        /// <summary>The tabs of the table.</summary>
+        public List<ObjectTableTab> Tabs { get; set; } = new List<ObjectTableTab>();
+
+
+        public bool IsBlack { get; set; }
     }
 }

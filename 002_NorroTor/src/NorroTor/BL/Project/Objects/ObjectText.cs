@@ -57,5 +57,9 @@ namespace NorroTor.BL.Project.Objects
         public global::NorroTor.BL.Project.Objects.ObjectTextTableType Type { get; set; }
 
         public bool UseCustomLinkStyles { get; set; }
+
+        /// <summary>The tabs of the text (one when it has no tabs).</summary>
+        public List<ObjectTextTab> Tabs { get; set; } = new List<ObjectTextTab>();
+
     }
 }

@@ -18,5 +18,9 @@ namespace NorroTor.BL.Project.Objects
         public string RawHTML { get; set; } = string.Empty;
 
         public string Title { get; set; } = string.Empty;
+
+        public bool IsHtml { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.RichText.Rollover RolloverProperties { get; set; }
     }
 }

@@ -56,7 +56,7 @@ namespace NorroTor.BL.Project.Objects
 
         public string SitemapTitle { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Common.VideoSourceEnum Source { get; set; }
+        public global::NorroTor.BL.Project.Objects.VideoSourceEnum Source { get; set; }
 
         public int VidHeight { get; set; }
 

@@ -48,5 +48,7 @@ namespace NorroTor.BL.Project.SectionFormats
         public global::NorroTor.BL.Project.Common.BorderStyle BorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ShapeSource { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.SectionFormats.SectionFormatParallaxDirection ParallaxEffect { get; set; }
     }
 }

@@ -29,5 +29,17 @@ namespace NorroTor.BL.Project.Settings
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        /// <summary>The databases the site uses.</summary>
+        public List<DBConfig> Databases { get; set; } = new List<DBConfig>();
+
+        /// <summary>The database of the given name, or the first one when the name is null.</summary>
+        public DBConfig GetDB(string name)
+        {
+            return name == null ? Databases.Find(d => true) : Databases.Find(d => d.Name == name);
+        }
+
+
+        public global::NorroTor.BL.Project.Settings.EmailFormScriptType EmailFormScript { get; set; }
     }
 }

@@ -31,7 +31,7 @@ namespace NorroTor.BL.Project.Settings
 
         public string VideoServiceUrl { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Common.VideoSourceEnum VideoSource { get; set; }
+        public global::NorroTor.BL.Project.Objects.VideoSourceEnum VideoSource { get; set; }
 
         public string VideoUrl { get; set; } = string.Empty;
 
@@ -61,5 +61,26 @@ namespace NorroTor.BL.Project.Settings
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer VideoFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public int Width { get; set; }
+
+        public WelcomePageType PageType { get; set; } = WelcomePageType.Left;
+
+        /// <summary>The languages a visitor can choose, each opening its own site.</summary>
+        public List<WebsiteLanguage> Languages { get; set; } = new List<WebsiteLanguage>();
+
+        /// <summary>The page each screen width (break point) opens.</summary>
+        public Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, string> ResolutionsLinks { get; set; } = new Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, string>();
+
+        /// <summary>Makes the default break points (desktop and smartphone) the welcome page's resolutions.</summary>
+        public void PopulateResolutions()
+        {
+            Resolutions = new global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPointCollection();
+        }
+
+        /// <summary>The language marked as default, or null.</summary>
+        public WebsiteLanguage GetDefaultLanguage()
+        {
+            return Languages.Find(l => l.IsDefault);
+        }
+
     }
 }

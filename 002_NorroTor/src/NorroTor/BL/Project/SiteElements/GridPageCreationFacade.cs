@@ -24,6 +24,7 @@ namespace NorroTor.BL.Project.SiteElements
 
         public GridPageCreationFacade(GridPage page)
         {
+            this.page = page;
             NodeID = page.NodeID;
             Sections = page.Sections;
             SectionFormats = page.SectionFormats;
@@ -181,6 +182,9 @@ namespace NorroTor.BL.Project.SiteElements
                 widths[i] = boundaries[i + 1] - boundaries[i];
             section.ColumnsWidth = widths;
         }
+
+        /// <summary>The page the facade edits; the grid taken over by Update goes to it too.</summary>
+        private GridPage page;
 
         public int NodeID { get; set; }
 
@@ -408,6 +412,8 @@ namespace NorroTor.BL.Project.SiteElements
             Sections = other.Sections;
             SectionFormats = other.SectionFormats;
             ObjectsOrderToCheck = other.ObjectsOrderToCheck;
+            if (page != null)
+                page.Update(this);
         }
     }
 }

@@ -8,29 +8,6 @@ namespace NorroTor.BL.Project.Common.InfoLink
     /// </summary>
     public abstract class InfoLink : ICloneable
     {
-        public enum LinkType
-        {
-            Undefined,
-            None,
-            Page,
-            FileUrl,
-            Email,
-            Blog,
-            BlogPost,
-            MessageBox,
-            ShowBoxGallery,
-            Sound,
-            Print,
-            Phone,
-            Teams,
-            Telegram,
-            Viber,
-            Vkontakte,
-            Whatsapp,
-            FacebookMessenger,
-            RSSFeed,
-        }
-
         public abstract LinkType Type { get; }
 
         /// <summary>The text of the tip shown over the linked element.</summary>

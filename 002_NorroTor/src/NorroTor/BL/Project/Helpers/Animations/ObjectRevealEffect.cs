@@ -10,5 +10,9 @@ namespace NorroTor.BL.Project.Helpers.Animations
         public char Pause { get; set; }
 
         public char RepeatAnimation { get; set; }
+
+        public bool Animated { get; set; }
+
+        public char ClassName { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace NorroTor.BL.Project.Helpers.Hosting
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Helpers.Hosting.PackageStatus Status { get; set; }
     }
 }

@@ -27,5 +27,10 @@ namespace NorroTor.BL.Project.Objects.Facades
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
+
+        public global::NorroTor.BL.Project.Helpers.Animations.ObjectRevealEffect RevealEffect { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Animations.ObjectScrollEffect ScrollEffect { get; set; }
+
     }
 }

@@ -20,5 +20,7 @@ namespace NorroTor.BL.Project.Objects.RichText
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public bool IsHtml { get; set; }
     }
 }

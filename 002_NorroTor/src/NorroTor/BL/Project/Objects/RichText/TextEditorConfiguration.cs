@@ -5,6 +5,68 @@ namespace NorroTor.BL.Project.Objects.RichText
 {
     public class TextEditorConfiguration
     {
+        /// <summary>How many elements of a kind (e.g. tables) the text may hold.</summary>
+        public enum ElementCount
+        {
+            All,
+            One,
+            WithoutFunctions,
+        }
+
+        /// <summary>What the editor's clipboard buttons do.</summary>
+        public enum ClipboardType
+        {
+            Html,
+            OnlyCopy,
+            OnlyPaste,
+            NotUsed,
+        }
+
+        public ElementCount Tables { get; set; } = ElementCount.All;
+
+        public ClipboardType Clipboard { get; set; } = ClipboardType.Html;
+
+        /// <summary>The tools of the editor in a given place: everything in the full editor, less in the small ones.</summary>
+        public static TextEditorConfiguration NewForState(ImTextEditorStates state)
+        {
+            var configuration = new TextEditorConfiguration
+            {
+                AllLinks = true, BasicLinks = true, Attachment = true, BasicTextStyles = true, TextStyles = true, Font = true,
+                HTML = true, Headings = true, Image = true, ImageAlignment = true, Indentation = true, Lists = true,
+                RollOver = true, RowsAndParagraphsStyles = true, Separator = true, TextAlignment = true, UndoRedo = true,
+            };
+            switch (state)
+            {
+                case ImTextEditorStates.Small:
+                case ImTextEditorStates.ImTextEditorStateNoMenus:
+                case ImTextEditorStates.NoSmileyInCode:
+                    configuration.SingleToolbar = true;
+                    configuration.AllLinks = false;
+                    configuration.Attachment = false;
+                    configuration.HTML = false;
+                    configuration.Headings = false;
+                    configuration.Image = false;
+                    configuration.ImageAlignment = false;
+                    configuration.RollOver = false;
+                    configuration.Tables = ElementCount.WithoutFunctions;
+                    break;
+                case ImTextEditorStates.TextTable:
+                    configuration.Tables = ElementCount.One;
+                    configuration.AutoWidth = true;
+                    break;
+                case ImTextEditorStates.ProductWindowEditor:
+                case ImTextEditorStates.ConditionsOfUse:
+                case ImTextEditorStates.PrivacyPolicy:
+                    configuration.Attachment = false;
+                    configuration.HTML = false;
+                    configuration.RollOver = false;
+                    configuration.Tables = ElementCount.WithoutFunctions;
+                    configuration.DisableFileLinks = true;
+                    break;
+            }
+            return configuration;
+        }
+
         public bool AllLinks { get; set; }
 
         public bool Attachment { get; set; }
@@ -50,5 +112,7 @@ namespace NorroTor.BL.Project.Objects.RichText
         public bool TextStyles { get; set; }
 
         public bool UndoRedo { get; set; }
+
+        public bool Tooltip { get; set; }
     }
 }

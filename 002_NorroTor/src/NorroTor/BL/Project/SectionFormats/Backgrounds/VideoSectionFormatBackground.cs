@@ -15,7 +15,7 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties VideoAccessibilityProps { get; set; }
 
-        public global::NorroTor.BL.Project.Common.VideoSourceEnum VideoType { get; set; }
+        public global::NorroTor.BL.Project.Objects.VideoSourceEnum VideoType { get; set; }
 
         public string YoutubeUrl { get; set; } = string.Empty;
 

@@ -27,7 +27,7 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public string LinkedAudioVideoServiceURL { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Common.VideoSourceEnum LinkedAudioVideoType { get; set; }
+        public global::NorroTor.BL.Project.Objects.VideoSourceEnum LinkedAudioVideoType { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.Transition LinkedSlideShowTransition { get; set; }
 
@@ -55,5 +55,9 @@ namespace NorroTor.BL.Project.Settings.Blog
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public bool IsBlack { get; set; }
+
+        public bool IsHtml { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace NorroTor.BL.Project.Settings.RSSFeed
         public int PageID { get; set; }
 
         public string Title { get; set; } = string.Empty;
+
+        public bool IsHtml { get; set; }
     }
 }

@@ -22,5 +22,9 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         public global::System.DateTime StartDate { get; set; }
 
         public bool StartDateActive { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.DiscountConditions DiscountCondition { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.FixedDiscountType DiscountType { get; set; }
     }
 }

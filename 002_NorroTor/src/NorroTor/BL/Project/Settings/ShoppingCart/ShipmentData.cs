@@ -66,5 +66,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
             return best == null ? 0m : best.Value;
         }
 
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.ShipmentTrackingType TrackingType { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace NorroTor.BL.Project.Templates.Properties
     public class HeadingStyle
     {
 
-        public global::NorroTor.BL.Project.Objects.RichText.HtmlHeading Type { get; set; }
+        public global::NorroTor.BL.Project.Helpers.HtmlHeading Type { get; set; }
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle Styles { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
 

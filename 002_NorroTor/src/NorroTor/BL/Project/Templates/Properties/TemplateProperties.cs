@@ -30,5 +30,9 @@ namespace NorroTor.BL.Project.Templates.Properties
         }
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateStickyBarSectionProperties StickyBar { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.SideBarPosition PhysicalSideBarPosition { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.SideBarPosition SideBarPosition { get; set; }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Globalization;
 
 namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
 {
@@ -6,6 +8,7 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
     /// A width at which the site's layout changes: the layout of a break point is used for window
     /// widths from just above the next narrower break point up to its own width.
     /// </summary>
+    [TypeConverter(typeof(BreakPointConverter))]
     public class BreakPoint : ICloneable
     {
         public BreakPoint()
@@ -55,6 +58,45 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
         public override string ToString()
         {
             return Name;
+        }
+    }
+
+    /// <summary>
+    /// Writes a break point as "name|width|type" and reads it back, so break points can be the
+    /// keys of the dictionaries saved in the project file.
+    /// </summary>
+    public class BreakPointConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
+        {
+            return destinationType == typeof(string) || base.CanConvertTo(context, destinationType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            if (value is string text)
+            {
+                string[] parts = text.Split('|');
+                var breakPoint = new BreakPoint { Name = parts[0] };
+                if (parts.Length > 1)
+                    breakPoint.Width = int.Parse(parts[1], CultureInfo.InvariantCulture);
+                if (parts.Length > 2)
+                    breakPoint.Type = (BreakPointType)Enum.Parse(typeof(BreakPointType), parts[2]);
+                return breakPoint;
+            }
+            return base.ConvertFrom(context, culture, value);
+        }
+
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            if (destinationType == typeof(string) && value is BreakPoint breakPoint)
+                return breakPoint.Name + "|" + breakPoint.Width.ToString(CultureInfo.InvariantCulture) + "|" + breakPoint.Type;
+            return base.ConvertTo(context, culture, value, destinationType);
         }
     }
 }

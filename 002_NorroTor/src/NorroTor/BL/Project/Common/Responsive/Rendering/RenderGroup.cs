@@ -14,5 +14,7 @@ namespace NorroTor.BL.Project.Common.Responsive.Rendering
         public float StartCol { get; set; }
 
         public float StartRow { get; set; }
+
+        public global::NorroTor.BL.Project.Common.Responsive.Groups.GroupType GroupType { get; set; }
     }
 }

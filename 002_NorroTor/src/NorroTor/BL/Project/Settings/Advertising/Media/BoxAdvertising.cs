@@ -8,5 +8,7 @@ namespace NorroTor.BL.Project.Settings.Advertising.Media
         public bool OnlyOnce { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.CornerCenterAlignment Position { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.CSSAnimationType EffectBox { get; set; }
     }
 }

@@ -11,5 +11,9 @@ namespace NorroTor.BL.Project.Settings.Advertising.Media
         public global::NorroTor.BL.Project.Helpers.CornerAlignment Position { get; set; }
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer AttentionSeekerFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Helpers.CSSAnimationType AttentionSeekerAnimationType { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.CSSAnimationType MessageAnimationType { get; set; }
     }
 }

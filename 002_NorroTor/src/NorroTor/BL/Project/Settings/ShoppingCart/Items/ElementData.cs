@@ -24,5 +24,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ShoppingCartElementType Type { get; set; }
     }
 }

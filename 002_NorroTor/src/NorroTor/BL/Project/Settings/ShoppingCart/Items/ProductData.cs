@@ -86,5 +86,15 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
         public int ImagesMaxWidth { get; set; }
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductOption> ProductOptions { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductOption>();
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailabilityType AvailabilityType { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethodType DeliveryType { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailability FixedAvailability { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.FixedDiscountType FixedDiscountType { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailability RealAvailability { get; set; }
     }
 }

@@ -29,5 +29,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Payments
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Payments.PaymentPriceType PriceType { get; set; }
     }
 }

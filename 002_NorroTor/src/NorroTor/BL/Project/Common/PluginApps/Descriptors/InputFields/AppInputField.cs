@@ -30,5 +30,9 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public int Position { get; set; }
 
         public bool PositionAuto { get; set; }
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.LabelPosition LabelPosition { get; set; }
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldType Type { get; set; }
     }
 }

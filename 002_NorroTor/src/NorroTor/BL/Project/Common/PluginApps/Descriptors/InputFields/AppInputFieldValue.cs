@@ -6,5 +6,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
     public class AppInputFieldValue
     {
         public string ID { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldType Type { get; set; }
     }
 }

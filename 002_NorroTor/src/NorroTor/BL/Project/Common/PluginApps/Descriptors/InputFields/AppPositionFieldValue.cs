@@ -24,5 +24,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public global::NorroTor.BL.Project.Helpers.VerticalTwoAlignment PositionVerticalTwo { get; set; }
 
         public bool ShowMiddleCenter { get; set; }
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.PositionTypes PositionType { get; set; }
     }
 }

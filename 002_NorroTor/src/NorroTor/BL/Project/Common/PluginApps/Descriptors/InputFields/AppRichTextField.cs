@@ -8,5 +8,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public global::NorroTor.BL.Project.Objects.RichText.TextEditorConfiguration EditorConfiguration { get; set; }
 
         public int Height { get; set; }
+
+        public bool WidthAdapted { get; set; }
     }
 }

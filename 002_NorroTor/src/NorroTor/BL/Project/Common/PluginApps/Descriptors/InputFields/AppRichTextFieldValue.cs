@@ -5,5 +5,8 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
     public class AppRichTextFieldValue : AppInputFieldValue
     {
+        public bool DarkBackground { get; set; }
+
+        public bool HTML { get; set; }
     }
 }

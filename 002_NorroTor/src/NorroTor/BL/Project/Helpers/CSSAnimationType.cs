@@ -1,4 +1,4 @@
-namespace NorroTor.BL.Project.Helpers.Animations
+namespace NorroTor.BL.Project.Helpers
 {
     public enum CSSAnimationType
     {

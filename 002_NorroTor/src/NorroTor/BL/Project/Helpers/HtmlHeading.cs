@@ -1,4 +1,4 @@
-namespace NorroTor.BL.Project.Objects.RichText
+namespace NorroTor.BL.Project.Helpers
 {
     public enum HtmlHeading
     {

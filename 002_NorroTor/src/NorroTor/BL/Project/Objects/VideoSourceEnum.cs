@@ -1,4 +1,4 @@
-namespace NorroTor.BL.Project.Common
+namespace NorroTor.BL.Project.Objects
 {
     public enum VideoSourceEnum
     {

@@ -1,0 +1,32 @@
+namespace NorroTor.BL.Project.Common
+{
+    public enum EffectsType
+    {
+        Bevel,
+        BevelEdge,
+        Blur,
+        BrightnessContrast,
+        ColoredBorder,
+        DropShadow,
+        FrameBorder,
+        Gauzy,
+        Gradient,
+        Grayscale,
+        HSL,
+        Mirror,
+        Mosaic,
+        Noise,
+        OilPaint,
+        Opacity,
+        OuterGlow,
+        Perspective,
+        Pixelled,
+        RGB,
+        Rotation,
+        RoundedCorners,
+        Sepia,
+        Sharp,
+        Skew,
+        Transparency,
+    }
+}

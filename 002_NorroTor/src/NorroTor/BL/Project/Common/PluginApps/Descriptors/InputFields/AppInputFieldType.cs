@@ -1,0 +1,31 @@
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public enum AppInputFieldType
+    {
+        Border,
+        BorderWidth,
+        Checkbox,
+        Color,
+        Colors,
+        DateTime,
+        Dimensions,
+        DropDown,
+        File,
+        FileList,
+        Font,
+        ImageGallery,
+        Link,
+        Margins,
+        MarginsHorVer,
+        Number,
+        Position,
+        RichText,
+        RoundCorners,
+        Separator,
+        Shadow,
+        SiteNodes,
+        StringList,
+        Text,
+        TextAlign,
+    }
+}

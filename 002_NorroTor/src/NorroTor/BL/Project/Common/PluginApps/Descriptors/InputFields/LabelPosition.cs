@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
+{
+    public enum LabelPosition
+    {
+        Behind,
+        Top,
+    }
+}

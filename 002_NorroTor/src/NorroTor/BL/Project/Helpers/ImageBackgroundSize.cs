@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Helpers
+{
+    public enum ImageBackgroundSize
+    {
+        COVER,
+        Crop,
+        Stretch,
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Objects.Form.Fields
+{
+    public enum FormErrorViewMode
+    {
+        Hidden,
+        Minimal,
+        NormalWithIcons,
+    }
+}

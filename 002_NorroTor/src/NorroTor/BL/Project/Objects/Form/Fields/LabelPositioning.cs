@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Objects.Form.Fields
+{
+    public enum LabelPositioning
+    {
+        Hidden,
+        Left,
+        Top,
+    }
+}

@@ -1,0 +1,15 @@
+namespace NorroTor.BL.Project.Objects
+{
+    public enum ObjectGalleryItemSourceEnum
+    {
+        File,
+        Image,
+        InternetFile,
+        InternetSource,
+        LocalSource,
+        Picture,
+        UrlAudio,
+        UrlMedia,
+        YouTube,
+    }
+}

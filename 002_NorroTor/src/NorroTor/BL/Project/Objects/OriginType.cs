@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.Objects
+{
+    public enum OriginType
+    {
+        External,
+        InternetFile,
+        Local,
+    }
+}

@@ -1,0 +1,7 @@
+namespace NorroTor.BL.Project.Objects.Portfolio
+{
+    public enum DestinationType
+    {
+        Nothing,
+    }
+}

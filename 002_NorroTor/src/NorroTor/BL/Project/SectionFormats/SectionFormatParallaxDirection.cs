@@ -1,0 +1,9 @@
+namespace NorroTor.BL.Project.SectionFormats
+{
+    public enum SectionFormatParallaxDirection
+    {
+        Horizontal,
+        Radial,
+        Vertical,
+    }
+}

@@ -1,0 +1,10 @@
+namespace NorroTor.BL.Project.Settings
+{
+    public enum EmailFormScriptType
+    {
+        ContactForm,
+        FormBuilder,
+        PHP,
+        ResponderForm,
+    }
+}

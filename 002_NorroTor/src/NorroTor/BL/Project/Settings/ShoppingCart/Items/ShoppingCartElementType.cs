@@ -1,0 +1,8 @@
+namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
+{
+    public enum ShoppingCartElementType
+    {
+        Category,
+        Product,
+    }
+}

@@ -1,0 +1,11 @@
+namespace NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods
+{
+    public enum ProductDeliveryMethodType
+    {
+        Digital,
+        Download,
+        Physical,
+        Remote,
+        Tangible,
+    }
+}
