@@ -83,6 +83,17 @@ namespace NorroTor.BL
 
         public bool WebsiteContentDirectionRTL { get; set; }
 
+        /// <summary>The same as WebsiteContentDirectionRTL, as a direction.</summary>
+        [JsonIgnore]
+        public NorroTor.BL.Project.Helpers.WritingDirection WritingDirection
+        {
+            get { return WebsiteContentDirectionRTL ? NorroTor.BL.Project.Helpers.WritingDirection.RightToLeft : NorroTor.BL.Project.Helpers.WritingDirection.LeftToRight; }
+            set { WebsiteContentDirectionRTL = value == NorroTor.BL.Project.Helpers.WritingDirection.RightToLeft; }
+        }
+
+        /// <summary>The names of the database tables the site's data was moved to.</summary>
+        public List<string> DBTableMigrations { get; set; } = new List<string>();
+
         public bool ResponsiveEnabled { get; set; } = true;
 
         public bool IgnorePagesWarning { get; set; }
@@ -180,6 +191,12 @@ namespace NorroTor.BL
         public global::NorroTor.BL.Project.Settings.Seo.HeadingHierarchy Headings { get; set; }
 
         public bool SetHTagsForHeadings { get; set; }
+
+        /// <summary>The site's custom code (the same for every page).</summary>
+        public NorroTor.BL.Project.SiteElements.PageCustomCodes CustomCodes { get; set; } = new NorroTor.BL.Project.SiteElements.PageCustomCodes();
+
+        /// <summary>The files the site publishes besides its pages.</summary>
+        public List<NorroTor.BL.Project.Common.Attachment> WebsiteFiles { get; set; } = new List<NorroTor.BL.Project.Common.Attachment>();
 
         /// <summary>Set for a project opened from a recovery copy; it is saved straight back to its folder.</summary>
         [JsonIgnore]
@@ -319,6 +336,12 @@ namespace NorroTor.BL
                 SelectedPageID = infoObject.ParentPageID;
         }
 
+        /// <summary>Makes a template object's object the selected one.</summary>
+        public void SetCurrentObject(NorroTor.BL.Project.Templates.TemplateObject templateObject)
+        {
+            SetCurrentObject(templateObject?.Object);
+        }
+
         /// <summary>The page's ID after the given entries were deleted: the selection moves to the home page.</summary>
         public void NotifyPageDelete(IList<int> deletedIDs)
         {
@@ -339,6 +362,103 @@ namespace NorroTor.BL
         public bool MustShowBackupReminder()
         {
             return (UserWantBackupReminder ?? true) && DateTime.Today >= LastBackupReminderShowed.AddDays(BackupReminderInterval);
+        }
+
+        /// <summary>The site's login script, written when pages are locked.</summary>
+        public const string AccessPHPFileName = "access.php";
+
+        /// <summary>The files the exported site is made of, and which are still to be written.</summary>
+        [JsonIgnore]
+        public NorroTor.BL.Project.Files.ProjectFiles Files { get; } = new NorroTor.BL.Project.Files.ProjectFiles();
+
+        /// <summary>The login script's file (see AccessPHPFileName).</summary>
+        [JsonIgnore]
+        public NorroTor.BL.Project.Files.FileGenerator AccessPHPFG { get; } = new NorroTor.BL.Project.Files.FileGenerator(AccessPHPFileName, true);
+
+        private static readonly string[] PublicFileNames = { "sitemap.xml", "robots.txt" };
+
+        /// <summary>One file per page of the site map; the files of pages gone are dropped.</summary>
+        public void CreatePagesFiles()
+        {
+            var pages = SiteElements.OfType<InfoPage>().Where(p => !string.IsNullOrEmpty(p.Filename)).ToList();
+            var names = new HashSet<string>(pages.Select(p => p.Filename), StringComparer.OrdinalIgnoreCase);
+            Files.RemoveAll(g => !g.IsPublic && g.PageID >= 0 && !names.Contains(g.FileName));
+            foreach (var page in pages)
+                Files.Generate(new NorroTor.BL.Project.Files.FileGenerator(page.Filename, false), false, page.NodeID);
+        }
+
+        /// <summary>The page files again, all to be written, after page names changed.</summary>
+        public void GeneratePageNameDependentFGs()
+        {
+            CreatePagesFiles();
+            foreach (var generator in Files.Generators.Where(g => g.PageID >= 0))
+                generator.NeedsUpdate = true;
+        }
+
+        /// <summary>Drops the site's public files (site map, robots, login script).</summary>
+        public void RemovePublicFGs()
+        {
+            Files.RemoveAll(g => g.IsPublic);
+        }
+
+        /// <summary>Adds the site's public files; the login script when a page is locked.</summary>
+        public void UpdatePublicFGs()
+        {
+            foreach (string name in PublicFileNames)
+                Files.Generate(new NorroTor.BL.Project.Files.FileGenerator(name, true), true, -2);
+            UpdateLoginPage();
+        }
+
+        /// <summary>Marks every file to be written again, their contents having changed.</summary>
+        public void UpdateFileContentGenerators()
+        {
+            Files.Rebuild(false);
+        }
+
+        /// <summary>The login script follows the locked pages: written when one is locked, dropped otherwise.</summary>
+        public void UpdateLoginPage()
+        {
+            if (SiteElements.OfType<InfoPage>().Any(p => p.IsLocked))
+                Files.Generate(AccessPHPFG, true, -2);
+            else
+                Files.Remove(AccessPHPFG.FileName);
+        }
+
+        /// <summary>
+        /// After the model changed: the template gets properties for each of the site's break
+        /// points (a copy of the widest one's for a new break point), loses those of break points
+        /// gone, and every file of the site is to be written again.
+        /// </summary>
+        public void RebuildModel()
+        {
+            var properties = Model.DynamicProperties;
+            var first = properties.Values.FirstOrDefault();
+            foreach (var breakPoint in properties.Keys.Where(b => !BreakPoints.Contains(b)).ToList())
+                properties.Remove(breakPoint);
+            foreach (var breakPoint in BreakPoints)
+            {
+                if (!properties.ContainsKey(breakPoint))
+                    properties[breakPoint] = first != null ? ProjectCloner.DeepClone(first) : new NorroTor.BL.Project.Templates.Properties.TemplateProperties();
+            }
+            Files.Rebuild(false);
+            IsModified = true;
+        }
+
+        /// <summary>The fonts named changed (web fonts added or removed): the pages are to be written again.</summary>
+        public void UpdateFonts(IList<string> fontFamilies)
+        {
+            if (fontFamilies == null || fontFamilies.Count == 0)
+                return;
+            foreach (var generator in Files.Generators.Where(g => g.PageID >= 0))
+                generator.NeedsUpdate = true;
+            IsModified = true;
+        }
+
+        /// <summary>The site's texts go back to the language's default ones.</summary>
+        public void ResetDefaultLocalizedStrings()
+        {
+            ModifiedLocalizations = false;
+            IsModified = true;
         }
 
         /// <summary>Writes the project to the given file (see ProjectStorage).</summary>
@@ -419,6 +539,6 @@ namespace NorroTor.BL
 
         public global::NorroTor.BL.Core.Helpers.MagicSite.MagicSiteInfoData MagicSiteInfo { get; set; }
 
-        public object TemplateEditorBackground { get; set; }
+        public NorroTor.BL.Project.Helpers.TemplateEditorBackgroundType TemplateEditorBackground { get; set; }
     }
 }

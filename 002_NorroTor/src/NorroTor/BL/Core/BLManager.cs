@@ -130,6 +130,11 @@ namespace NorroTor.BL.Core
 
         public GeneralSettings GlobalSettings { get; private set; }
 
+        /// <summary>
+        /// The client of the product's web API.
+        /// </summary>
+        public WebAPI API { get; } = new WebAPI();
+
         public DebugConfiguration DebugConfiguration { get; private set; }
 
         public ProjectsLibrary Projects { get; private set; }

@@ -11,15 +11,20 @@ namespace NorroTor.BL.Project.Common
 
         public string Title { get; set; } = string.Empty;
 
-        public object Clone()
+        public AccessibilityProperties Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
-        /// <summary>No alternative text and no title were given.</summary>
-        public bool IsEmpty
+        object ICloneable.Clone()
         {
-            get { return string.IsNullOrEmpty(Alt) && string.IsNullOrEmpty(Title); }
+            return Clone();
+        }
+
+        /// <summary>No alternative text and no title were given.</summary>
+        public bool IsEmpty()
+        {
+            return string.IsNullOrEmpty(Alt) && string.IsNullOrEmpty(Title);
         }
 
     }

@@ -24,6 +24,12 @@ namespace NorroTor.BL.Project.Common
 
         public bool LinkFile { get; set; }
 
+        /// <summary>Gives up the attachment's file.</summary>
+        public void Remove()
+        {
+            FilePath?.Remove();
+        }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

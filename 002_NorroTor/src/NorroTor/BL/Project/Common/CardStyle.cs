@@ -98,7 +98,14 @@ namespace NorroTor.BL.Project.Common
 
         public global::NorroTor.BL.Project.Common.BorderStyle ButtonBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
-        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ButtonImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+        /// <summary>The picture of the card's button and its size.</summary>
+        public CardButtonImage ButtonImage { get; set; } = new CardButtonImage();
+
+        /// <summary>How many cards are shown large at the top.</summary>
+        public int HighlightedCount { get; set; }
+
+        /// <summary>The height of the cards shown large.</summary>
+        public int HighlightedCardHeight { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.ImageBackgroundSize ImageBackgroundSize { get; set; }
     }

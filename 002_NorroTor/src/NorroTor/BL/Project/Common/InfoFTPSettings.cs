@@ -21,7 +21,7 @@ namespace NorroTor.BL.Project.Common
 
         public string Password { get; set; } = string.Empty;
 
-        public object Port { get; set; }
+        public int Port { get; set; } = 21;
 
         public bool SavePassword { get; set; }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace NorroTor.BL.Project.Common
 {
@@ -32,9 +33,10 @@ namespace NorroTor.BL.Project.Common
         }
 
         /// <summary>The colors as { top, right, bottom, left }.</summary>
-        public global::NorroTor.BL.Core.Settings.XMLColor[] ToArray()
+        public global::System.Drawing.Color[] ToArray()
         {
-            return new[] { Top, Right, Bottom, Left };
+            return new[] { Top, Right, Bottom, Left }
+                .Select(c => c == null ? global::System.Drawing.Color.Transparent : c.ToColor()).ToArray();
         }
 
     }

@@ -11,6 +11,12 @@ namespace NorroTor.BL.Project.Facades
 
         public bool SetHTagsForHeadings { get; set; }
 
+        /// <summary>The site's custom code (the same for every page).</summary>
+        public global::NorroTor.BL.Project.SiteElements.PageCustomCodes CustomCodes { get; set; }
+
+        /// <summary>The files the site publishes besides its pages.</summary>
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.Attachment> WebsiteFiles { get; set; }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

@@ -7,7 +7,11 @@ namespace NorroTor.BL.Project.Facades
     {
         public int BackupReminderInterval { get; set; }
 
+        public bool? UserWantBackupReminder { get; set; }
+
         public bool FlipDirection { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.WritingDirection WritingDirection { get; set; }
 
         public bool IsModified { get; set; }
 

@@ -5,6 +5,9 @@ namespace NorroTor.BL.Project.Facades
 {
     public class InfoProjectInternetExportFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<InfoProjectInternetExportFacade>
     {
+        /// <summary>The hosting package's activation sent to the hosting service, while it runs.</summary>
+        public global::NorroTor.BL.Project.Helpers.Hosting.Command HostingActivationCommand { get; set; }
+
         public int BlogEntriesCount { get; set; }
 
         public bool BlogExported { get; set; }

@@ -14,6 +14,12 @@ namespace NorroTor.BL.Project.Helpers
             names = new HashSet<string>(anchors.Where(a => !string.IsNullOrEmpty(a)), StringComparer.OrdinalIgnoreCase);
         }
 
+        /// <summary>The anchors of the objects.</summary>
+        public AnchorUsersCollection(IEnumerable<global::NorroTor.BL.Project.Objects.InfoObject> objects)
+            : this(objects.Select(o => o.Anchor))
+        {
+        }
+
         public bool Contains(string name)
         {
             return names.Contains(name);

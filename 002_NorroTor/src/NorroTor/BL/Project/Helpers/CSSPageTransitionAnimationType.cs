@@ -1,8 +1,17 @@
 namespace NorroTor.BL.Project.Helpers
 {
+    /// <summary>The transitions a page can open with (the transition pane lists them from Fade, in this order).</summary>
     public enum CSSPageTransitionAnimationType
     {
+        Undefined,
         Fade,
+        None,
+        SlideDown,
+        SlideLeft,
+        SlideRight,
+        SlideUp,
+        ScaleDown,
+        ScaleUp,
         GoDown,
         GoLeft,
         GoRight,
@@ -10,12 +19,5 @@ namespace NorroTor.BL.Project.Helpers
         GreetLeft,
         GreetRight,
         GreetTop,
-        None,
-        ScaleDown,
-        ScaleUp,
-        SlideDown,
-        SlideLeft,
-        SlideRight,
-        SlideUp,
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Helpers
 {
@@ -11,6 +10,22 @@ namespace NorroTor.BL.Project.Helpers
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
-        public global::NorroTor.BL.Project.Common.EffectsType Type { get; set; }
+        public TransitionType Type { get; set; }
+
+        /// <summary>The name a transition is listed with.</summary>
+        public static string GetTransitionDescr(TransitionType type)
+        {
+            return type.ToString();
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Transition other && other.Type == Type;
+        }
+
+        public override int GetHashCode()
+        {
+            return (int)Type;
+        }
     }
 }

@@ -1,7 +1,10 @@
 namespace NorroTor.BL.Project.Interfaces
 {
-    /// <summary>Something whose image editor settings (crop, effects ...) can be read and replaced.</summary>
+    /// <summary>Saved image editor settings (a preset): its ID, and new settings equal to it.</summary>
     public interface IImageEditorPropertiesState
     {
+        string ID { get; }
+
+        global::NorroTor.BL.Project.Common.ImageEditorProperties CreateObject();
     }
 }

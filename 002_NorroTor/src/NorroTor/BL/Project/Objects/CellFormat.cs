@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class CellFormat : global::NorroTor.BL.Project.Interfaces.IStateful<CellFormat>, ICloneable, global::NorroTor.BL.Project.Interfaces.ICellFormatState
+    public class CellFormat : global::NorroTor.BL.Project.Interfaces.IStateful<CellFormat>, ICloneable, global::NorroTor.BL.Project.Interfaces.ICellFormatState, global::NorroTor.BL.Project.Files.OutputGenerator
     {
         public sbyte BorderWidthBottom { get; set; }
 
@@ -22,6 +22,44 @@ namespace NorroTor.BL.Project.Objects
         public string ID { get; set; } = string.Empty;
 
         public global::NorroTor.BL.Project.Helpers.HVAlignment ImageAlignment { get; set; }
+
+        public void GenerateFGs()
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Generate(this);
+        }
+
+        public void UpdateFGs()
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Update(this);
+        }
+
+        public void RemoveFGs(bool recursive = true)
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Remove(this);
+        }
+
+        /// <summary>Releases the cell's pictures.</summary>
+        public void RemoveSources()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
+
+        /// <summary>The cell's background picture.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>The look of the cell's description text.</summary>
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle DescriptionStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        /// <summary>Where the cell's content sits in the cell.</summary>
+        public global::NorroTor.BL.Project.Helpers.HVAlignment HVAlignment { get; set; }
+
+        /// <summary>Whether the cell has a style of its own: a named style, a border or a background.</summary>
+        public bool IsStyleSet()
+        {
+            return !string.IsNullOrEmpty(ID) || BorderWidthTop > 0 || BorderWidthRight > 0 || BorderWidthBottom > 0 || BorderWidthLeft > 0
+                || (BackgroundColor != null && !BackgroundColor.Transparent);
+        }
 
         public global::NorroTor.BL.Project.Helpers.Repeat ImageRepeat { get; set; }
 

@@ -80,6 +80,33 @@ namespace NorroTor.BL.Project.Objects
             get { return true; }
         }
 
+        /// <summary>The extension the object's page must have (e.g. a script page), or "".</summary>
+        public virtual string RequiredPageExtension
+        {
+            get { return string.Empty; }
+            set { }
+        }
+
+        /// <summary>Set once the user agreed that the page's extension changes for the object.</summary>
+        public bool PageExtensionChangeAllowed { get; set; }
+
+        /// <summary>The object needs another page extension, and the user has not agreed yet.</summary>
+        public bool RequiresPageExtensionChange
+        {
+            get { return !string.IsNullOrEmpty(RequiredPageExtension) && !PageExtensionChangeAllowed; }
+        }
+
+        public void AllowPageExtensionChange()
+        {
+            PageExtensionChangeAllowed = true;
+        }
+
+        /// <summary>Whether the object's text can be written right to left.</summary>
+        public virtual bool RTLCapable
+        {
+            get { return true; }
+        }
+
         public virtual bool StickyCapable
         {
             get { return true; }
@@ -115,9 +142,61 @@ namespace NorroTor.BL.Project.Objects
         /// <summary>Calls the visitor's Visit for the object's kind.</summary>
         public abstract void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor);
 
+        /// <summary>Hands each file reference the object holds to the visitor.</summary>
+        public void Accept(global::NorroTor.BL.Core.FileCreation.Sources.ISourcesOperationVisitor visitor)
+        {
+            NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.Accept(this, visitor);
+        }
+
         public virtual string GetLocalizedName(bool withNumber)
         {
             return withNumber ? InfoObjectTypeString + " " + ObjectNumber : InfoObjectTypeString;
+        }
+
+        public void GenerateFGs()
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Generate(this);
+        }
+
+        public void UpdateFGs()
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Update(this);
+        }
+
+        public void RemoveFGs(bool recursive = true)
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Remove(this);
+        }
+
+        /// <summary>
+        /// A page that shows the object alone at the given size (on the given background colour),
+        /// for the editor's preview: the object's HTML when it has some.
+        /// </summary>
+        public virtual string GetPreviewHtml(System.Drawing.Size size, string backgroundColor = null)
+        {
+            string body = (this as global::NorroTor.BL.Core.FileCreation.IHtmlContent)?.GetHtml() ?? string.Empty;
+            return "<!DOCTYPE html><html><head><meta charset='utf-8'><style>html, body { margin: 0; padding: 0; width: " + size.Width + "px; height: " + size.Height
+                + "px; overflow: hidden; background: " + (string.IsNullOrEmpty(backgroundColor) ? "transparent" : backgroundColor) + "; }</style></head><body>" + body + "</body></html>";
+        }
+
+        /// <summary>The object's HTML, as made by the last UpdateHTMLOutput.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string HTMLOutput { get; private set; } = string.Empty;
+
+        /// <summary>The object's style sheet, as made by the last UpdateCSS.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string CSSOutput { get; private set; } = string.Empty;
+
+        /// <summary>Makes the object's HTML again ('prefix' goes before it; 'forExport' is for the exported page).</summary>
+        public virtual void UpdateHTMLOutput(bool forExport, string prefix)
+        {
+            HTMLOutput = (prefix ?? string.Empty) + ((this as global::NorroTor.BL.Core.FileCreation.IHtmlContent)?.GetHtml() ?? string.Empty);
+        }
+
+        /// <summary>Makes the object's style sheet again: its custom CSS.</summary>
+        public virtual void UpdateCSS(bool forExport)
+        {
+            CSSOutput = Format?.CustomCSS ?? string.Empty;
         }
 
         /// <summary>Releases the files the object uses.</summary>

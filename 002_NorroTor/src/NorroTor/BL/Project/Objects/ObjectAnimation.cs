@@ -17,6 +17,17 @@ namespace NorroTor.BL.Project.Objects
         }
 
         /// <summary>Takes over the values of another ObjectAnimation (e.g. the copy a transaction changed).</summary>
+        /// <summary>The animation the object shows.</summary>
+        public global::NorroTor.BL.Project.Objects.Animations.InfoAnimation Animation { get; set; } = new global::NorroTor.BL.Project.Objects.Animations.WebAnimatorAnimation();
+
+        /// <summary>Shows another animation; the files of the one before are released.</summary>
+        public void SetAnimation(global::NorroTor.BL.Project.Objects.Animations.InfoAnimation animation)
+        {
+            if (Animation != null && !ReferenceEquals(Animation, animation))
+                Animation.Remove();
+            Animation = animation;
+        }
+
         public void Update(ObjectAnimation other)
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);

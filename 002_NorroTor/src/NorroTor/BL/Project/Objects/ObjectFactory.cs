@@ -15,6 +15,12 @@ namespace NorroTor.BL.Project.Objects
             this.create = create;
         }
 
+        /// <summary>A new object of the factory's kind (the same as Create).</summary>
+        public InfoObject GetNewInstance()
+        {
+            return Create();
+        }
+
         public InfoObject Create()
         {
             return create();

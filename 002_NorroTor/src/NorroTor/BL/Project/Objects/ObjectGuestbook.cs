@@ -22,7 +22,7 @@ namespace NorroTor.BL.Project.Objects
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
 
-        public global::NorroTor.BL.Project.Common.Comments.Wsx5CommentsBox Comments { get; set; }
+        public global::NorroTor.BL.Project.Common.Comments.CommentsBox Comments { get; set; } = new global::NorroTor.BL.Project.Common.Comments.Wsx5CommentsBox();
 
         public bool RequiresSpecialPageExtension { get; set; }
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using NorroTor.BL.Project.Helpers;
@@ -44,9 +45,35 @@ namespace NorroTor.BL.Project.Objects
 
         public bool NeedUpdate { get; set; }
 
+        /// <summary>The version of the app the object was last built with.</summary>
+        public int AppVersion { get; set; }
+
+        /// <summary>Takes the installed app's version when it is newer, and then must be built again ('rebuild': at once).</summary>
+        public void RebuildIfNewVersion(int localVersion, bool rebuild)
+        {
+            if (localVersion <= AppVersion)
+                return;
+            AppVersion = localVersion;
+            NeedUpdate = true;
+            if (rebuild)
+                UpdateHTMLOutput(false, string.Empty);
+        }
+
+        /// <summary>After the site map changed: every plug-in app of the project's pages must be updated (apps may list the pages).</summary>
+        public static void OnSiteElementsUpdate(global::NorroTor.BL.InfoProject project)
+        {
+            if (project == null)
+                return;
+            foreach (var page in project.SiteElements.OfType<global::NorroTor.BL.Project.SiteElements.GridPage>())
+            {
+                foreach (var app in page.Objects.OfType<ObjectPluginApp>())
+                    app.NeedUpdate = true;
+            }
+        }
+
         public static string PreviewTag { get; set; } = string.Empty;
 
-        public string RequiredPageExtension { get; set; } = string.Empty;
+        public override string RequiredPageExtension { get; set; } = string.Empty;
 
         public bool RequiresSpecialPageExtension { get; set; }
 

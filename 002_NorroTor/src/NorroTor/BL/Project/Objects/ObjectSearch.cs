@@ -79,5 +79,12 @@ namespace NorroTor.BL.Project.Objects
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle TextStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
 
         public global::NorroTor.BL.Project.Objects.ObjectSearch.SearchType Type { get; set; }
+
+        /// <summary>The preview page of the search field, its element carrying the given ID.</summary>
+        public string GetPreviewHtml(System.Drawing.Size size, string elementID, string backgroundColor)
+        {
+            string html = GetPreviewHtml(size, backgroundColor);
+            return string.IsNullOrEmpty(elementID) ? html : html.Replace("<body>", "<body><div id=\"" + System.Net.WebUtility.HtmlEncode(elementID) + "\">").Replace("</body>", "</div></body>");
+        }
     }
 }

@@ -58,6 +58,9 @@ namespace NorroTor.BL.Project.Objects
 
         public bool UseCustomLinkStyles { get; set; }
 
+        /// <summary>The text's own link styles (used when UseCustomLinkStyles).</summary>
+        public global::NorroTor.BL.Project.Templates.Properties.LinkStyle LinkStyles { get; set; }
+
         /// <summary>The tabs of the text (one when it has no tabs).</summary>
         public List<ObjectTextTab> Tabs { get; set; } = new List<ObjectTextTab>();
 

@@ -4,7 +4,7 @@ using NorroTor.BL.Project.Helpers;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class ObjectTitle : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectTitle>
+    public class ObjectTitle : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectTitle>, global::NorroTor.BL.Core.FileCreation.IHtmlContent
     {
         public enum HtmlTagType
         {
@@ -50,6 +50,27 @@ namespace NorroTor.BL.Project.Objects
         public global::NorroTor.BL.Project.Objects.ObjectTitle.HtmlTagType TagType { get; set; }
 
         public string Text { get; set; } = string.Empty;
+
+        /// <summary>The title as HTML: a heading of its tag (a div when none) in its font and colours.</summary>
+        public string GetHtml()
+        {
+            string tag = TagType == HtmlTagType.Undefined ? "div" : TagType.ToString();
+            var style = new System.Text.StringBuilder("margin: 0;");
+            if (Font != null)
+            {
+                style.Append(" font-family: '").Append(Font.ActualFontFamily).Append("'; font-size: ")
+                    .Append(Font.Size.ToString(System.Globalization.CultureInfo.InvariantCulture)).Append("pt;");
+                if ((Font.Style & global::NorroTor.Core.Helpers.Fonts.FontStyle.Bold) != 0)
+                    style.Append(" font-weight: bold;");
+                if ((Font.Style & global::NorroTor.Core.Helpers.Fonts.FontStyle.Italic) != 0)
+                    style.Append(" font-style: italic;");
+            }
+            if (TextColor != null)
+                style.Append(" color: ").Append(TextColor.ToCSS()).Append(";");
+            if (BackgroundColor != null)
+                style.Append(" background-color: ").Append(BackgroundColor.ToCSS()).Append(";");
+            return "<" + tag + " style=\"" + style + "\">" + System.Net.WebUtility.HtmlEncode(Text ?? string.Empty) + "</" + tag + ">";
+        }
 
         public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; }
     }

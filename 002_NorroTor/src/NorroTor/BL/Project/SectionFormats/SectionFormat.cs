@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.SectionFormats
 {
-    public class SectionFormat : global::NorroTor.BL.Project.Interfaces.IStateful<SectionFormat>, ICloneable
+    public class SectionFormat : global::NorroTor.BL.Project.Interfaces.IStateful<SectionFormat>, ICloneable, global::NorroTor.BL.Project.Files.OutputGenerator
     {
         public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackground Background { get; set; }
 
@@ -50,5 +50,33 @@ namespace NorroTor.BL.Project.SectionFormats
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ShapeSource { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public global::NorroTor.BL.Project.SectionFormats.SectionFormatParallaxDirection ParallaxEffect { get; set; }
+
+        public void GenerateFGs()
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Generate(this);
+        }
+
+        /// <summary>Makes the format's files, tied to the page.</summary>
+        public void GenerateFGs(int pageID)
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Generate(this, pageID);
+        }
+
+        public void UpdateFGs()
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Update(this);
+        }
+
+        public void RemoveFGs(bool recursive = true)
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Remove(this);
+        }
+
+        /// <summary>Releases the files of the format's background.</summary>
+        public void RemoveSources()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
     }
 }

@@ -7,6 +7,12 @@ namespace NorroTor.BL.Project.Settings
     {
         public bool EnableManagerNotifications { get; set; }
 
+        /// <summary>The control panel shows no logo of its own any more.</summary>
+        public void ResetLogoSource()
+        {
+            LogoSource?.Remove();
+        }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

@@ -33,6 +33,19 @@ namespace NorroTor.BL.Project.Settings
         /// <summary>The databases the site uses.</summary>
         public List<DBConfig> Databases { get; set; } = new List<DBConfig>();
 
+        /// <summary>Adds a database with a new ID and returns it.</summary>
+        public DBConfig NewDB()
+        {
+            var database = new DBConfig { ID = Guid.NewGuid().ToString("N") };
+            Databases.Add(database);
+            return database;
+        }
+
+        public void RemoveDB(string id)
+        {
+            Databases.RemoveAll(d => d.ID == id);
+        }
+
         /// <summary>The database of the given name, or the first one when the name is null.</summary>
         public DBConfig GetDB(string name)
         {

@@ -1,9 +1,11 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings
 {
-    public class WelcomeContentType
+    /// <summary>What the welcome page shows (the editor lists them in this order).</summary>
+    public enum WelcomeContentType
     {
+        Image,
+        Video,
+        Languages,
+        HTML
     }
 }

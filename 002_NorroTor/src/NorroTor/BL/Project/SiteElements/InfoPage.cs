@@ -67,7 +67,13 @@ namespace NorroTor.BL.Project.SiteElements
 
         public bool IsHomePage { get; set; }
 
-        public bool IsLocked { get; set; }
+        /// <summary>Only signed-in users can open the page (kept in its properties).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsLocked
+        {
+            get { return Properties.IsLocked; }
+            set { Properties.IsLocked = value; }
+        }
 
         /// <summary>A page still being built (not yet published in the menu).</summary>
         public bool IsWorking { get; set; }

@@ -10,11 +10,12 @@ namespace NorroTor.BL.Project.SiteElements
             get { return SiteElementType.Separator; }
         }
 
-        public string MenuImage { get; set; } = string.Empty;
+        /// <summary>The picture the separator shows in the menu.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer MenuImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public string MenuImageFG { get; set; } = string.Empty;
 
-        public int MenuImageDisposition { get; set; }
+        public SeparatorImageDisposition MenuImageDisposition { get; set; }
 
         /// <summary>Takes over the values of another InfoSeparator (e.g. the copy a transaction changed).</summary>
         public void Update(InfoSeparator other)

@@ -29,6 +29,9 @@ namespace NorroTor.BL.Project.SiteElements
         /// <summary>The file extension the user chose for the page ("" for the default one).</summary>
         public string UserFileNameFormat { get; set; } = string.Empty;
 
+        /// <summary>Only signed-in users can open the page.</summary>
+        public bool IsLocked { get; set; }
+
         public bool NoGraphic { get; set; }
 
         public decimal NoGraphicWidth { get; set; }

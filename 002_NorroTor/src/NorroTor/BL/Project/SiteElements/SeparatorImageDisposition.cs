@@ -1,9 +1,11 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.SiteElements
 {
-    public class SeparatorImageDisposition
+    /// <summary>Where a separator's picture goes beside its text in the menu (the pane lists them in this order).</summary>
+    public enum SeparatorImageDisposition
     {
+        Left,
+        Right,
+        Top,
+        Bottom
     }
 }

@@ -88,6 +88,18 @@ namespace NorroTor.BL.Project.SiteElements
             return items.Where(e => e.ParentID == parentID).OrderBy(e => e.Position).ToList();
         }
 
+        /// <summary>The site map as a table: each parent's ID (boxed int) to the list of its entries, in order.</summary>
+        public System.Collections.Hashtable Tree
+        {
+            get
+            {
+                var tree = new System.Collections.Hashtable();
+                foreach (var group in items.GroupBy(e => e.ParentID))
+                    tree[group.Key] = group.OrderBy(e => e.Position).ToList();
+                return tree;
+            }
+        }
+
         /// <summary>All entries in the order the site map shows them (parents before children).</summary>
         public List<ISiteElement> GetTreeOrder()
         {

@@ -30,6 +30,7 @@ namespace NorroTor.BL.Project.Storage
             if (File.Exists(path))
                 File.Delete(path);
             File.Move(temp, path);
+            project.Files.Folder = folder;
             project.IsModified = false;
         }
 
@@ -47,6 +48,7 @@ namespace NorroTor.BL.Project.Storage
             if (project.ProjectVersion > CurrentVersion)
                 throw new NewVersionProjectException(project.ProjectVersion);
             project.SiteElements.RebuildLinks();
+            project.Files.Folder = folder;
             project.IsModified = false;
             return project;
         }
@@ -59,6 +61,8 @@ namespace NorroTor.BL.Project.Storage
                 fileSystem.Directory.CreateDirectory(folder);
             project.ProjectVersion = CurrentVersion;
             fileSystem.File.WriteAllText(path, JsonConvert.SerializeObject(project, CreateSettings()), Encoding.UTF8);
+            if (!string.IsNullOrEmpty(folder))
+                project.Files.Folder = folder;
             project.IsModified = false;
         }
 
@@ -73,6 +77,7 @@ namespace NorroTor.BL.Project.Storage
             if (project.ProjectVersion > CurrentVersion)
                 throw new NewVersionProjectException(project.ProjectVersion);
             project.SiteElements.RebuildLinks();
+            project.Files.Folder = fileSystem.Path.GetDirectoryName(path);
             project.IsModified = false;
             return project;
         }

@@ -14,6 +14,17 @@ namespace NorroTor.BL.Project.Templates
 
         public int ZIndex { get; set; }
 
+        /// <summary>Whether the point falls inside the object's rectangle.</summary>
+        public bool Contains(global::System.Drawing.Point point)
+        {
+            return new global::System.Drawing.Rectangle(Position, Size).Contains(point);
+        }
+
+        public bool Intersects(global::System.Drawing.Rectangle rectangle)
+        {
+            return new global::System.Drawing.Rectangle(Position, Size).IntersectsWith(rectangle);
+        }
+
         public object Clone()
         {
             return MemberwiseClone();

@@ -21,7 +21,11 @@ namespace NorroTor.BL.Project.Common.Comments
 
         public string FileSubfolder { get; set; } = string.Empty;
 
-        public global::NorroTor.Core.Helpers.Fonts.FontStyle FontStyle { get; set; }
+        public CommentsFontStyle FontStyle { get; set; } = new CommentsFontStyle();
+
+        public CommentsStyle Style { get; set; }
+
+        public CommentsMode Mode { get; set; }
 
         public bool SendEmailNotification { get; set; }
 
@@ -35,6 +39,9 @@ namespace NorroTor.BL.Project.Common.Comments
 
         public int StarsStyle { get; set; }
 
-        public global::NorroTor.BL.Project.Common.Comments.CommentsType Type { get; set; }
+        public override CommentsType Type
+        {
+            get { return CommentsType.Local; }
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace NorroTor.BL.Project.Common.InfoLink
     /// What happens when a visitor clicks an element: open a page, a file or address, write an
     /// e-mail, call, show a message ... One subclass per kind of link. A link may also show a tip.
     /// </summary>
-    public abstract class InfoLink : ICloneable
+    public abstract class InfoLink : ICloneable, global::NorroTor.BL.Project.Files.OutputGenerator
     {
         public abstract LinkType Type { get; }
 
@@ -30,6 +30,21 @@ namespace NorroTor.BL.Project.Common.InfoLink
         }
 
         /// <summary>Releases the files the link uses.</summary>
+        public void GenerateFGs()
+        {
+            global::NorroTor.BL.Project.Files.OutputFiles.Generate(this);
+        }
+
+        public void UpdateFGs()
+        {
+            global::NorroTor.BL.Project.Files.OutputFiles.Update(this);
+        }
+
+        public void RemoveFGs(bool recursive = true)
+        {
+            global::NorroTor.BL.Project.Files.OutputFiles.Remove(this);
+        }
+
         public virtual void RemoveSources()
         {
         }

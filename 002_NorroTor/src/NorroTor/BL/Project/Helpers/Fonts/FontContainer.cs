@@ -48,6 +48,12 @@ namespace NorroTor.BL.Project.Helpers.Fonts
         {
         }
 
+        /// <summary>A copy of another font with another style.</summary>
+        public FontContainer(FontContainer other, CoreFontStyle style)
+            : this(other.UseDefault, other.SelectedFontFamily, other.Size, style)
+        {
+        }
+
         /// <summary>Set when the text keeps the template's default family.</summary>
         public bool UseDefault { get; set; }
 

@@ -57,6 +57,26 @@ namespace NorroTor.BL.Project.Helpers.Fonts
             WebFontAdded?.Invoke(this, new WebFontEventArgs(webFont));
         }
 
+        /// <summary>Adds a web font with the given styles (all of the font's when none); 'notify' raises WebFontAdded.</summary>
+        public void AddWebFont(WebFontData webFont, bool notify, IEnumerable<FontStyle> styles)
+        {
+            if (webFont == null)
+                return;
+            Fonts[webFont.FontFamilyName] = new FontFamily(webFont.FontFamilyName, styles ?? webFont.Styles, webFont);
+            if (notify)
+                WebFontAdded?.Invoke(this, new WebFontEventArgs(webFont));
+        }
+
+        /// <summary>Writes the project's web fonts (type, family and font files) to the file.</summary>
+        public void Save(System.IO.Abstractions.IFileSystem fileSystem, string path)
+        {
+            var list = GetWebFonts().Select(f => new { f.Type, f.FontFamilyName, f.TTFPaths }).ToList();
+            string folder = fileSystem.Path.GetDirectoryName(path);
+            if (!string.IsNullOrEmpty(folder))
+                fileSystem.Directory.CreateDirectory(folder);
+            fileSystem.File.WriteAllText(path, Newtonsoft.Json.JsonConvert.SerializeObject(list, Newtonsoft.Json.Formatting.Indented));
+        }
+
         public IEnumerable<WebFontData> GetWebFonts()
         {
             return Fonts.Values.Where(f => f.WebFont != null).Select(f => f.WebFont).Distinct().ToList();

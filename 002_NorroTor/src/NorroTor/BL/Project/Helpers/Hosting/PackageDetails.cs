@@ -10,5 +10,8 @@ namespace NorroTor.BL.Project.Helpers.Hosting
         public global::NorroTor.BL.Project.Common.InfoFTPSettings Ftp { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.Hosting.Package Package { get; set; }
+
+        /// <summary>The package's main domain.</summary>
+        public global::NorroTor.BL.Project.Common.Domain DefaultDomain { get; set; }
     }
 }

@@ -26,9 +26,11 @@ namespace NorroTor.BL.Project.Objects.Menu
 
         public global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle SeparatorButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle();
 
+        public global::NorroTor.BL.Project.Objects.Menu.SeparationLineStyle SeparationLineStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.SeparationLineStyle();
+
         public global::NorroTor.BL.Project.Objects.Menu.LevelMenuEffects.LevelMenuEffectType ShowHideEffect { get; set; }
 
-        public int Type { get; set; }
+        public global::NorroTor.BL.Project.Objects.Menu.MenuType Type { get; set; }
 
         public global::NorroTor.BL.Project.Common.BorderStyle BoxBorder { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 

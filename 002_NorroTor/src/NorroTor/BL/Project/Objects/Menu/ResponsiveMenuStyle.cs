@@ -42,6 +42,8 @@ namespace NorroTor.BL.Project.Objects.Menu
 
         public global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle SeparatorButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.MenuButtonStyle();
 
+        public global::NorroTor.BL.Project.Objects.Menu.SeparationLineStyle SeparationLineStyle { get; set; } = new global::NorroTor.BL.Project.Objects.Menu.SeparationLineStyle();
+
         public global::NorroTor.BL.Project.Common.BorderStyle BoxBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
     }
 }

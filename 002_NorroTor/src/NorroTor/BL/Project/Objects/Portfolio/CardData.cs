@@ -7,6 +7,9 @@ namespace NorroTor.BL.Project.Objects.Portfolio
     {
         public string Category { get; set; } = string.Empty;
 
+        /// <summary>The card's picture.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
         public global::System.DateTime Date { get; set; }
 
         public string Description { get; set; } = string.Empty;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Objects.RichText
 {
-    public class Rollover
+    public class Rollover : ICloneable
     {
         public bool Enable { get; set; }
 
@@ -14,5 +14,16 @@ namespace NorroTor.BL.Project.Objects.RichText
         public global::NorroTor.BL.Project.Helpers.Direction MovementDirection { get; set; }
 
         public int Speed { get; set; }
+
+        /// <summary>How the text moves.</summary>
+        public RolloverMovementType Movement { get; set; }
+
+        /// <summary>How the movement runs.</summary>
+        public RolloverEffectType MovementEffect { get; set; }
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
     }
 }

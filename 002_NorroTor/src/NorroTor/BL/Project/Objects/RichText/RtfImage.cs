@@ -11,5 +11,12 @@ namespace NorroTor.BL.Project.Objects.RichText
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        /// <summary>Releases the image's files.</summary>
+        public void Remove()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
     }
 }

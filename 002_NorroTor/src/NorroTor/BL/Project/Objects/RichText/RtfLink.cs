@@ -13,5 +13,11 @@ namespace NorroTor.BL.Project.Objects.RichText
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        /// <summary>Releases the files the link uses.</summary>
+        public void Remove()
+        {
+            Link?.RemoveSources();
+        }
     }
 }

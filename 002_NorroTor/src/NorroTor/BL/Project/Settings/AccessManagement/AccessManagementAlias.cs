@@ -1,9 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings.AccessManagement
 {
-    public class AccessManagementAlias
+    /// <summary>A user shown in one more group: ID is the user's ID.</summary>
+    public class AccessManagementAlias : IAccessManagementTreeNode
     {
         public string Group { get; set; } = string.Empty;
 

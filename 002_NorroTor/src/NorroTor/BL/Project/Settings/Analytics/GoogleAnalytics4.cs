@@ -3,8 +3,12 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Settings.Analytics
 {
-    public class GoogleAnalytics4
+    /// <summary>The GA4 kind of analytics: the same settings, with its own type.</summary>
+    public class GoogleAnalytics4 : GoogleAnalytics
     {
-        public string TrackingId { get; set; } = string.Empty;
+        public GoogleAnalytics4()
+        {
+            Type = global::NorroTor.BL.Project.Settings.Analytics.AnalyticsType.Ga4Collect;
+        }
     }
 }

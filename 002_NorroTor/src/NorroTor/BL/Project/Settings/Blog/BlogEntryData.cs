@@ -41,6 +41,13 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public string Slug { get; set; } = string.Empty;
 
+        /// <summary>The post's address in the blog, from the blog's folder: "/" and its slug (or its ID when it has none).</summary>
+        [global::Newtonsoft.Json.JsonIgnore]
+        public string RelativeUrl
+        {
+            get { return "/" + (string.IsNullOrEmpty(Slug) ? System.Convert.ToString(ID) : Slug); }
+        }
+
         public string Tags { get; set; } = string.Empty;
 
         public string Title { get; set; } = string.Empty;

@@ -23,9 +23,66 @@ namespace NorroTor.BL.Project.Settings.Blog
             TwoColumns,
         }
 
+        /// <summary>The blocks of the blog's side bar, in order.</summary>
+        public global::System.Collections.Generic.List<SideBlock> SideBar { get; set; } = new global::System.Collections.Generic.List<SideBlock>();
+
+        /// <summary>Puts the block at the position (at the end when past it).</summary>
+        public void AddSideBlock(SideBlock block, int index)
+        {
+            SideBar.Insert(System.Math.Max(0, System.Math.Min(index, SideBar.Count)), block);
+        }
+
+        public void RemoveSideBlockAt(int index)
+        {
+            if (index >= 0 && index < SideBar.Count)
+                SideBar.RemoveAt(index);
+        }
+
+        /// <summary>The post with the ID, or null.</summary>
+        public global::NorroTor.BL.Project.Settings.Blog.BlogEntryData GetPost(string id)
+        {
+            return global::System.Linq.Enumerable.FirstOrDefault(BlogEntries, e => System.Convert.ToString(e.ID) == id);
+        }
+
+        /// <summary>The posts' categories, each once, in alphabetical order.</summary>
+        public global::System.Collections.Generic.List<string> GetCategories()
+        {
+            return global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OrderBy(global::System.Linq.Enumerable.Distinct(global::System.Linq.Enumerable.Where(global::System.Linq.Enumerable.Select(BlogEntries, e => e.Category), c => !string.IsNullOrEmpty(c))), c => c, System.StringComparer.CurrentCultureIgnoreCase));
+        }
+
+        /// <summary>The posts' authors, each once, in alphabetical order.</summary>
+        public global::System.Collections.Generic.List<string> GetAuthors()
+        {
+            return global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OrderBy(global::System.Linq.Enumerable.Distinct(global::System.Linq.Enumerable.Where(global::System.Linq.Enumerable.Select(BlogEntries, e => e.Author), a => !string.IsNullOrEmpty(a))), a => a, System.StringComparer.CurrentCultureIgnoreCase));
+        }
+
+        /// <summary>The blog's files: its index and one per post, made again by GenerateBlogFGs.</summary>
+        [global::Newtonsoft.Json.JsonIgnore]
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Files.FileGenerator> BlogFGs { get; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Files.FileGenerator>();
+
+        /// <summary>Makes the blog's files again (all to be written): the index and one per post.</summary>
+        public void GenerateBlogFGs()
+        {
+            BlogFGs.Clear();
+            BlogFGs.Add(new global::NorroTor.BL.Project.Files.FileGenerator("blog/index.html", true));
+            foreach (var entry in BlogEntries)
+                BlogFGs.Add(new global::NorroTor.BL.Project.Files.FileGenerator("blog" + entry.RelativeUrl + "/index.html", true));
+        }
+
         public bool ActivateRSSFeed { get; set; }
 
         public bool AllowComments { get; set; }
+
+        /// <summary>
+        /// Sets the provider of the posts' comments (a new comments area when it changes);
+        /// None turns the comments off.
+        /// </summary>
+        public void SetCommentsType(global::NorroTor.BL.Project.Common.Comments.CommentsType type)
+        {
+            AllowComments = type != global::NorroTor.BL.Project.Common.Comments.CommentsType.None;
+            if (AllowComments && (Comments == null || Comments.Type != type))
+                Comments = global::NorroTor.BL.Project.Common.Comments.CommentsBox.Create(type);
+        }
 
         public bool ArticleCoverAdapted { get; set; }
 
@@ -94,6 +151,6 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer BulletImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
-        public global::NorroTor.BL.Project.Common.Comments.Wsx5CommentsBox Comments { get; set; }
+        public global::NorroTor.BL.Project.Common.Comments.CommentsBox Comments { get; set; } = new global::NorroTor.BL.Project.Common.Comments.Wsx5CommentsBox();
     }
 }

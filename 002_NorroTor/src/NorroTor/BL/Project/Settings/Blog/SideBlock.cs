@@ -7,6 +7,14 @@ namespace NorroTor.BL.Project.Settings.Blog
     {
         public string Code { get; set; } = string.Empty;
 
+        public SideBlockType Type { get; set; }
+
+        /// <summary>The entries of a links block.</summary>
+        public global::System.Collections.Generic.List<string> Friends { get; set; } = new global::System.Collections.Generic.List<string>();
+
+        /// <summary>The picture of a picture block.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
         public int FacebookColor { get; set; }
 
         public bool FacebookConnections { get; set; }

@@ -27,6 +27,9 @@ namespace NorroTor.BL.Project.Settings.PrivacySecurity
 
         public global::NorroTor.BL.Core.Settings.XMLColor PopupForeColor { get; set; }
 
+        /// <summary>The rules the site's user passwords follow.</summary>
+        public PasswordPolicy PasswordPolicy { get; set; } = new PasswordPolicy();
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

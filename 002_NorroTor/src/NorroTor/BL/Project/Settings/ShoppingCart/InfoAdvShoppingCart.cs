@@ -114,6 +114,68 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
             get { return Elements.OfType<ProductCategoryData>().ToList(); }
         }
 
+        /// <summary>The same list as Elements.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<ElementData> ElementList
+        {
+            get { return Elements; }
+        }
+
+        /// <summary>The product with the given name (or, failing that, with the given SKU), or null.</summary>
+        public ProductData GetProductByNameCode(string nameOrCode)
+        {
+            if (string.IsNullOrEmpty(nameOrCode))
+                return null;
+            var products = Elements.OfType<ProductData>().ToList();
+            return products.FirstOrDefault(p => string.Equals(p.Name, nameOrCode, StringComparison.OrdinalIgnoreCase))
+                ?? products.FirstOrDefault(p => string.Equals(p.SKU, nameOrCode, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// The properties the products of the category have (of every product when categoryID is
+        /// null; with the subcategories' products when 'recursive'), by name with a value.
+        /// </summary>
+        public Dictionary<string, string> GetCategoryProperties(string categoryID, bool recursive)
+        {
+            var products = categoryID == null ? Elements.OfType<ProductData>().ToList() : GetCategoryProducts(categoryID, recursive);
+            var properties = new Dictionary<string, string>();
+            foreach (var product in products)
+            {
+                foreach (var property in product.Properties)
+                {
+                    if (!properties.ContainsKey(property.Key))
+                        properties.Add(property.Key, property.Value);
+                }
+            }
+            return properties;
+        }
+
+        /// <summary>Takes the property away from every product.</summary>
+        public void DeleteProperty(string name)
+        {
+            foreach (var product in Elements.OfType<ProductData>())
+                product.Properties.Remove(name);
+        }
+
+        /// <summary>Gives the property another name in every product, keeping its values.</summary>
+        public void RenameProperty(string oldName, string newName)
+        {
+            if (string.IsNullOrEmpty(newName) || oldName == newName)
+                return;
+            foreach (var product in Elements.OfType<ProductData>())
+            {
+                string value;
+                if (product.Properties.TryGetValue(oldName, out value))
+                {
+                    product.Properties.Remove(oldName);
+                    product.Properties[newName] = value;
+                }
+            }
+        }
+
+        /// <summary>The settings of the shop's search page.</summary>
+        public SearchPageData SearchPageData { get; set; } = new SearchPageData();
+
         public bool ExistsElement(string id)
         {
             return Elements.Any(e => e.ID == id);

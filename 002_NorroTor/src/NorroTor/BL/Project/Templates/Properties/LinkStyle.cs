@@ -9,19 +9,19 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool VisitedUseActiveLinkSettings { get; set; }
 
-        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink ActiveLink { get; set; }
+        public LinkStateStyle ActiveLink { get; set; } = new LinkStateStyle();
 
         public global::NorroTor.BL.Project.Templates.Properties.LinkDecoration ActiveLinkDecoration { get; set; }
 
         public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
 
-        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink HoverLink { get; set; }
+        public LinkStateStyle HoverLink { get; set; } = new LinkStateStyle();
 
         public global::NorroTor.BL.Project.Templates.Properties.LinkDecoration HoverLinkDecoration { get; set; }
 
         public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; }
 
-        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink VisitedLink { get; set; }
+        public LinkStateStyle VisitedLink { get; set; } = new LinkStateStyle();
 
         public object Clone()
         {

@@ -33,6 +33,82 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool ResponsiveTextMargin { get; set; }
 
+        public global::NorroTor.BL.Project.Templates.Properties.ShowBoxStyle ShowBox { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.TipStyle Tip { get; set; }
+
+        public global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle Email { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle();
+
+        /// <summary>The template's header section.</summary>
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Header { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
+
+        /// <summary>The objects placed in each section of the template (header, footer ...).</summary>
+        public global::System.Collections.Generic.Dictionary<TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection> ObjectsCollection { get; set; } = new global::System.Collections.Generic.Dictionary<TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection>();
+
+        /// <summary>The template's properties at each break point.</summary>
+        public global::System.Collections.Generic.IDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, TemplateProperties> DynamicProperties { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, TemplateProperties>();
+
+        public bool ResponsiveEnabled { get; set; } = true;
+
+        /// <summary>How much, in percent, the layout may shrink before the next break point.</summary>
+        public int ResponsiveMaxReduction { get; set; }
+
+        private T GetFacade<T>(T facade)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(this, facade);
+            return facade;
+        }
+
+        public TemplateStylesFacade GetTemplateStylesFacade()
+        {
+            return GetFacade(new TemplateStylesFacade());
+        }
+
+        public TemplateObjectsCollectionsFacade GetTemplateObjectsCollectionsFacade()
+        {
+            return GetFacade(new TemplateObjectsCollectionsFacade());
+        }
+
+        public TemplateResponsiveFacade GetTemplateResponsiveFacade()
+        {
+            return GetFacade(new TemplateResponsiveFacade());
+        }
+
+        public TemplateSectionsFacade GetTemplateSectionsFacade()
+        {
+            return GetFacade(new TemplateSectionsFacade());
+        }
+
+        /// <summary>Takes over the settings changed through a facade.</summary>
+        public void Update(TemplateStylesFacade facade)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(facade, this);
+        }
+
+        public void Update(TemplateObjectsCollectionsFacade facade)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(facade, this);
+        }
+
+        public void Update(TemplateResponsiveFacade facade)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(facade, this);
+        }
+
+        public void Update(TemplateSectionsFacade facade)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(facade, this);
+        }
+
+        /// <summary>Releases the files the template's objects and sections use.</summary>
+        public void RemoveSources()
+        {
+            foreach (var objects in ObjectsCollection.Values)
+                objects.RemoveSources();
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(Header))
+                container.Remove();
+        }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

@@ -39,6 +39,13 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool StickyOnScroll { get; set; }
 
-        public float Width { get; set; }
+        public int Width { get; set; }
+
+        /// <summary>Releases the files the section uses (background pictures ...).</summary>
+        public void RemoveSources()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
     }
 }

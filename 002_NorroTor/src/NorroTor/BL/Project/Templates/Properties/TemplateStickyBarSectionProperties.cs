@@ -21,6 +21,5 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer BackgroundImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
-        public float Width { get; set; }
     }
 }

@@ -21,6 +21,9 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors
 
         public string Description { get; set; } = string.Empty;
 
+        /// <summary>The categories (groups) the app is listed in.</summary>
+        public global::System.Collections.Generic.List<string> GroupNames { get; set; } = new global::System.Collections.Generic.List<string>();
+
         public bool DevelopMode { get; set; }
 
         public global::System.IO.Stream Icon { get; set; }

@@ -56,6 +56,11 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
             Sort();
         }
 
+        public bool Contains(BreakPoint breakPoint)
+        {
+            return breakPoint != null && items.Contains(breakPoint);
+        }
+
         public bool Remove(BreakPoint breakPoint)
         {
             return breakPoint != null && breakPoint.Type != BreakPointType.Desktop && items.Remove(breakPoint);

@@ -11,6 +11,9 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
 
         public string Brand { get; set; } = string.Empty;
 
+        /// <summary>The product's properties (colour, size ...) by name, with their values.</summary>
+        public global::System.Collections.Generic.Dictionary<string, string> Properties { get; set; } = new global::System.Collections.Generic.Dictionary<string, string>();
+
         public string Description { get; set; } = string.Empty;
 
         public global::System.DateTime DiscountEndDate { get; set; }

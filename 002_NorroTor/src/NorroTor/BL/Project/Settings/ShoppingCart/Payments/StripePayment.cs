@@ -11,6 +11,9 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Payments
 
         public bool AutoShipment { get; set; }
 
+        /// <summary>The account is a test account (no real payments).</summary>
+        public bool IsSandboxAccount { get; set; }
+
         public int ConfirmationPage { get; set; }
 
         public int ErrorPage { get; set; }

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NorroTor.BL.Project.Helpers.Animations
-{
-    public class TransitionType
-    {
-    }
-}
