@@ -11,9 +11,21 @@ namespace NorroTor.BL.Project.Common
 
         public string Title { get; set; } = string.Empty;
 
-        public object Clone()
+        public AccessibilityProperties Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        object ICloneable.Clone()
+        {
+            return Clone();
+        }
+
+        /// <summary>No alternative text and no title were given.</summary>
+        public bool IsEmpty()
+        {
+            return string.IsNullOrEmpty(Alt) && string.IsNullOrEmpty(Title);
+        }
+
     }
 }

@@ -21,7 +21,7 @@ namespace NorroTor.BL.Project.Common
 
         public string Password { get; set; } = string.Empty;
 
-        public object Port { get; set; }
+        public int Port { get; set; } = 21;
 
         public bool SavePassword { get; set; }
 
@@ -35,5 +35,7 @@ namespace NorroTor.BL.Project.Common
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public global::NorroTor.BL.Project.Helpers.UploadType UploadMode { get; set; }
     }
 }

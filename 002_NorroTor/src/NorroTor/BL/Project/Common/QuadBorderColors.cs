@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace NorroTor.BL.Project.Common
 {
@@ -30,5 +31,13 @@ namespace NorroTor.BL.Project.Common
         {
             return MemberwiseClone();
         }
+
+        /// <summary>The colors as { top, right, bottom, left }.</summary>
+        public global::System.Drawing.Color[] ToArray()
+        {
+            return new[] { Top, Right, Bottom, Left }
+                .Select(c => c == null ? global::System.Drawing.Color.Transparent : c.ToColor()).ToArray();
+        }
+
     }
 }

@@ -27,7 +27,7 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public string LinkedAudioVideoServiceURL { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Common.VideoSourceEnum LinkedAudioVideoType { get; set; }
+        public global::NorroTor.BL.Project.Objects.VideoSourceEnum LinkedAudioVideoType { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.Transition LinkedSlideShowTransition { get; set; }
 
@@ -40,6 +40,13 @@ namespace NorroTor.BL.Project.Settings.Blog
         public global::System.Drawing.Size SlideShowSize { get; set; }
 
         public string Slug { get; set; } = string.Empty;
+
+        /// <summary>The post's address in the blog, from the blog's folder: "/" and its slug (or its ID when it has none).</summary>
+        [global::Newtonsoft.Json.JsonIgnore]
+        public string RelativeUrl
+        {
+            get { return "/" + (string.IsNullOrEmpty(Slug) ? System.Convert.ToString(ID) : Slug); }
+        }
 
         public string Tags { get; set; } = string.Empty;
 
@@ -55,5 +62,9 @@ namespace NorroTor.BL.Project.Settings.Blog
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        public bool IsBlack { get; set; }
+
+        public bool IsHtml { get; set; }
     }
 }

@@ -11,6 +11,9 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
 
         public string Brand { get; set; } = string.Empty;
 
+        /// <summary>The product's properties (colour, size ...) by name, with their values.</summary>
+        public global::System.Collections.Generic.Dictionary<string, string> Properties { get; set; } = new global::System.Collections.Generic.Dictionary<string, string>();
+
         public string Description { get; set; } = string.Empty;
 
         public global::System.DateTime DiscountEndDate { get; set; }
@@ -86,5 +89,15 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
         public int ImagesMaxWidth { get; set; }
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductOption> ProductOptions { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductOption>();
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailabilityType AvailabilityType { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethodType DeliveryType { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailability FixedAvailability { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.FixedDiscountType FixedDiscountType { get; set; }
+
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailability RealAvailability { get; set; }
     }
 }
