@@ -250,6 +250,8 @@ public sealed class ActionLabel : Label, IVisualElement
 
     object IVisualElement.GetTag() => Tag;
 
+    bool IVisualElement.IsEmpty() => !IsChecked();
+
     void IVisualElement.SetTag(object value) => Tag = value;
 
     bool IVisualElement.GetVisible() => Visible;

@@ -701,6 +701,11 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 		return base.Tag;
 	}
 
+	bool IVisualElement.IsEmpty()
+	{
+		return HasNoValue();
+	}
+
 	void IVisualElement.SetTag(object tag)
 	{
 		base.Tag = tag;

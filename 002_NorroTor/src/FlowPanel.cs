@@ -221,6 +221,11 @@ public sealed class FlowPanel : UserControl, IVisualElement
         return base.Tag;
     }
 
+    bool IVisualElement.IsEmpty()
+    {
+        return IsSelected();
+    }
+
     void IVisualElement.SetTag(object tag)
     {
         base.Tag = tag;

@@ -838,6 +838,11 @@ public sealed class GalleryControl :
 		return Tag;
 	}
 
+	bool IVisualElement.IsEmpty()
+	{
+		return IsEmpty;
+	}
+
 	void IVisualElement.SetTag(object tag)
 	{
 		Tag = tag;

@@ -27,6 +27,8 @@ public interface IVisualElement
 
     void SetTag(object tag);
 
+    bool IsEmpty();
+
     string Text { get; set; }
 
     bool GetVisible();

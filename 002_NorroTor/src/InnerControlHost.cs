@@ -95,6 +95,11 @@ public sealed class InnerControlHost : Control, IVisualElement
     return Tag;
   }
 
+  bool IVisualElement.IsEmpty()
+  {
+    return GetInner().IsEmpty();
+  }
+
   void IVisualElement.SetTag(object value)
   {
     Tag = value;

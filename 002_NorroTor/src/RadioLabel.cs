@@ -223,6 +223,11 @@ public sealed class RadioLabel : Label, IVisualElement
         return Tag;
     }
 
+    bool IVisualElement.IsEmpty()
+    {
+        return !GetCheckedState();
+    }
+
     void IVisualElement.SetTag(object value)
     {
         Tag = value;

@@ -2957,6 +2957,11 @@ public sealed class RichTextEditor : UserControl, IVisualElement
         return this.Tag;
     }
 
+    bool IVisualElement.IsEmpty()
+    {
+        return HasNoValue();
+    }
+
     void IVisualElement.SetTag(object value)
     {
         this.Tag = value;

@@ -499,7 +499,7 @@ public sealed class SourceListPanel : UserControl, IVisualElement
                     {
                         // A row shows the marker only when it has a real link. An Undefined link
                         // with no tip text counts as no link.
-                        listViewItem2.SubItems[1].Text = ((infoLink == null || (infoLink.Type == InfoLink.LinkType.Undefined && string.IsNullOrEmpty(infoLink.TipText))) ? string.Empty : StringResolver.GetString(1998634642));
+                        listViewItem2.SubItems[1].Text = ((infoLink == null || (infoLink.Type == NorroTor.BL.Project.Common.InfoLink.LinkType.Undefined && string.IsNullOrEmpty(infoLink.TipText))) ? string.Empty : StringResolver.GetString(1998634642));
                         // When removal is enabled, the old link releases its sources before it is
                         // replaced. Each selected row then gets its own clone, so removing one row
                         // later never releases sources another row still uses.
@@ -729,7 +729,7 @@ public sealed class SourceListPanel : UserControl, IVisualElement
             {
                 Tag = null
             };
-            string linkMarker = (row.GetLink() == null || (row.GetLink().Type == InfoLink.LinkType.Undefined && string.IsNullOrEmpty(row.GetLink().TipText))) ? string.Empty : StringResolver.GetString(1998634642);
+            string linkMarker = (row.GetLink() == null || (row.GetLink().Type == NorroTor.BL.Project.Common.InfoLink.LinkType.Undefined && string.IsNullOrEmpty(row.GetLink().TipText))) ? string.Empty : StringResolver.GetString(1998634642);
             string tooltipMarker = string.IsNullOrEmpty(row.GetTooltip()) ? string.Empty : StringResolver.GetString(1998634642);
             // Entries whose label is a source ID show that source's file name. If the ID is not
             // found in the project, the row falls through to the branch below and shows

@@ -215,6 +215,11 @@ public class UnderlineLabel : Label, IVisualElement
         return this.Tag;
     }
 
+    bool IVisualElement.IsEmpty()
+    {
+        return false;
+    }
+
     void IVisualElement.SetTag(Object tag)
     {
         this.Tag = tag;

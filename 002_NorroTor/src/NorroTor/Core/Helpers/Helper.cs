@@ -134,6 +134,14 @@ namespace NorroTor.Core.Helpers
         }
 
         /// <summary>
+        /// Escapes a text for a JSON string (double-quoted).
+        /// </summary>
+        public static string JSONEscape(string value)
+        {
+            return JSONEscape(value, "\"");
+        }
+
+        /// <summary>
         /// Escapes a text for a JavaScript/JSON string delimited by <paramref name="quote"/> (only
         /// that quote is escaped, so a double-quoted result stays valid JSON); with
         /// <paramref name="enclose"/> the result is wrapped in the quote.

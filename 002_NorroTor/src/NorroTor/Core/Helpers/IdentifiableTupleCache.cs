@@ -82,5 +82,35 @@ namespace NorroTor.Core.Helpers
                 entries.Clear();
             }
         }
+
+        /// <summary>
+        /// Drops every cached value that <paramref name="condition"/> (null: all) accepts;
+        /// <paramref name="dispose"/> is then given each dropped value.
+        /// </summary>
+        public void Clear(Func<TValue, bool> condition, Action<TValue> dispose)
+        {
+            List<TValue> dropped = new List<TValue>();
+            lock (entries)
+            {
+                foreach (KeyValuePair<TKey, Tuple<TSource, TValue>> entry in new List<KeyValuePair<TKey, Tuple<TSource, TValue>>>(entries))
+                {
+                    if (condition == null || condition(entry.Value.Item2))
+                    {
+                        entries.Remove(entry.Key);
+                        dropped.Add(entry.Value.Item2);
+                    }
+                }
+            }
+            if (dispose != null)
+            {
+                foreach (TValue value in dropped)
+                {
+                    if (value != null)
+                    {
+                        dispose(value);
+                    }
+                }
+            }
+        }
     }
 }

@@ -54,7 +54,7 @@ namespace NorroTor.BL.Core.Libraries
             CellFormat cellFormat = this.Get(id);
             if (cellFormat == null)
             {
-                throw new KeyNotFoundException(id);
+                throw new CellFormatNotFoundException(id);
             }
             File.WriteAllText(file, JsonConvert.SerializeObject(cellFormat, Formatting.Indented, Settings));
         }

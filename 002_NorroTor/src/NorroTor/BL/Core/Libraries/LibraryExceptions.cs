@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace NorroTor.BL.Core.Libraries
 {
@@ -75,6 +76,10 @@ namespace NorroTor.BL.Core.Libraries
     /// </summary>
     public class ProjectNotFoundException : Exception
     {
+        public ProjectNotFoundException()
+        {
+        }
+
         public ProjectNotFoundException(string projectName) : base(projectName)
         {
         }
@@ -106,6 +111,16 @@ namespace NorroTor.BL.Core.Libraries
     public class TemplateInvalidCreditException : Exception
     {
         public TemplateInvalidCreditException(string id) : base(id)
+        {
+        }
+    }
+
+    /// <summary>
+    /// No cell format of the library has the given id.
+    /// </summary>
+    public class CellFormatNotFoundException : KeyNotFoundException
+    {
+        public CellFormatNotFoundException(string id) : base(id)
         {
         }
     }

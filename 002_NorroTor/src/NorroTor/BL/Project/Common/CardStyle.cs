@@ -108,5 +108,21 @@ namespace NorroTor.BL.Project.Common
         public int HighlightedCardHeight { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.ImageBackgroundSize ImageBackgroundSize { get; set; }
+
+        /// <summary>The badge on the cards of new products.</summary>
+        public ProductCockade NewProductCockade { get; set; } = new ProductCockade();
+
+        /// <summary>The badge on the cards of discounted products.</summary>
+        public ProductCockade DiscountedProductCockade { get; set; } = new ProductCockade();
+    }
+
+    /// <summary>A badge on a product card: its picture, the corner it sits in and its size in pixels.</summary>
+    public class ProductCockade
+    {
+        public SimpleImage Image { get; set; } = new SimpleImage { Source = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer() };
+
+        public global::NorroTor.BL.Project.Helpers.CornerAlignment Alignment { get; set; }
+
+        public int Dimension { get; set; } = 50;
     }
 }

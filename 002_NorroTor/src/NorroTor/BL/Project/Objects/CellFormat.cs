@@ -5,11 +5,11 @@ namespace NorroTor.BL.Project.Objects
 {
     public class CellFormat : global::NorroTor.BL.Project.Interfaces.IStateful<CellFormat>, ICloneable, global::NorroTor.BL.Project.Interfaces.ICellFormatState, global::NorroTor.BL.Project.Files.OutputGenerator
     {
-        public sbyte BorderWidthBottom { get; set; }
+        public int BorderWidthBottom { get; set; }
 
         public int BorderWidthLeft { get; set; }
 
-        public sbyte BorderWidthRight { get; set; }
+        public int BorderWidthRight { get; set; }
 
         public int BorderWidthTop { get; set; }
 

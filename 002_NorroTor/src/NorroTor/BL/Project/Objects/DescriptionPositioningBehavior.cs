@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Objects
 {
-    public class DescriptionPositioningBehavior
+    /// <summary>Where a cell shows its description (the order of the cell format editor's list).</summary>
+    public enum DescriptionPositioningBehavior
     {
+        Below,
+        Above,
+        Over,
     }
 }

@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Objects
 {
-    public class DisplayOptions
+    /// <summary>How an image object shows its picture (the order of the image pane's list).</summary>
+    public enum DisplayOptions
     {
+        Normal,
+        Fit,
+        Fill,
     }
 }

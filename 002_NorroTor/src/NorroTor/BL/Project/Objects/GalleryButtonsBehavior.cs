@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Objects
 {
-    public class GalleryButtonsBehavior
+    /// <summary>When a gallery shows its buttons (the order of the gallery pane's list).</summary>
+    public enum GalleryButtonsBehavior
     {
+        Hidden,
+        Visible,
+        OnMouseOver,
     }
 }

@@ -3,13 +3,16 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class ImageOverlayMouseOverEffect : MouseOverEffect, ICloneable
+    public class ImageOverlayMouseOverEffect : MouseOverEffect
     {
         public global::NorroTor.BL.Project.Helpers.HVAlignment Alignment { get; set; }
 
-        public object Clone()
+        /// <summary>The picture laid over the image.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public override void RemoveSources()
         {
-            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+            Image?.Remove();
         }
     }
 }

@@ -148,9 +148,10 @@ namespace NorroTor.BL.Project.Objects
             NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.Accept(this, visitor);
         }
 
-        public virtual string GetLocalizedName(bool withNumber)
+        /// <summary>The object's kind, followed by its number when 'usePrefix'.</summary>
+        public virtual string GetLocalizedName(bool usePrefix)
         {
-            return withNumber ? InfoObjectTypeString + " " + ObjectNumber : InfoObjectTypeString;
+            return usePrefix ? InfoObjectTypeString + " " + ObjectNumber : InfoObjectTypeString;
         }
 
         public void GenerateFGs()

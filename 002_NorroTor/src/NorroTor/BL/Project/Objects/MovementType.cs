@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Objects
 {
-    public class MovementType
+    /// <summary>How an image object moves its picture (0: none; 1 and 2 scroll and use the height).</summary>
+    public enum MovementType
     {
+        None,
+        ScrollVertical,
+        ScrollHorizontal,
     }
 }

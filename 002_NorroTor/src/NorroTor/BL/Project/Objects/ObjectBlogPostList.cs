@@ -101,5 +101,8 @@ namespace NorroTor.BL.Project.Objects
             }
             return result;
         }
+
+        /// <summary>The posts the list shows.</summary>
+        public global::System.Collections.Generic.List<ObjectBlogPostListItem> BlogPosts { get; set; } = new global::System.Collections.Generic.List<ObjectBlogPostListItem>();
     }
 }

@@ -5,5 +5,7 @@ namespace NorroTor.BL.Project.Objects
 {
     public class ObjectBlogPostListItem
     {
+
+        public string BlogPostID { get; set; } = string.Empty;
     }
 }

@@ -26,7 +26,7 @@ namespace NorroTor.BL.Project.Objects
 
         public int CtrlBulletStyle { get; set; }
 
-        public global::NorroTor.BL.Project.Objects.ContentSlider.EffectsData Effects { get; set; }
+        public global::NorroTor.BL.Project.Objects.ContentSlider.EffectsData Effects { get; set; } = new global::NorroTor.BL.Project.Objects.ContentSlider.EffectsData();
 
         public global::NorroTor.Core.DataTypes.Padding ImageMargins { get; set; }
 
@@ -37,5 +37,19 @@ namespace NorroTor.BL.Project.Objects
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.ContentSlider.SlideData> Slides { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.ContentSlider.SlideData>();
 
         public global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle TitleStyle { get; set; } = new global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle();
+
+        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle ButtonStyle { get; set; } = new global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle();
+
+        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle DescrStyle { get; set; } = new global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle();
+
+        public global::NorroTor.BL.Project.Objects.ContentSlider.ContentSliderButtonsStyle CtrlButtonsStyle { get; set; }
+
+        public double DelaySecondsBeforeChange { get; set; }
+
+        public int Height { get; set; }
+
+        public double ImageBoxPerc { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.ContentSlider.SlideImagePosition ImagePosition { get; set; }
     }
 }

@@ -139,5 +139,8 @@ namespace NorroTor.BL.Project.Objects
         public global::NorroTor.BL.Project.Objects.Form.Fields.FormErrorViewMode FieldErrorViewMode { get; set; }
 
         public global::NorroTor.BL.Project.Objects.Form.Fields.LabelPositioning LabelPosition { get; set; }
+
+        /// <summary>The script file the form sends its data to.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer SendToFilename { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
     }
 }

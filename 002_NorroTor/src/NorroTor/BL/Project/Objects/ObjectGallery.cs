@@ -48,7 +48,7 @@ namespace NorroTor.BL.Project.Objects
 
         public bool RandomView { get; set; }
 
-        public sbyte RowsPerPage { get; set; }
+        public int RowsPerPage { get; set; }
 
         public int ShowBoxHeight { get; set; }
 
@@ -76,10 +76,26 @@ namespace NorroTor.BL.Project.Objects
 
         public int ThumbStyle { get; set; }
 
-        public sbyte ThumbsPerRow { get; set; }
+        public int ThumbsPerRow { get; set; }
 
         public int ThumbsPosition { get; set; }
 
         public global::NorroTor.BL.Project.Objects.ObjectGalleryType Type { get; set; }
+
+        private static readonly global::System.Random IdGenerator = new global::System.Random();
+
+        /// <summary>A new item with a random id (the caller checks it against the items it has).</summary>
+        public ObjectGalleryItem NewItem()
+        {
+            return new ObjectGalleryItem { ID = IdGenerator.Next(1, int.MaxValue), FilePath = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer() };
+        }
+
+        /// <summary>The size of the gallery's picture area for the given width: MaxDimensions scaled to it when keepRatio, else its height.</summary>
+        public global::System.Drawing.Size GetGalleryContainerSize(int width, bool keepRatio)
+        {
+            if (MaxDimensions == null || MaxDimensions.Width <= 0)
+                return new global::System.Drawing.Size(width, width * 3 / 4);
+            return new global::System.Drawing.Size(width, keepRatio ? width * MaxDimensions.Height / MaxDimensions.Width : MaxDimensions.Height);
+        }
     }
 }

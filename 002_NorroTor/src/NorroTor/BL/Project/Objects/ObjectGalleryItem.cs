@@ -9,7 +9,7 @@ namespace NorroTor.BL.Project.Objects
 
         public string Description { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Common.Effect Effect { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Transition Effect { get; set; }
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer FilePath { get; set; }
 
@@ -17,7 +17,7 @@ namespace NorroTor.BL.Project.Objects
 
         public bool IsSVG { get; set; }
 
-        public object Link { get; set; }
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
 
         public string PreviewExtension { get; set; } = string.Empty;
 
@@ -26,5 +26,17 @@ namespace NorroTor.BL.Project.Objects
         public string Url { get; set; } = string.Empty;
 
         public global::NorroTor.BL.Project.Objects.ObjectGalleryItemSourceEnum SourceType { get; set; }
+
+        /// <summary>The item's id, unique within its gallery.</summary>
+        public int ID { get; set; }
+
+        /// <summary>The local copy of the picture at Url.</summary>
+        public string UrlLocalPath { get; set; } = string.Empty;
+
+        /// <summary>Releases the item's file.</summary>
+        public void RemoveSources()
+        {
+            FilePath?.Remove();
+        }
     }
 }

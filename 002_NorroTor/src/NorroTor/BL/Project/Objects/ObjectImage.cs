@@ -4,7 +4,7 @@ using NorroTor.BL.Project.Helpers;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class ObjectImage : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectImage>
+    public class ObjectImage : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectImage>, IDisposable
     {
         public override void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor)
         {
@@ -69,5 +69,11 @@ namespace NorroTor.BL.Project.Objects
         public bool ZoomSlider { get; set; }
 
         public global::NorroTor.BL.Project.Objects.OriginType Source { get; set; }
+
+        /// <summary>Releases what the image's mouse-over effect holds.</summary>
+        public void Dispose()
+        {
+            MouseOver?.Dispose();
+        }
     }
 }

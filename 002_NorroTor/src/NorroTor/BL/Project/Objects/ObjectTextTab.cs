@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class ObjectTextTab
+    public class ObjectTextTab : global::NorroTor.BL.Project.Objects.RichText.RichTextContent
     {
         public bool Empty { get; set; }
 
@@ -12,10 +12,6 @@ namespace NorroTor.BL.Project.Objects
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer> Fonts { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer>();
 
         public int Position { get; set; }
-
-        public string RawCSS { get; set; } = string.Empty;
-
-        public string RawHTML { get; set; } = string.Empty;
 
         public string Title { get; set; } = string.Empty;
 

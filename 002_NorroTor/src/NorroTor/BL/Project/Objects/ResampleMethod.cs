@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Objects
 {
-    public class ResampleMethod
+    /// <summary>How a picture is resampled when resized (the order of the image pane's list).</summary>
+    public enum ResampleMethod
     {
+        NearestNeighbor,
+        Bilinear,
+        Bicubic,
     }
 }

@@ -34,8 +34,16 @@ namespace NorroTor.BL.Project.Settings
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
 
-        public global::NorroTor.BL.Project.Settings.Advertising.Media.CoverAdvertising Advertising { get; set; }
+        public global::NorroTor.BL.Project.Settings.Advertising.Media.AbstractAdvertising Advertising { get; set; } = new global::NorroTor.BL.Project.Settings.Advertising.Media.CoverAdvertising();
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer SoundFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>Takes the message in place of the current one, releasing the files of the old one it no longer uses.</summary>
+        public void SetNewAdvertising(global::NorroTor.BL.Project.Settings.Advertising.Media.AbstractAdvertising advertising)
+        {
+            if (Advertising != null && Advertising != advertising && Advertising.Media.SourceId != advertising.Media.SourceId)
+                Advertising.RemoveSources();
+            Advertising = advertising;
+        }
     }
 }

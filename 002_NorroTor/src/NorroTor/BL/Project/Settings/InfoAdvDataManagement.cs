@@ -54,5 +54,12 @@ namespace NorroTor.BL.Project.Settings
 
 
         public global::NorroTor.BL.Project.Settings.EmailFormScriptType EmailFormScript { get; set; }
+
+        /// <summary>Releases the files the settings use.</summary>
+        public void Remove()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
     }
 }

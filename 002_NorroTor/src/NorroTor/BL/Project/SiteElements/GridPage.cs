@@ -118,5 +118,19 @@ namespace NorroTor.BL.Project.SiteElements
             clone.SelectedObject = null;
             return clone;
         }
+
+        /// <summary>The page's name in the site map: its title.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string Name
+        {
+            get { return Title; }
+            set { Title = value; }
+        }
+
+        /// <summary>The picture of the button that scrolls to the next row.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ScrollButtonStyle { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>Where the row bullets sit.</summary>
+        public global::NorroTor.BL.Project.Helpers.Position BulletsPosition { get; set; }
     }
 }

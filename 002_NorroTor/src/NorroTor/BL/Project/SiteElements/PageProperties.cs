@@ -60,6 +60,43 @@ namespace NorroTor.BL.Project.SiteElements
             clone.CustomCodes = (PageCustomCodes)CustomCodes.Clone();
             return clone;
         }
+        public global::NorroTor.BL.Core.Settings.XMLColor PageBodyBackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer PageBodyBackground { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties PageBodyBackgroundAccessibilityProps { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Repeat PageBodyBackgroundRepeat { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.HVAlignment PageBodyBackgroundAlignment { get; set; }
+
+        public bool PageBodyBackgroundFixed { get; set; }
+
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink PageBodyBackgroundLink { get; set; }
+
+        public global::NorroTor.BL.Core.Settings.XMLColor PageContentBackgroundColor { get; set; }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer PageContentBackground { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties PageContentBackgroundAccessibilityProps { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Repeat PageContentBackgroundRepeat { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.HVAlignment PageContentBackgroundAlignment { get; set; }
+
+        public global::NorroTor.Core.DataTypes.Padding PageContentCustomMargin { get; set; }
+
+        /// <summary>The picture the page's menu entry shows.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer MenuIcon { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties MenuIconAccessibilityProps { get; set; }
+
+        /// <summary>The extension the page's file gets: the user's choice, else ".html".</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string RealFileNameFormat
+        {
+            get { return string.IsNullOrEmpty(UserFileNameFormat) ? ".html" : UserFileNameFormat; }
+        }
     }
 
     /// <summary>The code the user adds at fixed places of a page's HTML.</summary>

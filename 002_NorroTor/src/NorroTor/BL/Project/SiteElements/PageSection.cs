@@ -55,5 +55,8 @@ namespace NorroTor.BL.Project.SiteElements
         {
             return new global::NorroTor.BL.Project.Storage.Helpers.PageSectionState(this);
         }
+
+        /// <summary>How the section's objects are grouped for the narrower break points (null until grouped).</summary>
+        public global::NorroTor.BL.Project.Common.Responsive.Groups.Group Group { get; set; }
     }
 }

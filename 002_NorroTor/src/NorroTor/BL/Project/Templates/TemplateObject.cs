@@ -51,5 +51,49 @@ namespace NorroTor.BL.Project.Templates
         {
             Confirmed = true;
         }
+
+        /// <summary>Puts the object at (x, y) at the break point.</summary>
+        public void Move(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, int x, int y)
+        {
+            Positions[breakPoint].Position = new global::System.Drawing.Point(x, y);
+        }
+
+        /// <summary>Changes the object's size at the break point by the deltas (it stays at least 1 by 1).</summary>
+        public void Resize(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, int deltaWidth, int deltaHeight)
+        {
+            var size = Positions[breakPoint].Size;
+            Positions[breakPoint].Size = new global::System.Drawing.Size(Math.Max(1, size.Width + deltaWidth), Math.Max(1, size.Height + deltaHeight));
+        }
+
+        /// <summary>Moves the object back so that at least 'visible' of it lies inside an area of the size.</summary>
+        public void PartialBoundTo(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, global::System.Drawing.Size area, global::System.Drawing.Size visible)
+        {
+            var placement = Positions[breakPoint];
+            placement.Position = BoundPosition(new global::System.Drawing.Rectangle(placement.Position, placement.Size), area, visible);
+        }
+
+        /// <summary>Where a rectangle goes so that at least 'visible' of it lies inside the area.</summary>
+        public static global::System.Drawing.Point BoundPosition(global::System.Drawing.Rectangle rectangle, global::System.Drawing.Size area, global::System.Drawing.Size visible)
+        {
+            int x = Math.Max(Math.Min(visible.Width, rectangle.Width) - rectangle.Width, Math.Min(rectangle.X, area.Width - Math.Min(visible.Width, rectangle.Width)));
+            int y = Math.Max(Math.Min(visible.Height, rectangle.Height) - rectangle.Height, Math.Min(rectangle.Y, area.Height - Math.Min(visible.Height, rectangle.Height)));
+            return new global::System.Drawing.Point(x, y);
+        }
+
+        /// <summary>Shows or hides the object at the break point only.</summary>
+        public void SetVisibilityIn(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, bool visible)
+        {
+            Positions[breakPoint].Visible = visible;
+        }
+
+        /// <summary>Shows or hides the object at the break point and at every narrower one.</summary>
+        public void SetVisibilityFrom(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, bool visible)
+        {
+            foreach (var pair in Positions)
+            {
+                if (pair.Key.Equals(breakPoint) || pair.Key.Width <= breakPoint.Width)
+                    pair.Value.Visible = visible;
+            }
+        }
     }
 }

@@ -51,6 +51,23 @@ namespace NorroTor.BL.Project.Templates
             return other != null && other.TrueForAll(o => Contains(o));
         }
 
+        /// <summary>Adds the objects of the other selection that this one lacks.</summary>
+        public void Add(TemplateObjectSelection other)
+        {
+            foreach (var templateObject in other)
+            {
+                if (!Contains(templateObject))
+                    Add(templateObject);
+            }
+        }
+
+        /// <summary>Takes the objects of the other selection out of this one.</summary>
+        public void Remove(TemplateObjectSelection other)
+        {
+            foreach (var templateObject in other)
+                Remove(templateObject);
+        }
+
         public bool CanArrangeObjects { get; set; }
 
         public bool CanDistributeObjects { get; set; }
@@ -78,5 +95,157 @@ namespace NorroTor.BL.Project.Templates
         }
 
         public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement> Positions { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement>();
+
+        /// <summary>The rectangle around the selected objects at the break point.</summary>
+        private global::System.Drawing.Rectangle GetBounds(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint)
+        {
+            var bounds = global::System.Drawing.Rectangle.Empty;
+            foreach (var templateObject in this)
+            {
+                var placement = templateObject.Positions[breakPoint];
+                var rectangle = new global::System.Drawing.Rectangle(placement.Position, placement.Size);
+                bounds = bounds.IsEmpty ? rectangle : global::System.Drawing.Rectangle.Union(bounds, rectangle);
+            }
+            return bounds;
+        }
+
+        /// <summary>Takes the rectangle around the objects again as the selection's place at the break point.</summary>
+        private void UpdateBounds(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint)
+        {
+            if (Count == 0)
+                return;
+            var bounds = GetBounds(breakPoint);
+            TemplateObjectPlacement placement;
+            if (!Positions.TryGetValue(breakPoint, out placement))
+                Positions[breakPoint] = placement = new TemplateObjectPlacement { Visible = true };
+            placement.Position = bounds.Location;
+            placement.Size = bounds.Size;
+        }
+
+        /// <summary>Moves the objects together so that at least 'visible' of them lies inside an area of the size.</summary>
+        public void PartialBoundTo(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, global::System.Drawing.Size area, global::System.Drawing.Size visible)
+        {
+            if (Count == 0)
+                return;
+            var bounds = GetBounds(breakPoint);
+            var bounded = TemplateObject.BoundPosition(bounds, area, visible);
+            foreach (var templateObject in this)
+            {
+                var position = templateObject.Positions[breakPoint].Position;
+                templateObject.Move(breakPoint, position.X + bounded.X - bounds.X, position.Y + bounded.Y - bounds.Y);
+            }
+            UpdateBounds(breakPoint);
+        }
+
+        /// <summary>Changes the size of every selected object by the deltas.</summary>
+        public void Resize(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, ICollection<TemplateObject> objects, int deltaWidth, int deltaHeight)
+        {
+            foreach (var templateObject in this)
+                templateObject.Resize(breakPoint, deltaWidth, deltaHeight);
+            UpdateBounds(breakPoint);
+        }
+
+        /// <summary>Lines the objects up on the left edge, the centre or the right edge of the selection.</summary>
+        public void ArrangeHor(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, global::NorroTor.BL.Project.Helpers.Alignment alignment)
+        {
+            var bounds = GetBounds(breakPoint);
+            foreach (var templateObject in this)
+            {
+                var placement = templateObject.Positions[breakPoint];
+                int x;
+                switch (alignment)
+                {
+                    case global::NorroTor.BL.Project.Helpers.Alignment.Right:
+                    case global::NorroTor.BL.Project.Helpers.Alignment.Far:
+                        x = bounds.Right - placement.Size.Width;
+                        break;
+                    case global::NorroTor.BL.Project.Helpers.Alignment.Center:
+                        x = bounds.X + (bounds.Width - placement.Size.Width) / 2;
+                        break;
+                    default:
+                        x = bounds.X;
+                        break;
+                }
+                templateObject.Move(breakPoint, x, placement.Position.Y);
+            }
+            UpdateBounds(breakPoint);
+        }
+
+        /// <summary>Lines the objects up on the top edge, the middle or the bottom edge of the selection.</summary>
+        public void ArrangeVer(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, global::NorroTor.BL.Project.Helpers.VerticalAlignment alignment)
+        {
+            var bounds = GetBounds(breakPoint);
+            foreach (var templateObject in this)
+            {
+                var placement = templateObject.Positions[breakPoint];
+                int y;
+                switch (alignment)
+                {
+                    case global::NorroTor.BL.Project.Helpers.VerticalAlignment.Bottom:
+                        y = bounds.Bottom - placement.Size.Height;
+                        break;
+                    case global::NorroTor.BL.Project.Helpers.VerticalAlignment.Center:
+                    case global::NorroTor.BL.Project.Helpers.VerticalAlignment.Middle:
+                        y = bounds.Y + (bounds.Height - placement.Size.Height) / 2;
+                        break;
+                    default:
+                        y = bounds.Y;
+                        break;
+                }
+                templateObject.Move(breakPoint, placement.Position.X, y);
+            }
+            UpdateBounds(breakPoint);
+        }
+
+        /// <summary>
+        /// Spreads the objects between the first and the last one: horizontally with equal gaps when
+        /// 'horizontally', else vertically.
+        /// </summary>
+        public void Distribute(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, bool horizontally)
+        {
+            if (Count < 3)
+                return;
+            var bounds = GetBounds(breakPoint);
+            var ordered = horizontally
+                ? global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OrderBy(this, o => o.Positions[breakPoint].Position.X))
+                : global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OrderBy(this, o => o.Positions[breakPoint].Position.Y));
+            int total = 0;
+            foreach (var templateObject in ordered)
+                total += horizontally ? templateObject.Positions[breakPoint].Size.Width : templateObject.Positions[breakPoint].Size.Height;
+            double gap = ((horizontally ? bounds.Width : bounds.Height) - total) / (double)(ordered.Count - 1);
+            double next = horizontally ? bounds.X : bounds.Y;
+            foreach (var templateObject in ordered)
+            {
+                var placement = templateObject.Positions[breakPoint];
+                if (horizontally)
+                    templateObject.Move(breakPoint, (int)Math.Round(next), placement.Position.Y);
+                else
+                    templateObject.Move(breakPoint, placement.Position.X, (int)Math.Round(next));
+                next += (horizontally ? placement.Size.Width : placement.Size.Height) + gap;
+            }
+            UpdateBounds(breakPoint);
+        }
+
+        /// <summary>Puts the selected objects above all the others, renumbering the layers of the collection.</summary>
+        public void BringToFront(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, ICollection<TemplateObject> objects)
+        {
+            Restack(breakPoint, objects, false);
+        }
+
+        /// <summary>Puts the selected objects below all the others, renumbering the layers of the collection.</summary>
+        public void SendToBack(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, ICollection<TemplateObject> objects)
+        {
+            Restack(breakPoint, objects, true);
+        }
+
+        private void Restack(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, ICollection<TemplateObject> objects, bool selectedFirst)
+        {
+            var ids = new HashSet<string>(global::System.Linq.Enumerable.Select(this, o => o.ID));
+            var layers = global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OrderBy(
+                global::System.Linq.Enumerable.Where(objects, o => o.Positions.ContainsKey(breakPoint)),
+                o => (ids.Contains(o.ID) == selectedFirst ? 0 : 1) * 1000000 + o.Positions[breakPoint].ZIndex));
+            for (int i = 0; i < layers.Count; i++)
+                layers[i].Positions[breakPoint].ZIndex = i;
+        }
     }
 }

@@ -45,9 +45,19 @@ namespace NorroTor.BL.Project.Common.InfoLink
             global::NorroTor.BL.Project.Files.OutputFiles.Remove(this);
         }
 
+        /// <summary>Releases the tip's picture.</summary>
         public virtual void RemoveSources()
         {
+            TipImage.Remove();
         }
+
+        /// <summary>The picture the link's tip shows.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer TipImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties TipImageAccessibilityProps { get; set; }
+
+        /// <summary>Where the tip's picture sits by its text.</summary>
+        public global::NorroTor.BL.Project.Helpers.Position TipImagePosition { get; set; }
 
         public virtual object Clone()
         {

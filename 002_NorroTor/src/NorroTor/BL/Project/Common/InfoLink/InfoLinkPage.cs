@@ -17,5 +17,26 @@ namespace NorroTor.BL.Project.Common.InfoLink
         {
             return "#" + PageID;
         }
+
+        /// <summary>The anchor of the page the link goes to ("" for the top).</summary>
+        public string Anchor { get; set; } = string.Empty;
+
+        /// <summary>Where the page opens: the same as WindowMode.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public OpenFileWindowModes OpenFileWindowMode
+        {
+            get { return WindowMode; }
+            set { WindowMode = value; }
+        }
+
+        /// <summary>The link's rel attribute.</summary>
+        public string Rel { get; set; } = string.Empty;
+
+        public int WindowWidth { get; set; }
+
+        public int WindowHeight { get; set; }
+
+        /// <summary>The link's title text.</summary>
+        public string Description { get; set; } = string.Empty;
     }
 }

@@ -18,5 +18,13 @@ namespace NorroTor.BL.Project.Common.InfoLink
         public string Number { get; set; }
 
         public string Recipient { get; set; } = string.Empty;
+
+        /// <summary>Call or message: the same as CallType.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public CallMessageLinkType ViberType
+        {
+            get { return CallType; }
+            set { CallType = value; }
+        }
     }
 }

@@ -11,5 +11,8 @@ namespace NorroTor.BL.Project.Objects.Animations
 
         /// <summary>Releases the animation's files.</summary>
         public abstract void Remove();
+
+        /// <summary>The kind of the animation.</summary>
+        public abstract AnimationType Type { get; }
     }
 }

@@ -24,5 +24,13 @@ namespace NorroTor.BL.Project.Objects.Animations
         {
             Wax5Source?.Remove();
         }
+
+        public override AnimationType Type
+        {
+            get { return AnimationType.WebAnimator; }
+        }
+
+        /// <summary>The size the animation was made at.</summary>
+        public System.Drawing.Size OriginalSize { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace NorroTor.BL.Project.Objects.ContentSlider
     public class EffectsData
     {
         public bool ElementEffectParallax { get; set; }
+
+        public ElementEffect ElementEffect { get; set; }
+
+        public SlideEffect SlideChangeEffect { get; set; }
     }
 }

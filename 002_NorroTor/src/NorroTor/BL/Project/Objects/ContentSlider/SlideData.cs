@@ -13,5 +13,9 @@ namespace NorroTor.BL.Project.Objects.ContentSlider
         public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
 
         public string Title { get; set; } = string.Empty;
+
+        public SlideBackground Background { get; set; } = new SlideBackground();
+
+        public SlideImage Image { get; set; } = new SlideImage();
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Objects.Portfolio
 {
-    public class CardData : global::NorroTor.BL.Project.Interfaces.IStateful<CardData>, ICloneable
+    public class CardData : global::NorroTor.BL.Project.Interfaces.IStateful<CardData>, ICloneable, global::NorroTor.BL.Project.Interfaces.IPositioned
     {
         public string Category { get; set; } = string.Empty;
 
@@ -38,6 +38,27 @@ namespace NorroTor.BL.Project.Objects.Portfolio
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Takes over the values of another card (the edited copy).</summary>
+        public void Update(CardData other)
+        {
+            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        /// <summary>Releases the card's picture and the files its links use.</summary>
+        public void Remove()
+        {
+            Image?.Remove();
+            Link1?.RemoveSources();
+            Link2?.RemoveSources();
+        }
+
+        /// <summary>Removes the files generated for the card's links.</summary>
+        public void RemoveFGs(bool recursive)
+        {
+            Link1?.RemoveFGs(recursive);
+            Link2?.RemoveFGs(recursive);
         }
     }
 }

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Objects.RichText
 {
-    public class InfoRichText : global::NorroTor.BL.Project.Interfaces.IStateful<InfoRichText>, ICloneable
+    public class InfoRichText : RichTextContent, global::NorroTor.BL.Project.Interfaces.IStateful<InfoRichText>, ICloneable
     {
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer> Fonts { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer>();
-
-        public string RawCSS { get; set; } = string.Empty;
-
-        public string RawHTML { get; set; } = string.Empty;
 
         public global::NorroTor.BL.States.State<InfoRichText> GetState()
         {
@@ -22,5 +18,33 @@ namespace NorroTor.BL.Project.Objects.RichText
         }
 
         public bool IsHtml { get; set; }
+
+        public bool Empty { get; set; }
+
+        public List<EditorAttachment> Attachments { get; set; } = new List<EditorAttachment>();
+
+        /// <summary>Takes over the attachments of the edited document.</summary>
+        public void UpdateAttachments(IEnumerable<EditorAttachment> attachments)
+        {
+            Attachments = new List<EditorAttachment>(attachments ?? new EditorAttachment[0]);
+        }
+
+        /// <summary>Releases the files of the text's images, links and attachments.</summary>
+        public void Remove()
+        {
+            foreach (var image in Images)
+                image.Remove();
+            foreach (var link in Links)
+                link.Remove();
+            foreach (var attachment in Attachments)
+                attachment.Remove();
+        }
+
+        /// <summary>The style sheet every rich text starts from (paragraphs, lists, images); 'rtl' sets right-to-left text.</summary>
+        public static string GetBaseCSS(bool rtl)
+        {
+            return "p { margin: 0; } ul, ol { margin: 0; padding-left: 40px; } img { max-width: 100%; }"
+                + (rtl ? " body { direction: rtl; }" : string.Empty);
+        }
     }
 }

@@ -7,6 +7,31 @@ namespace NorroTor.BL.Project.Objects.RichText
     {
         public global::NorroTor.BL.Project.Helpers.Alignment Alignment { get; set; }
 
+        public string Tag { get; set; } = string.Empty;
+
+        public int Width { get; set; }
+
+        public int Height { get; set; }
+
+        public bool Pasted { get; set; }
+
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties AccessibilityProps { get; set; }
+
+        /// <summary>The image file.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Path { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>The path of the image file on disk.</summary>
+        public string GetFilePath()
+        {
+            return Path?.RealPath ?? string.Empty;
+        }
+
+        /// <summary>The extension of the image file (with its dot).</summary>
+        public string GetExtension()
+        {
+            return System.IO.Path.GetExtension(GetFilePath());
+        }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

@@ -14,6 +14,18 @@ namespace NorroTor.BL.Project.Objects.RichText
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
+        /// <summary>Releases the files the link points to.</summary>
+        public void RemoveSources()
+        {
+            Link?.RemoveSources();
+        }
+
+        /// <summary>Removes the files generated for the link.</summary>
+        public void RemoveFGs(bool recursive)
+        {
+            Link?.RemoveFGs(recursive);
+        }
+
         /// <summary>Releases the files the link uses.</summary>
         public void Remove()
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Settings.Blog
 {
-    public class BlogEntryData : ICloneable
+    public class BlogEntryData : global::NorroTor.BL.Project.Objects.RichText.InfoRichText, ICloneable
     {
         public string Author { get; set; } = string.Empty;
 
@@ -16,8 +16,6 @@ namespace NorroTor.BL.Project.Settings.Blog
         public global::System.DateTime Date { get; set; }
 
         public bool Edited { get; set; }
-
-        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer> Fonts { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Helpers.Fonts.FontContainer>();
 
         public global::NorroTor.BL.Project.Templates.Properties.LinkStyle LinkStyles { get; set; }
 
@@ -32,10 +30,6 @@ namespace NorroTor.BL.Project.Settings.Blog
         public global::NorroTor.BL.Project.Helpers.Transition LinkedSlideShowTransition { get; set; }
 
         public bool LockUserComments { get; set; }
-
-        public string RawCSS { get; set; } = string.Empty;
-
-        public string RawHTML { get; set; } = string.Empty;
 
         public global::System.Drawing.Size SlideShowSize { get; set; }
 
@@ -58,13 +52,62 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public object ID { get; set; }
 
-        public object Clone()
+        public new object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
         public bool IsBlack { get; set; }
 
-        public bool IsHtml { get; set; }
+        /// <summary>The post's cover picture.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Cover { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>The audio or video file linked to the post.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer LinkedAudioVideo { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>The pictures of the post's slide show, in order.</summary>
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.EditableImage> LinkedSlideShowImages { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.EditableImage>();
+
+        /// <summary>The post's sources (addresses it cites), in order.</summary>
+        public global::System.Collections.Generic.List<string> Source { get; set; } = new global::System.Collections.Generic.List<string>();
+
+        /// <summary>The number of words of the post's text (see UpdateWordCount).</summary>
+        public int WordCount { get; set; }
+
+        /// <summary>Counts the words of the post's text (its HTML without tags and entities).</summary>
+        public void UpdateWordCount()
+        {
+            string text = global::System.Text.RegularExpressions.Regex.Replace(RawHTML ?? string.Empty, "<[^>]*>|&[#a-zA-Z0-9]+;", " ");
+            WordCount = text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+        }
+
+        /// <summary>The reading time at the speed (words a minute, the number in the speed's name), in whole minutes, at least 1.</summary>
+        public string ReadTimeString(InfoAdvBlog.ReadSpeed speed)
+        {
+            int wordsPerMinute = int.Parse(speed.ToString().Substring("Fast".Length));
+            int minutes = Math.Max(1, (int)Math.Ceiling(WordCount / (double)wordsPerMinute));
+            return minutes + " min";
+        }
+
+        public global::NorroTor.BL.Project.Common.EditableImage CreateEmptyEditableImage()
+        {
+            return new global::NorroTor.BL.Project.Common.EditableImage { Source = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer() };
+        }
+
+        /// <summary>Releases the post's files: cover, audio/video and slide show pictures.</summary>
+        public new void Remove()
+        {
+            base.Remove();
+            Cover.Remove();
+            LinkedAudioVideo.Remove();
+            foreach (var image in LinkedSlideShowImages)
+                image.Source?.Remove();
+        }
+
+        /// <summary>Removes the files generated for the post.</summary>
+        public void RemovePostFGs(bool recursive)
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Remove(this);
+        }
     }
 }

@@ -152,5 +152,89 @@ namespace NorroTor.BL.Project.Settings.Blog
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer BulletImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public global::NorroTor.BL.Project.Common.Comments.CommentsBox Comments { get; set; } = new global::NorroTor.BL.Project.Common.Comments.Wsx5CommentsBox();
+
+        public global::NorroTor.BL.Project.Helpers.Repeat BackgroundRepeat { get; set; }
+
+        /// <summary>The width the posts' text has at the break point: its width less the side bar's when 'withSideBar' and it shows.</summary>
+        public int GetStaticContentInnerWidth(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, bool withSideBar)
+        {
+            int width = breakPoint.Width;
+            if (withSideBar && ShowPostsSideBlocks && SideBar.Count > 0)
+                width -= SideBarWidth;
+            return System.Math.Max(0, width);
+        }
+
+        public void AddPost(global::NorroTor.BL.Project.Settings.Blog.BlogEntryData post)
+        {
+            BlogEntries.Add(post);
+        }
+
+        /// <summary>Takes the post away and releases its files.</summary>
+        public void RemovePost(object id)
+        {
+            var post = GetPost(System.Convert.ToString(id));
+            if (post == null)
+                return;
+            BlogEntries.Remove(post);
+            post.Remove();
+            post.RemovePostFGs(true);
+        }
+
+        /// <summary>A new post with a new ID, not yet in the blog.</summary>
+        public global::NorroTor.BL.Project.Settings.Blog.BlogEntryData CreateEmptyPost()
+        {
+            var post = new global::NorroTor.BL.Project.Settings.Blog.BlogEntryData { Date = System.DateTime.Now };
+            SetPostNextUID(post);
+            return post;
+        }
+
+        /// <summary>Gives the post the next free ID (one past the highest numeric ID).</summary>
+        public void SetPostNextUID(global::NorroTor.BL.Project.Settings.Blog.BlogEntryData post)
+        {
+            int max = 0;
+            foreach (var entry in BlogEntries)
+            {
+                int id;
+                if (int.TryParse(System.Convert.ToString(entry.ID), out id) && id > max)
+                    max = id;
+            }
+            post.ID = (max + 1).ToString();
+        }
+
+        public void SetPostSlug(global::NorroTor.BL.Project.Settings.Blog.BlogEntryData post, string slug)
+        {
+            post.Slug = slug;
+        }
+
+        /// <summary>Whether a post other than 'exceptID' has the slug.</summary>
+        public bool SlugExists(string slug, object exceptID)
+        {
+            return global::System.Linq.Enumerable.Any(BlogEntries, e => e.Slug == slug && System.Convert.ToString(e.ID) != System.Convert.ToString(exceptID));
+        }
+
+        /// <summary>A slug made of the text (lower case letters and digits joined by '-'), with -2, -3 ... when taken.</summary>
+        public string GetUniqueSlugFromString(string text)
+        {
+            string slug = global::System.Text.RegularExpressions.Regex.Replace((text ?? string.Empty).ToLowerInvariant(), "[^a-z0-9]+", "-").Trim('-');
+            if (slug.Length == 0)
+                slug = "post";
+            string unique = slug;
+            for (int i = 2; SlugExists(unique, null); i++)
+                unique = slug + "-" + i;
+            return unique;
+        }
+
+        /// <summary>A copy of the block with an ID of its own.</summary>
+        public SideBlock GetSideblockCopy(SideBlock block)
+        {
+            var copy = (SideBlock)block.Clone();
+            copy.ID = System.Guid.NewGuid().ToString("N");
+            return copy;
+        }
+
+        public SideBlock CreateNewSideblock()
+        {
+            return new SideBlock();
+        }
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Settings.Blog
 {
-    public class SideBlock
+    public class SideBlock : System.ICloneable
     {
         public string Code { get; set; } = string.Empty;
 
@@ -36,5 +36,20 @@ namespace NorroTor.BL.Project.Settings.Blog
         public bool ShowCloudsCategories { get; set; }
 
         public string Title { get; set; } = string.Empty;
+
+        /// <summary>The block's unique ID in the side bar.</summary>
+        public string ID { get; set; } = global::System.Guid.NewGuid().ToString("N");
+
+        public object Clone()
+        {
+            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+        }
+
+        /// <summary>Releases the block's picture and link files.</summary>
+        public void Remove()
+        {
+            Image.Remove();
+            Link?.RemoveSources();
+        }
     }
 }

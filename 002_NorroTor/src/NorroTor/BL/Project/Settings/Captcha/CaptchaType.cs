@@ -6,5 +6,6 @@ namespace NorroTor.BL.Project.Settings.Captcha
         ReCaptcha2,
         ReCaptcha3,
         ReCaptchaEnterprise,
+        X5Captcha,
     }
 }

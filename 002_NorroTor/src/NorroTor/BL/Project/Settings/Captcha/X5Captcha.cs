@@ -1,9 +1,11 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings.Captcha
 {
-    public class X5Captcha
+    /// <summary>The site's own captcha: it needs no keys.</summary>
+    public class X5Captcha : Captcha
     {
+        public override CaptchaType Type
+        {
+            get { return CaptchaType.X5Captcha; }
+        }
     }
 }

@@ -40,5 +40,36 @@ namespace NorroTor.BL.Project.Settings.PrivacySecurity
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
+
+        /// <summary>The text of the privacy popup.</summary>
+        public global::NorroTor.BL.Project.Objects.RichText.InfoRichText PopupText { get; set; } = new global::NorroTor.BL.Project.Objects.RichText.InfoRichText();
+
+        /// <summary>The captcha the site's forms use (the site's own one unless another is chosen).</summary>
+        public global::NorroTor.BL.Project.Settings.Captcha.Captcha Captcha { get; set; } = new global::NorroTor.BL.Project.Settings.Captcha.X5Captcha();
+
+        /// <summary>The captcha's settings when it is reCAPTCHA Enterprise, else empty ones.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.Settings.Captcha.ReCaptchaEnterprise ReCaptchaEnterprise
+        {
+            get { return Captcha as global::NorroTor.BL.Project.Settings.Captcha.ReCaptchaEnterprise ?? new global::NorroTor.BL.Project.Settings.Captcha.ReCaptchaEnterprise(); }
+        }
+
+        /// <summary>The captcha's settings when it is reCAPTCHA v3, else empty ones.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.Settings.Captcha.ReCaptchaV3 ReCaptchaV3
+        {
+            get { return Captcha as global::NorroTor.BL.Project.Settings.Captcha.ReCaptchaV3 ?? new global::NorroTor.BL.Project.Settings.Captcha.ReCaptchaV3(); }
+        }
+
+        /// <summary>The captcha's settings when it is reCAPTCHA v2, else empty ones.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.Settings.Captcha.ReCaptcha ReCaptchaV2
+        {
+            get
+            {
+                var captcha = Captcha as global::NorroTor.BL.Project.Settings.Captcha.ReCaptcha;
+                return captcha != null && captcha.Type == global::NorroTor.BL.Project.Settings.Captcha.CaptchaType.ReCaptcha2 ? captcha : new global::NorroTor.BL.Project.Settings.Captcha.ReCaptcha();
+            }
+        }
     }
 }

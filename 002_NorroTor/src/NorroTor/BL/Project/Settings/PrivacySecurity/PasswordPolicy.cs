@@ -61,5 +61,8 @@ namespace NorroTor.BL.Project.Settings.PrivacySecurity
             }
             return chars.ToString();
         }
+
+        /// <summary>Whether the site's user passwords must follow the policy.</summary>
+        public bool RequiredPolicy { get; set; }
     }
 }

@@ -19,5 +19,30 @@ namespace NorroTor.BL.Project.Settings.RSSFeed
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
+
+        /// <summary>The feed's picture.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>The feed's news, newest first.</summary>
+        public global::System.Collections.Generic.List<RSSFeedData> NewsList { get; set; } = new global::System.Collections.Generic.List<RSSFeedData>();
+
+        /// <summary>Adds the news in date order (newest first).</summary>
+        public void AddItem(RSSFeedData data)
+        {
+            int index = NewsList.FindIndex(n => n.Date < data.Date);
+            NewsList.Insert(index < 0 ? NewsList.Count : index, data);
+        }
+
+        public void RemoveItemAt(int index)
+        {
+            if (index >= 0 && index < NewsList.Count)
+                NewsList.RemoveAt(index);
+        }
+
+        /// <summary>A new news item dated now, not yet in the feed.</summary>
+        public RSSFeedData GetNewFeedData()
+        {
+            return new RSSFeedData { Date = global::System.DateTime.Now };
+        }
     }
 }

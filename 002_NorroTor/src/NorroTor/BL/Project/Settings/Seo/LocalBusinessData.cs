@@ -22,5 +22,9 @@ namespace NorroTor.BL.Project.Settings.Seo
         public string Telephone { get; set; } = string.Empty;
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.SimpleImage> Images { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.SimpleImage>();
+
+        public global::NorroTor.BL.Project.Common.SimpleImage Logo { get; set; } = new global::NorroTor.BL.Project.Common.SimpleImage();
+
+        public OpeningHours OpeningHours { get; set; } = new OpeningHours();
     }
 }

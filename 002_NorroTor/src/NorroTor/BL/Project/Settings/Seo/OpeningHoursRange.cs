@@ -27,5 +27,26 @@ namespace NorroTor.BL.Project.Settings.Seo
         public decimal StartHour { get; set; }
 
         public decimal StartMinute { get; set; }
+
+        /// <summary>Orders ranges by day, then start, then end time.</summary>
+        public int CompareTo(OpeningHoursRange other)
+        {
+            int result = Day.CompareTo(other.Day);
+            if (result == 0)
+                result = (StartHour * 60 + StartMinute).CompareTo(other.StartHour * 60 + other.StartMinute);
+            if (result == 0)
+                result = (EndHour * 60 + EndMinute).CompareTo(other.EndHour * 60 + other.EndMinute);
+            return result;
+        }
+
+        public static bool operator >(OpeningHoursRange a, OpeningHoursRange b)
+        {
+            return a != null && (b == null || a.CompareTo(b) > 0);
+        }
+
+        public static bool operator <(OpeningHoursRange a, OpeningHoursRange b)
+        {
+            return b > a;
+        }
     }
 }

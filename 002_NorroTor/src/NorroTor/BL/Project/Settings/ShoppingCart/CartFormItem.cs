@@ -14,5 +14,13 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         public bool Mandatory { get; set; }
 
         public bool Visible { get; set; }
+
+        public CartFieldTypes Type { get; set; }
+
+        /// <summary>The name the field shows: its own name when custom, else its ID.</summary>
+        public string GetName()
+        {
+            return Custom ? CustomName : ID;
+        }
     }
 }

@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings.ShoppingCart
 {
-    public class CartOrderEmailSendTiming
+    /// <summary>When the order e-mail is sent (None: not set; the others follow the order of the editor's choices).</summary>
+    public enum CartOrderEmailSendTiming
     {
+        None,
+        AfterOrder,
+        AfterPayment,
     }
 }

@@ -26,9 +26,18 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
             Standard,
         }
 
-        public enum ElementPosition
+        /// <summary>A place in the product tree: a category and a position in it.</summary>
+        public class ElementPosition
         {
+            public ElementPosition(string category, int position)
+            {
+                Category = category ?? string.Empty;
+                Position = position;
+            }
 
+            public string Category { get; private set; }
+
+            public int Position { get; private set; }
         }
 
         public bool AcceptAgreementText { get; set; }
@@ -310,5 +319,147 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         /// <summary>The ways of paying the customer can choose.</summary>
         public List<NorroTor.BL.Project.Settings.ShoppingCart.Payments.AbstractPayment> PaymentList { get; set; } = new List<NorroTor.BL.Project.Settings.ShoppingCart.Payments.AbstractPayment>();
 
+
+        /// <summary>The text of the agreement the customer accepts.</summary>
+        public global::NorroTor.BL.Project.Objects.RichText.InfoRichText AgreementRichtText { get; set; } = new global::NorroTor.BL.Project.Objects.RichText.InfoRichText();
+
+        public CartAvailabilityReductionType AvailabilityReductionType { get; set; }
+
+        public CustomersRegistrationMode EnableCustomersRegistration { get; set; }
+
+        /// <summary>The fields of the order form, in their order.</summary>
+        public List<CartFormItem> CustomerFieldsList { get; set; } = new List<CartFormItem>();
+
+        /// <summary>Puts the field at the end of the list (so writing all fields back keeps the list's order).</summary>
+        public void UpdateCustomerField(CartFormItem field)
+        {
+            if (field == null)
+                return;
+            CustomerFieldsList.Remove(field);
+            CustomerFieldsList.Add(field);
+        }
+
+        public void RemoveCustomerField(CartFormItem field)
+        {
+            CustomerFieldsList.Remove(field);
+        }
+
+        /// <summary>The values a property has in the products, each once.</summary>
+        public List<string> GetPropertyValues(string name)
+        {
+            var values = new List<string>();
+            foreach (var product in Elements.OfType<ProductData>())
+            {
+                string value;
+                if (product.Properties.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) && !values.Contains(value))
+                    values.Add(value);
+            }
+            return values;
+        }
+
+        /// <summary>The place before the element: one up in its category, or its own place when it is first.</summary>
+        public ElementPosition GetPreviousElementPosition(ElementData element)
+        {
+            return new ElementPosition(element.Category, Math.Max(0, element.Position - 1));
+        }
+
+        /// <summary>The place after the element: one down in its category, or its own place when it is last.</summary>
+        public ElementPosition GetNextElementPosition(ElementData element)
+        {
+            int last = GetCategoryElements(element.Category).Count - 1;
+            return new ElementPosition(element.Category, Math.Min(last, element.Position + 1));
+        }
+
+        /// <summary>
+        /// Moves the element to 'position' in 'categoryID' (a category is never moved into itself or its
+        /// subcategories) and gives back the position that follows it.
+        /// </summary>
+        public int UpdateElementPosition(ElementData element, string categoryID, int position)
+        {
+            categoryID = categoryID ?? string.Empty;
+            for (string parent = categoryID; !string.IsNullOrEmpty(parent); parent = Elements.FirstOrDefault(e => e.ID == parent)?.Category)
+            {
+                if (parent == element.ID)
+                    return position;
+            }
+            string oldCategory = element.Category;
+            var siblings = GetCategoryElements(categoryID);
+            siblings.Remove(element);
+            position = Math.Max(0, Math.Min(position, siblings.Count));
+            siblings.Insert(position, element);
+            element.Category = categoryID;
+            for (int i = 0; i < siblings.Count; i++)
+                siblings[i].Position = i;
+            if (oldCategory != categoryID)
+                ResetElementsPositions(oldCategory);
+            return position + 1;
+        }
+
+        private static readonly string[] CsvColumns = { "ID", "Category", "Name", "SKU", "Price", "Weight", "Description" };
+
+        /// <summary>Writes the products to a CSV file, one a row after a header row.</summary>
+        public void ExportCSV(string fileName)
+        {
+            var lines = new List<string> { string.Join(";", CsvColumns) };
+            foreach (var product in Elements.OfType<ProductData>())
+            {
+                var cells = new[] { product.ID, product.Category, product.Name, product.SKU, product.Price.ToString(System.Globalization.CultureInfo.InvariantCulture), product.Weight.ToString(System.Globalization.CultureInfo.InvariantCulture), product.Description };
+                lines.Add(string.Join(";", cells.Select(CsvCell)));
+            }
+            System.IO.File.WriteAllLines(fileName, lines, System.Text.Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// Reads products from a CSV file written by ExportCSV. A product whose ID is already in the cart is
+        /// replaced only with 'overwrite'; otherwise an InvalidOperationException is thrown before anything changes.
+        /// </summary>
+        public void ImportCSV(string fileName, bool overwrite)
+        {
+            var rows = System.IO.File.ReadAllLines(fileName).Skip(1).Where(l => l.Length > 0).Select(ParseCsvLine).ToList();
+            if (!overwrite && rows.Any(r => r.Length > 0 && ExistsElement(r[0])))
+                throw new InvalidOperationException();
+            foreach (var r in rows)
+            {
+                if (r.Length < CsvColumns.Length)
+                    continue;
+                var product = GetProduct(r[0]) ?? new ProductData { ID = r[0] };
+                product.Category = r[1];
+                product.Name = r[2];
+                product.SKU = r[3];
+                product.Price = decimal.Parse(r[4], System.Globalization.CultureInfo.InvariantCulture);
+                product.Weight = decimal.Parse(r[5], System.Globalization.CultureInfo.InvariantCulture);
+                product.Description = r[6];
+                if (!Elements.Contains(product))
+                    AddProduct(product);
+            }
+        }
+
+        private static string CsvCell(string value)
+        {
+            value = value ?? string.Empty;
+            return value.IndexOfAny(new[] { ';', '"', '\n', '\r' }) < 0 ? value : "\"" + value.Replace("\"", "\"\"") + "\"";
+        }
+
+        private static string[] ParseCsvLine(string line)
+        {
+            var cells = new List<string>();
+            var cell = new System.Text.StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char c = line[i];
+                if (quoted)
+                {
+                    if (c == '"' && i + 1 < line.Length && line[i + 1] == '"') { cell.Append('"'); i++; }
+                    else if (c == '"') quoted = false;
+                    else cell.Append(c);
+                }
+                else if (c == '"') quoted = true;
+                else if (c == ';') { cells.Add(cell.ToString()); cell.Clear(); }
+                else cell.Append(c);
+            }
+            cells.Add(cell.ToString());
+            return cells.ToArray();
+        }
     }
 }

@@ -1,9 +1,9 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings.ShoppingCart
 {
-    public class ProductListSelectionMode
+    /// <summary>How a product list picks its products: by its filters, or the ones chosen one by one.</summary>
+    public enum ProductListSelectionMode
     {
+        Filtered,
+        Manual,
     }
 }

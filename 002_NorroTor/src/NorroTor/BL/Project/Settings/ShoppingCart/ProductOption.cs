@@ -17,5 +17,8 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
+
+        /// <summary>The suboptions (e.g. the sizes) this option offers.</summary>
+        public List<string> SubOptions { get; set; } = new List<string>();
     }
 }

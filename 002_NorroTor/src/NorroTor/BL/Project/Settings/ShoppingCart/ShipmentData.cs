@@ -68,5 +68,20 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
 
         public global::NorroTor.BL.Project.Settings.ShoppingCart.ShipmentTrackingType TrackingType { get; set; }
+
+        /// <summary>The shipment's picture (e.g. the carrier's logo).</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+
+        /// <summary>Releases the shipment's picture.</summary>
+        public void RemoveSources()
+        {
+            Image.Remove();
+        }
+
+        /// <summary>Removes the files generated for the shipment.</summary>
+        public void RemoveFGs(bool recursive)
+        {
+            NorroTor.BL.Project.Files.OutputFiles.Remove(this);
+        }
     }
 }

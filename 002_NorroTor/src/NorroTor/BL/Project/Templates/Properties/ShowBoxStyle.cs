@@ -24,5 +24,16 @@ namespace NorroTor.BL.Project.Templates.Properties
         public global::NorroTor.BL.Project.Templates.Properties.ShowBox.CommonButtonsStyle CommonButtonsStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.ShowBox.CommonButtonsStyle();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle TextStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
+
+        /// <summary>The effect the show box opens with.</summary>
+        public ShowBoxAnimation Effect { get; set; } = ShowBoxAnimation.AvailableEffects[0];
+
+        /// <summary>A page showing an open show box in this style, its box having the element ID.</summary>
+        public string HTMLPreview(string id)
+        {
+            string background = BackgroundColor == null ? "transparent" : BackgroundColor.ToCSS();
+            return "<!DOCTYPE html><html><head><meta charset=\"utf-8\"></head><body style=\"margin:0;background:" + background + "\">"
+                + "<div id=\"" + System.Net.WebUtility.HtmlEncode(id) + "\" class=\"showbox showbox-effect-" + Effect.Name + "\"></div></body></html>";
+        }
     }
 }

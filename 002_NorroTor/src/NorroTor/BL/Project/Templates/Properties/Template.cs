@@ -25,7 +25,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public string ID { get; set; } = string.Empty;
 
-        public object RequiredPageExtension { get; set; }
+        public string RequiredPageExtension { get; set; } = string.Empty;
 
         public bool RequiresSpecialPageExtension { get; set; }
 

@@ -79,5 +79,8 @@ namespace NorroTor.BL.Project.Templates.Properties
         public global::NorroTor.BL.Project.Templates.Properties.LinkStyle VisitedLink { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.LinkStyle();
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Templates.Properties.HeadingStyle> HeadingsStyles { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Templates.Properties.HeadingStyle>();
+
+        /// <summary>The mouse cursor shown over links.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ActiveLinkCursor { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Templates.Properties
 {
-    public class TemplateObjectsCollectionsFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<TemplateObjectsCollectionsFacade>
+    public class TemplateObjectsCollectionsFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<TemplateObjectsCollectionsFacade>, global::NorroTor.BL.Project.Interfaces.IObjectUser, global::NorroTor.BL.Project.Interfaces.IPluginAppUser
     {
         public global::System.Collections.Generic.IDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.Properties.TemplateProperties> DynamicProperties { get; set; }
 
@@ -20,6 +20,21 @@ namespace NorroTor.BL.Project.Templates.Properties
         public void Update(TemplateObjectsCollectionsFacade other)
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+        }
+
+        /// <summary>The objects placed in the template's sections, each once.</summary>
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.InfoObject> GetUsedObjects()
+        {
+            var used = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.InfoObject>();
+            foreach (var collection in ObjectsCollection.Values)
+            {
+                foreach (var templateObject in collection)
+                {
+                    if (templateObject.Object != null && !used.Contains(templateObject.Object))
+                        used.Add(templateObject.Object);
+                }
+            }
+            return used;
         }
     }
 }

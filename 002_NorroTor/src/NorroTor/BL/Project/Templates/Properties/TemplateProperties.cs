@@ -34,5 +34,34 @@ namespace NorroTor.BL.Project.Templates.Properties
         public global::NorroTor.BL.Project.Templates.Properties.SideBarPosition PhysicalSideBarPosition { get; set; }
 
         public global::NorroTor.BL.Project.Templates.Properties.SideBarPosition SideBarPosition { get; set; }
+
+        /// <summary>The properties of a section of the template: header, footer, side bar, sticky bar, else the content.</summary>
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties GetPropertiesFor(TemplateSection section)
+        {
+            switch (section)
+            {
+                case TemplateSection.HEADER:
+                case TemplateSection.PageHeader:
+                    return Header;
+                case TemplateSection.FOOTER:
+                case TemplateSection.Footer:
+                case TemplateSection.PageFooter:
+                    return Footer;
+                case TemplateSection.SIDEBAR:
+                    return SideBar;
+                case TemplateSection.STICKY:
+                case TemplateSection.STICKY_BAR:
+                    return StickyBar;
+                default:
+                    return Content;
+            }
+        }
+
+        /// <summary>Releases the files the template's sections use (backgrounds, pictures).</summary>
+        public void RemoveSources()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
     }
 }

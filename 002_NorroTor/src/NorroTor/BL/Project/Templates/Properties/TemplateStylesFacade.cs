@@ -23,5 +23,8 @@ namespace NorroTor.BL.Project.Templates.Properties
         public global::NorroTor.BL.Project.Templates.Properties.TemplateDefaults Defaults { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateDefaults();
 
         public global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle Email { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle();
+
+        /// <summary>The "back to top" button.</summary>
+        public PageToTop PageToTop { get; set; } = new PageToTop();
     }
 }

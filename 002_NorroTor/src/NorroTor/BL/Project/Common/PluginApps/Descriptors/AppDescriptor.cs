@@ -71,5 +71,33 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors
         public int WidthPreview { get; set; }
 
         public global::System.IO.Stream PreviewAnimation { get; set; }
+
+        /// <summary>The input fields of all tabs, in tab order.</summary>
+        public global::System.Collections.Generic.IEnumerable<global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputField> Fields
+        {
+            get
+            {
+                foreach (var tab in Tabs)
+                {
+                    foreach (var tabField in tab.Fields)
+                    {
+                        yield return tabField;
+                    }
+                }
+            }
+        }
+
+        /// <summary>The input field with the given ID, or null.</summary>
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputField GetField(string id)
+        {
+            foreach (var f in Fields)
+            {
+                if (f.ID == id)
+                {
+                    return f;
+                }
+            }
+            return null;
+        }
     }
 }

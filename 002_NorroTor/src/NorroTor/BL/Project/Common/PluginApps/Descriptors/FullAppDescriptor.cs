@@ -3,13 +3,8 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Common.PluginApps.Descriptors
 {
-    public class FullAppDescriptor
+    /// <summary>The whole descriptor of an installed app (its Icon, LocalVersion, PreviewImage, tabs and fields).</summary>
+    public class FullAppDescriptor : AppDescriptor
     {
-        public global::System.IO.Stream Icon { get; set; }
-
-        /// <summary>The version of the app installed on this computer.</summary>
-        public int LocalVersion { get; set; }
-
-        public global::System.IO.Stream PreviewImage { get; set; }
     }
 }

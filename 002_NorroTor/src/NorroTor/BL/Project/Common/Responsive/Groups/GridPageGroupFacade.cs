@@ -19,5 +19,16 @@ namespace NorroTor.BL.Project.Common.Responsive.Groups
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
+
+        /// <summary>The group of the section at the index.</summary>
+        public Group GetGroup(int sectionIndex)
+        {
+            return Sections[sectionIndex].Group;
+        }
+
+        public void SetGroup(int sectionIndex, Group group)
+        {
+            Sections[sectionIndex].Group = group;
+        }
     }
 }

@@ -8,5 +8,7 @@ namespace NorroTor.BL.Project.Objects.Form.Fields
         public global::NorroTor.Core.DataTypes.Padding Margins { get; set; }
 
         public string TextDescription { get; set; } = string.Empty;
+
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle Style { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
     }
 }

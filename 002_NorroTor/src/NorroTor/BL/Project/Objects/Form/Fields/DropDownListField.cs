@@ -5,5 +5,8 @@ namespace NorroTor.BL.Project.Objects.Form.Fields
 {
     public class DropDownListField : FormField
     {
+
+        /// <summary>The values the visitor can choose from, in order.</summary>
+        public List<string> Values { get; set; } = new List<string>();
     }
 }

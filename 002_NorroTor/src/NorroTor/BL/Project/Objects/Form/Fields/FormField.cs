@@ -19,11 +19,11 @@ namespace NorroTor.BL.Project.Objects.Form.Fields
 
         public string Name { get; set; } = string.Empty;
 
-        public decimal Width { get; set; }
+        public int Width { get; set; }
 
         public bool Wrap { get; set; }
 
-        public string Type { get; set; } = string.Empty;
+        public FormFieldType Type { get; set; }
 
         public object Clone()
         {

@@ -6,5 +6,8 @@ namespace NorroTor.BL.Project.Objects.Form.Fields
     public class RadioButtonsField : FormField
     {
         public decimal NumColumns { get; set; }
+
+        /// <summary>The values the visitor can choose from, in order.</summary>
+        public List<string> Values { get; set; } = new List<string>();
     }
 }

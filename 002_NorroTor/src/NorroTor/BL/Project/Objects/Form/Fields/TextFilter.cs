@@ -1,9 +1,12 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Objects.Form.Fields
 {
-    public class TextFilter
+    /// <summary>What a text field accepts (the order of the field editor's list).</summary>
+    public enum TextFilter
     {
+        None,
+        Numbers,
+        Letters,
+        Alphanumeric,
+        Phone,
     }
 }

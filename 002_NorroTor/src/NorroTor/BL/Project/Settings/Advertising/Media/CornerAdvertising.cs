@@ -3,8 +3,22 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Settings.Advertising.Media
 {
-    public class CornerAdvertising
+    public class CornerAdvertising : AbstractAdvertising
     {
+        public CornerAdvertising()
+        {
+        }
+
+        public CornerAdvertising(global::NorroTor.BL.Core.FileCreation.Sources.Source attentionSeeker, global::NorroTor.BL.Core.FileCreation.Sources.Source source)
+            : base(source)
+        {
+            AttentionSeekerFile.Update(attentionSeeker);
+        }
+
+        public override AdvertsType Type
+        {
+            get { return AdvertsType.Corner; }
+        }
 
         public int PauseTime { get; set; }
 

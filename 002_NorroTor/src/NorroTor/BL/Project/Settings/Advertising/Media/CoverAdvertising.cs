@@ -3,8 +3,22 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Settings.Advertising.Media
 {
-    public class CoverAdvertising
+    public class CoverAdvertising : AbstractAdvertising
     {
+        public CoverAdvertising()
+        {
+        }
+
+        public CoverAdvertising(global::NorroTor.BL.Core.FileCreation.Sources.Source source)
+            : base(source)
+        {
+        }
+
+        public override AdvertsType Type
+        {
+            get { return AdvertsType.Cover; }
+        }
+
         public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
 
         public bool OnlyOnce { get; set; }
@@ -12,7 +26,5 @@ namespace NorroTor.BL.Project.Settings.Advertising.Media
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ScrollIcon { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ImageAnimationFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
-
-        public global::NorroTor.BL.Project.Settings.Advertising.AdvertsType Type { get; set; }
     }
 }

@@ -3,8 +3,22 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Settings.Advertising.Media
 {
-    public class HorizontalBarAdvertising
+    public class HorizontalBarAdvertising : AbstractAdvertising
     {
+        public HorizontalBarAdvertising()
+        {
+        }
+
+        public HorizontalBarAdvertising(global::NorroTor.BL.Core.FileCreation.Sources.Source source)
+            : base(source)
+        {
+        }
+
+        public override AdvertsType Type
+        {
+            get { return AdvertsType.HorizontalBar; }
+        }
+
         public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
 
         public bool OnlyOnce { get; set; }

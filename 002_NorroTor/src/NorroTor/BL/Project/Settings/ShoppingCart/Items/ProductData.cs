@@ -99,5 +99,41 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
         public global::NorroTor.BL.Project.Settings.ShoppingCart.FixedDiscountType FixedDiscountType { get; set; }
 
         public global::NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductAvailability RealAvailability { get; set; }
+
+        /// <summary>The tabs of the description on the product's page.</summary>
+        public global::NorroTor.BL.Project.Objects.ObjectText ProductPageDescription { get; set; } = new global::NorroTor.BL.Project.Objects.ObjectText();
+
+        /// <summary>The price tiers: from a minimum quantity, a value.</summary>
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.MinimumValuePair> QuantityDiscounts { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.MinimumValuePair>();
+
+        /// <summary>The number of items still available.</summary>
+        public int AvailableItems { get; set; }
+
+        /// <summary>The settings of each delivery method, kept also for the method not in use.</summary>
+        public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethodType, global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethod> AvailableDeliveryMethods { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethodType, global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethod>();
+
+        /// <summary>The delivery method that DeliveryType selects (physical when none is stored).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethod DeliveryMethod
+        {
+            get
+            {
+                global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethod method;
+                return AvailableDeliveryMethods.TryGetValue(DeliveryType, out method) ? method : new global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.PhysicalDelivery();
+            }
+        }
+
+        /// <summary>Stores the settings of a delivery method, in place of the ones of its type.</summary>
+        public void SetDeliveryMethodInstance(global::NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods.ProductDeliveryMethod method)
+        {
+            AvailableDeliveryMethods[method.Type] = method;
+        }
+
+        /// <summary>Releases the product's pictures and files.</summary>
+        public void RemoveSources()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
     }
 }

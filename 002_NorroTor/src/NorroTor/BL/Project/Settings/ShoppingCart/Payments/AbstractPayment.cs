@@ -65,5 +65,11 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Payments
         }
 
         public global::NorroTor.BL.Project.Settings.ShoppingCart.Payments.PaymentPriceType PriceType { get; set; }
+
+        /// <summary>Releases the payment's picture.</summary>
+        public void RemoveSources()
+        {
+            Image.Remove();
+        }
     }
 }

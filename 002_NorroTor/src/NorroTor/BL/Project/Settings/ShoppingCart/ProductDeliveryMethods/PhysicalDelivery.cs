@@ -1,9 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods
 {
-    public class PhysicalDelivery
+    public class PhysicalDelivery : ProductDeliveryMethod
     {
+        public override ProductDeliveryMethodType Type
+        {
+            get { return ProductDeliveryMethodType.Physical; }
+        }
     }
 }

@@ -1,9 +1,8 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.Settings.ShoppingCart.ProductDeliveryMethods
 {
-    public class ProductDeliveryMethod
+    /// <summary>How a product reaches the buyer; each kind names its type.</summary>
+    public abstract class ProductDeliveryMethod
     {
+        public abstract ProductDeliveryMethodType Type { get; }
     }
 }

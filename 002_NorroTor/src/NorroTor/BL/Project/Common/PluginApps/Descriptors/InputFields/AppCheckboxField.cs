@@ -5,5 +5,6 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
     public class AppCheckboxField : AppInputField
     {
+        public bool DefaultChecked { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool EnableTransparent { get; set; }
 
         public bool ShowOpacity { get; set; }
+
+        public global::System.Drawing.Color DefaultColor { get; set; }
     }
 }

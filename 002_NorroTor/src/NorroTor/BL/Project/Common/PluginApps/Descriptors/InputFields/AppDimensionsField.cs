@@ -10,5 +10,11 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool KeepRatio { get; set; }
 
         public bool ShowWidthUnit { get; set; }
+
+        public int MinValue { get; set; }
+
+        public int MaxValue { get; set; }
+
+        public int Increment { get; set; }
     }
 }

@@ -8,5 +8,9 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public string EmptyFieldLabel { get; set; } = string.Empty;
 
         public bool ShowNumbers { get; set; }
+
+        public string DefaultKey { get; set; } = string.Empty;
+
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppDropDownOption> Options { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppDropDownOption>();
     }
 }

@@ -5,5 +5,6 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
     public class AppDropDownFieldValue : AppInputFieldValue
     {
+        public string Value { get; set; } = string.Empty;
     }
 }

@@ -30,5 +30,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool ShowOnlineImageLibraryEnabled { get; set; }
 
         public bool ShowOnlineVideoLibraryEnabled { get; set; }
+
+        public global::NorroTor.BL.Project.Common.ThumbSize DefaultThumbSize { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 
         public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppLinkFieldValue Link { get; set; }
 
-        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer File { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileFieldValue File { get; set; } = new global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileFieldValue();
     }
 }

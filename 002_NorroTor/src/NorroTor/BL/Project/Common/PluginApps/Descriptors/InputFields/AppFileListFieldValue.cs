@@ -3,10 +3,22 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
-    public class AppFileListFieldValue
+    public class AppFileListFieldValue : AppInputFieldValue
     {
-        public string ID { get; set; } = string.Empty;
-
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileListFieldItem> ExtendedItems { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileListFieldItem>();
+
+        public void AddItem(global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileListFieldItem item)
+        {
+            ExtendedItems.Add(item);
+        }
+
+        /// <summary>Releases the files of all items.</summary>
+        public override void Remove()
+        {
+            foreach (var item in ExtendedItems)
+            {
+                item.File?.Remove();
+            }
+        }
     }
 }

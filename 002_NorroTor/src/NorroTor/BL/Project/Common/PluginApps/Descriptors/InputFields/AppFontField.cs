@@ -12,5 +12,11 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool ShowBold { get; set; }
 
         public bool ShowItalic { get; set; }
+
+        public bool DefaultFont { get; set; }
+
+        public string DefaultFontFamily { get; set; } = string.Empty;
+
+        public float DefaultFontSizePt { get; set; }
     }
 }

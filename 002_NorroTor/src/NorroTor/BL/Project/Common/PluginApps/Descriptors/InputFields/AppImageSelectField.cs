@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
     public class AppImageSelectField : AppInputField
     {
-        public string[] AcceptedExtensions { get; set; }
+        public global::System.Collections.Generic.List<string> AcceptedExtensions { get; set; } = new global::System.Collections.Generic.List<string>();
 
         public bool AllowCustomImage { get; set; }
 
@@ -14,5 +14,11 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool IsDecorativeAsDefault { get; set; }
 
         public bool ShowAccessibility { get; set; }
+
+        public string LibraryFolder { get; set; } = string.Empty;
+
+        public int LibraryImageWidth { get; set; }
+
+        public int LibraryImageHeight { get; set; }
     }
 }

@@ -8,6 +8,12 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 
         public int SelectedIndex { get; set; }
 
-        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer File { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileFieldValue File { get; set; } = new global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppFileFieldValue();
+
+        /// <summary>Releases the file the value holds.</summary>
+        public override void Remove()
+        {
+            File?.Remove();
+        }
     }
 }

@@ -5,19 +5,47 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
     public class AppInputField
     {
-        public bool Enabled { get; set; }
+        private bool _enabled;
 
-        public int EnabledChanged { get; set; }
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set
+            {
+                if (_enabled == value)
+                {
+                    return;
+                }
+                _enabled = value;
+                EnabledChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler EnabledChanged;
 
         public string ID { get; set; } = string.Empty;
 
         public bool Mandatory { get; set; }
 
-        public bool Visible { get; set; }
+        private bool _visible;
 
-        public int VisibleChanged { get; set; }
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                if (_visible == value)
+                {
+                    return;
+                }
+                _visible = value;
+                VisibleChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
 
-        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppMarginsHorVerFieldValue DefaultValue { get; set; }
+        public event EventHandler VisibleChanged;
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldValue DefaultValue { get; set; }
 
         public string Description { get; set; } = string.Empty;
 
@@ -34,5 +62,9 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.LabelPosition LabelPosition { get; set; }
 
         public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.AppInputFieldType Type { get; set; }
+
+        public int LabelWidth { get; set; }
+
+        public global::NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields.DescriptionStyle DescriptionStyle { get; set; }
     }
 }

@@ -8,5 +8,9 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool ShowHor { get; set; }
 
         public bool ShowVer { get; set; }
+
+        public int MinValue { get; set; }
+
+        public int MaxValue { get; set; }
     }
 }

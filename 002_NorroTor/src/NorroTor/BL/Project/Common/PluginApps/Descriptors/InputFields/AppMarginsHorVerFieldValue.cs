@@ -5,5 +5,8 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
     public class AppMarginsHorVerFieldValue : AppInputFieldValue
     {
+        public int Hor { get; set; }
+
+        public int Ver { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public decimal MinValue { get; set; }
 
         public bool ShowDecimals { get; set; }
+
+        public decimal DefaultNumber { get; set; }
     }
 }

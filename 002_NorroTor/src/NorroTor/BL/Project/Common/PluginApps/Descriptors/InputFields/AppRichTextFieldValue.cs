@@ -8,5 +8,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool DarkBackground { get; set; }
 
         public bool HTML { get; set; }
+
+        public global::NorroTor.BL.Project.Objects.RichText.InfoRichText Value { get; set; }
     }
 }

@@ -16,5 +16,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool ShowSpread { get; set; }
 
         public sbyte DefaultDimension { get; set; }
+
+        public global::System.Drawing.Color DefaultColor { get; set; }
     }
 }

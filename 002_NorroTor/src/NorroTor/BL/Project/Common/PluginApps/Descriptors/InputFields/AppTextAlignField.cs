@@ -6,5 +6,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
     public class AppTextAlignField : AppInputField
     {
         public bool ShowJustify { get; set; }
+
+        public global::NorroTor.BL.Project.Helpers.Alignment TextAlign { get; set; }
     }
 }

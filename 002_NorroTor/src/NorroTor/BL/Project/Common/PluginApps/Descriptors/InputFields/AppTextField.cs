@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
 {
-    public class AppTextField
+    public class AppTextField : AppInputField
     {
         public bool IsPassword { get; set; }
 
@@ -22,5 +22,7 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields
         public bool ShowScrollBar { get; set; }
 
         public bool ShowMagicText { get; set; }
+
+        public string DefaultText { get; set; } = string.Empty;
     }
 }
