@@ -46,7 +46,7 @@ namespace NorroTor.Tests.A
         internal static void Pump(Func<bool> done, int seconds = 30)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+            while (!done() && DateTime.Now < end) { PumpedContext.Pump(); Thread.Sleep(20); }
         }
     }
 

@@ -106,7 +106,7 @@ namespace NorroTor.Tests.A
                 using (var server = new LocalServer(files))
                 using (var form = Reach.Form())
                 {
-                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    SynchronizationContext.SetSynchronizationContext(new PumpedContext());
                     object update = Activator.CreateInstance(Reach.Type("A.L"), "2.0", server.Url + "u/2.0.zip");
                     var updates = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(Reach.Type("A.L")));
                     updates.Add(update);

@@ -16,7 +16,7 @@ namespace NorroTor.Tests.Activation
 
         public RegistrationWizardTests()
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
             wizard = new RegistrationWizard(new string[0]);
         }
 
@@ -40,7 +40,7 @@ namespace NorroTor.Tests.Activation
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!Find(panel).Visible && DateTime.Now < end)
             {
-                Application.DoEvents();
+                PumpedContext.Pump();
                 Thread.Sleep(20);
             }
             Assert.True(Find(panel).Visible, panel + " not shown");
