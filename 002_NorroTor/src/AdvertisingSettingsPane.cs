@@ -6,6 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using NorroTor.BL.Core.Settings;
 using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Helpers.Animations;
 using NorroTor.BL.Project.Settings.Advertising;
 using NorroTor.BL.Project.Settings.Advertising.Media;
 using NorroTor.UI;

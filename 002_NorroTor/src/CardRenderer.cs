@@ -1323,7 +1323,7 @@ internal sealed class CardRenderer
 
         if (showVatOption.Checked)
         {
-            if (ProjectProvider.Project.AdvShoppingCart.VATStyle == VATStyles.StoreDefaultVAT)
+            if (ProjectProvider.Project.AdvShoppingCart.VATStyle == ShoppingCartVATStyle.StoreDefaultVAT)
             {
                 string template = language.GetLocalization(StringResolver.GetString(1998642689));
                 string vatPlaceholder = StringResolver.GetString(1998642717);

@@ -8,6 +8,7 @@ using NorroTor.UI;
 using NorroTor.BL.Core.Providers;
 using NorroTor.BL.Project.Files;
 using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Helpers.Animations;
 using NorroTor.BL.Project.Common;
 using NorroTor.BL.Project.Common.InfoLink;
 using NorroTor.BL.Project.SiteElements;

@@ -22,6 +22,7 @@ using NorroTor.BL.Project.Common.InfoLink;
 using NorroTor.BL.Project.Templates;
 using NorroTor.BL.Project.Templates.Properties;
 using NorroTor.BL.Core.FileCreation.Sources;
+using NorroTor.BL.Project.Common.PluginApps.Descriptors.InputFields;
 
 public sealed partial class MagicSiteControl : UserControl
 {

@@ -583,7 +583,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
     /// </summary>
     public bool IsVisible(ObjectGalleryItem item)
     {
-        return item.Link.Type != InfoLinkType.None;
+        return item.Link.Type != LinkType.None;
     }
     /// <summary>
     /// True when the item has non-empty accessibility data.
@@ -604,7 +604,7 @@ public sealed class ObjectGalleryPane : GalleryPane, IGridItemOperations<ObjectG
     /// </summary>
     public bool IsLocked(ObjectGalleryItem item)
     {
-        return item.Effect.Type != Animation.None;
+        return item.Effect.Type != TransitionType.None;
     }
     public bool IsMarked(ObjectGalleryItem item)
     {

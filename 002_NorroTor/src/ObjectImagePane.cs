@@ -249,7 +249,7 @@ public sealed class ObjectImagePane : ImageObjectEditor
 					// originalColorSize receives the full image size, while thumbnail may be
 					// smaller. The ratio between the two is used below to scale the crop.
 					thumbnail = NorroTor.BL.Project.Helpers.ImageMagickHelper.ReadJpegAtMinimumSize(_imagePicker.SelectedSource.RealPath,
-						new System.Drawing.Size(_pbxPicture.Width, _pbxPicture.Height), out originalColorSize);
+						new System.Drawing.Size(_pbxPicture.Width, _pbxPicture.Height), ref originalColorSize);
 				}
 				else
 				{

@@ -289,7 +289,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
 
         // The tax group combo can still be filled when VAT is off, but it is disabled then, so the
         // user cannot change the choice.
-        taxGroupCombo.Enabled = cart.VATStyle != VATConfiguration.None;
+        taxGroupCombo.Enabled = cart.VATStyle != ShoppingCartVATStyle.None;
         taxGroupCombo.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998632453)));
 
         // The first tax group is read without a count check, so the cart must always have at least
@@ -665,7 +665,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
             downloadDaysBox.NumericValue = digital.TemporaryDownloadLinkDays;
             tempLinkCheck.Checked = digital.TemporaryDownloadLink;
             deliveryNotesField.RawText = digital.Description;
-            availabilityModeField.DropDownIndex = digital.SourceType == SourceType.RemoteURL ? 0 : 1;
+            availabilityModeField.DropDownIndex = digital.SourceType == DigitalDelivery.FileSourceType.Remote ? 0 : 1;
         }
 
         bool b;

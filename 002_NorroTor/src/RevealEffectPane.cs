@@ -12,6 +12,7 @@ using NorroTor.BL.Project.Common;
 using NorroTor.BL.Project.Objects.Facades;
 using NorroTor.BL.Project.SiteElements;
 using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Helpers.Animations;
 using NorroTor.BL.Core.Helpers.Transactions;
 using NorroTor.BL.Core.Helpers;
 using NorroTor.UI;

@@ -1650,9 +1650,9 @@ public sealed partial class RichTextEditorBridge : IDisposable
     /// </summary>
     public bool ApplyLink(InfoLink link)
     {
-        if (link.Type != InfoLinkType.None || (link.Type == InfoLinkType.None && (!link.TipImage.IsEmpty || !String.IsNullOrEmpty(link.TipText))))
+        if (link.Type != LinkType.None || (link.Type == LinkType.None && (!link.TipImage.IsEmpty || !String.IsNullOrEmpty(link.TipText))))
         {
-            _editorView.ExecuteScript(StringResolver.GetString(1998703031) + (link.Type == InfoLinkType.None ? "false" : "true") + StringResolver.GetString(1998595607));
+            _editorView.ExecuteScript(StringResolver.GetString(1998703031) + (link.Type == LinkType.None ? "false" : "true") + StringResolver.GetString(1998595607));
 
             // The new link gets ID 0 as a placeholder. OnLinkInserted replaces it with the ID the
             // editor assigns.
@@ -2143,7 +2143,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
             foreach (var link in streamArgs.GetLinks())
             {
                 rtfTag.Append(StringResolver.GetString(1998701689) + link.ID.ToString() + StringResolver.GetString(1998701577) +
-                              (link.Link.Type != InfoLinkType.None ? "true" : "false") + StringResolver.GetString(1998701603));
+                              (link.Link.Type != LinkType.None ? "true" : "false") + StringResolver.GetString(1998701603));
             }
             // Same as for images: the last link's separator is dropped only when a link was
             // written.

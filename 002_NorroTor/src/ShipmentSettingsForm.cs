@@ -146,7 +146,7 @@ public sealed partial class ShipmentSettingsForm : Form
 
 		if (settings != null)
 		{
-			tbTaxGroup.Enabled = settings.VATStyle != InfoAdvShoppingCart.VATMode.DontApply;
+			tbTaxGroup.Enabled = settings.VATStyle != ShoppingCartVATStyle.None;
 
 			tbTaxGroup.DropDownItems.Add(ControlLocalizer.Translate("ShoppingCart.InfoAdv.TaxConfigurationGroupUndefined"));
 			// When settings is given, at least one tax configuration group must exist, or this

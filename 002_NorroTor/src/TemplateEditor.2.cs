@@ -299,11 +299,11 @@ public sealed partial class TemplateEditor : UserControl
                     }
                     else
                     {
-                        ((OutputGenerator)to).UpdateHTMLOutput(false, string.Empty);
+                        to.UpdateHTMLOutput(false, string.Empty);
 
                         // The height is clamped to the object's size, so the filled band never
                         // draws past the bitmap.
-                        var bpHeight = ((OutputGenerator)to).GetHeight(size.Width, false, breakPoint, 0);
+                        var bpHeight = to.GetHeight(size.Width, false, breakPoint, 0);
                         if (bpHeight > size.Height)
                             bpHeight = size.Height;
 

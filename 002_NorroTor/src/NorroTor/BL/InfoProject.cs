@@ -92,7 +92,7 @@ namespace NorroTor.BL
         }
 
         /// <summary>The names of the database tables the site's data was moved to.</summary>
-        public List<string> DBTableMigrations { get; set; } = new List<string>();
+        public List<global::NorroTor.BL.Project.Settings.DBTableMigration> DBTableMigrations { get; set; } = new List<global::NorroTor.BL.Project.Settings.DBTableMigration>();
 
         public bool ResponsiveEnabled { get; set; } = true;
 
@@ -535,10 +535,35 @@ namespace NorroTor.BL
             return folder ? url + "/" + (page ?? string.Empty) : url;
         }
 
+        /// <summary>The folder under the site's address where the published control panel lives.</summary>
+        public const string ControlPanelFolder = "controlpanel/";
+
+        /// <summary>The address of the site's control panel (empty while the site has no address).</summary>
+        public string GetControlPanelUrl()
+        {
+            return GetSiteUrl(ControlPanelFolder, true);
+        }
+
         public bool CreatedWithMagicSite { get; set; }
 
         public global::NorroTor.BL.Core.Helpers.MagicSite.MagicSiteInfoData MagicSiteInfo { get; set; }
 
         public NorroTor.BL.Project.Helpers.TemplateEditorBackgroundType TemplateEditorBackground { get; set; }
+
+        /// <summary>The non-empty objects of every page, plus those of the element and the object being edited when they are not stored in the project yet.</summary>
+        public List<NorroTor.BL.Project.Objects.InfoObject> GetUsedObjects(NorroTor.BL.Project.Interfaces.IObjectUserSiteElement element, NorroTor.BL.Project.Interfaces.IObjectUser user)
+        {
+            var objects = new List<NorroTor.BL.Project.Objects.InfoObject>();
+            var pages = new List<GridPage>();
+            if (SiteElements != null)
+                pages.AddRange(SiteElements.OfType<GridPage>());
+            if (element is GridPage editedPage && !pages.Contains(editedPage))
+                pages.Add(editedPage);
+            foreach (GridPage page in pages)
+                objects.AddRange(page.Objects.Where(o => o != null && !o.Empty));
+            if (user is NorroTor.BL.Project.Objects.InfoObject editedObject && !objects.Contains(editedObject))
+                objects.Add(editedObject);
+            return objects;
+        }
     }
 }

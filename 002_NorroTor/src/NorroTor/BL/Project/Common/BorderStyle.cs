@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace NorroTor.BL.Project.Common
 {
@@ -27,6 +28,32 @@ namespace NorroTor.BL.Project.Common
         {
             var radius = Radius ?? new QuadBorderRadius();
             return new[] { radius.TopLeft, radius.TopRight, radius.BottomRight, radius.BottomLeft };
+        }
+
+        /// <summary>The sides' widths as { top, right, bottom, left }.</summary>
+        public int[] GetWidths()
+        {
+            return (Width ?? new QuadBorderWidths()).ToArray();
+        }
+
+        /// <summary>The sides' colors as { top, right, bottom, left }; a side with no color is transparent.</summary>
+        public System.Drawing.Color[] GetColors()
+        {
+            var colors = Colors ?? new QuadBorderColors();
+            return new[] { colors.Top, colors.Right, colors.Bottom, colors.Left }
+                .Select(c => c == null ? System.Drawing.Color.Transparent : c.ToColor()).ToArray();
+        }
+
+        /// <summary>The border as CSS: each side's width and color (solid), then the corners' radius.</summary>
+        public string ToCSS()
+        {
+            int[] widths = GetWidths();
+            System.Drawing.Color[] colors = GetColors();
+            string[] sides = { "top", "right", "bottom", "left" };
+            string css = string.Empty;
+            for (int i = 0; i < sides.Length; i++)
+                css += "border-" + sides[i] + ": " + widths[i] + "px solid " + new global::NorroTor.BL.Core.Settings.XMLColor(colors[i]).ToCSS(true, "transparent") + ";";
+            return css + (Radius ?? new QuadBorderRadius()).ToCSS();
         }
 
         public object Clone()

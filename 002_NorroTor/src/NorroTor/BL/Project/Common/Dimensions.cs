@@ -17,6 +17,17 @@ namespace NorroTor.BL.Project.Common
             HeightUnit = unit;
         }
 
+        /// <summary>A size in pixels.</summary>
+        public Dimensions(int width, int height)
+            : this(width, height, UnitType.Pixel)
+        {
+        }
+
+        public Dimensions(System.Drawing.Size size, UnitType unit)
+            : this(size.Width, size.Height, unit)
+        {
+        }
+
         public int Width { get; set; }
 
         public int Height { get; set; }

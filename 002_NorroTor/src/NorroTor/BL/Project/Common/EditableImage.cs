@@ -7,7 +7,7 @@ namespace NorroTor.BL.Project.Common
     {
         public global::NorroTor.BL.Project.Common.AccessibilityProperties AccessibilityProps { get; set; }
 
-        public object Properties { get; set; }
+        public global::NorroTor.BL.Project.Common.ImageEditorProperties Properties { get; set; }
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Source { get; set; }
 

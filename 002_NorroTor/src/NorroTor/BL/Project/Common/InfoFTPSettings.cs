@@ -31,6 +31,13 @@ namespace NorroTor.BL.Project.Common
 
         public string Username { get; set; } = string.Empty;
 
+        /// <summary>Releases the files the settings use.</summary>
+        public void Remove()
+        {
+            foreach (var container in global::NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(this))
+                container.Remove();
+        }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

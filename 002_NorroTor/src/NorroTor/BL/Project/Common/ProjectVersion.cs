@@ -10,4 +10,13 @@ namespace NorroTor.BL.Project.Common
 
         public string Circuit { get; set; } = string.Empty;
     }
+
+    public static class ProjectVersionExtensions
+    {
+        /// <summary>True when the site online was published from a newer project format than the local one, so uploading would overwrite it with an older one.</summary>
+        public static bool IsDangerousOverride(this int localVersion, ProjectVersion remoteVersion)
+        {
+            return remoteVersion != null && remoteVersion.Number > localVersion;
+        }
+    }
 }

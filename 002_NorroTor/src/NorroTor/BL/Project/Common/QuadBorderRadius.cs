@@ -27,6 +27,12 @@ namespace NorroTor.BL.Project.Common
         }
 
 
+        /// <summary>"border-radius: top-left top-right bottom-right bottom-left;" in pixels.</summary>
+        public string ToCSS()
+        {
+            return "border-radius: " + TopLeft + "px " + TopRight + "px " + BottomRight + "px " + BottomLeft + "px;";
+        }
+
         public object Clone()
         {
             return MemberwiseClone();

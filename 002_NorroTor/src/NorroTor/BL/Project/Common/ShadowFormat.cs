@@ -7,6 +7,8 @@ namespace NorroTor.BL.Project.Common
     {
         public int Blur { get; set; }
 
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+
         public int DimensionBottom { get; set; }
 
         public int DimensionLeft { get; set; }
@@ -22,6 +24,22 @@ namespace NorroTor.BL.Project.Common
         public sbyte OffsetY { get; set; }
 
         public sbyte Spread { get; set; }
+
+        /// <summary>Where the shadow's rectangle starts relative to the shadowed one: moved by the offset,
+        /// and out by the spread and half the blur on each side.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::System.Drawing.Point ShadowRectangleOffset
+        {
+            get { return new global::System.Drawing.Point(OffsetX - Spread - Blur / 2, OffsetY - Spread - Blur / 2); }
+        }
+
+        /// <summary>How much larger the shadow's rectangle is than the shadowed one: the spread and half
+        /// the blur on each side.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::System.Drawing.Size ShadowRectangleSize
+        {
+            get { return new global::System.Drawing.Size(2 * Spread + Blur / 2 * 2, 2 * Spread + Blur / 2 * 2); }
+        }
 
         public object Clone()
         {

@@ -5,5 +5,15 @@ namespace NorroTor.BL.Project.Common
 {
     public class SimpleVideo
     {
+        public SimpleVideo()
+        {
+        }
+
+        public SimpleVideo(global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer source)
+        {
+            this.Source = source;
+        }
+
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Source { get; set; }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using NorroTor.BL.Core.Settings;
 using NorroTor.BL.Project.MagicSite;
+using NorroTor.BL.Project.Common;
 
 namespace NorroTor.BL.Project.Helpers
 {
@@ -15,6 +16,12 @@ namespace NorroTor.BL.Project.Helpers
             int step = color.GetBrightness() > 0.5f ? -delta : delta;
             Func<int, int> shift = c => Math.Max(0, Math.Min(255, c + step));
             return Color.FromArgb(color.A, shift(color.R), shift(color.G), shift(color.B));
+        }
+
+        /// <summary>A color that stands out from the given one by 'delta' (e.g. a button's hover color).</summary>
+        public static Color DiffColor(Color color, int delta)
+        {
+            return GetDeltaColor(color, delta);
         }
 
         /// <summary>The palette's color of the given name, or 'fallback' when the palette has none (or an unreadable one).</summary>
@@ -32,6 +39,28 @@ namespace NorroTor.BL.Project.Helpers
                 }
             }
             return fallback;
+        }
+
+        /// <summary>The palette's color for a background: a current color that is transparent (equal to
+        /// 'transparent') stays as it is, any other takes the palette's color.</summary>
+        public static XMLColor getPaletteXMLColor(IDictionary<string, string> palette, PaletteColor color, XMLColor current, XMLColor transparent)
+        {
+            if (current != null && (current.Transparent || current.Equals(transparent)))
+                return current;
+            return getPaletteXMLColor(palette, color, current);
+        }
+
+        /// <summary>The palette's color on every side of a border (the current side's color when the palette has none).</summary>
+        public static QuadBorderColors getPaletteXMLColor(IDictionary<string, string> palette, PaletteColor color, QuadBorderColors current)
+        {
+            current = current ?? new QuadBorderColors();
+            return new QuadBorderColors
+            {
+                Top = getPaletteXMLColor(palette, color, current.Top),
+                Right = getPaletteXMLColor(palette, color, current.Right),
+                Bottom = getPaletteXMLColor(palette, color, current.Bottom),
+                Left = getPaletteXMLColor(palette, color, current.Left),
+            };
         }
     }
 }

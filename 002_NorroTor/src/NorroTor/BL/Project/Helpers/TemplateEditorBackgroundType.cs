@@ -8,5 +8,6 @@ namespace NorroTor.BL.Project.Helpers
         Chess,
         LIGHT = Light,
         CHESS = Chess,
+        LIGHT_GRAY = Light,
     }
 }

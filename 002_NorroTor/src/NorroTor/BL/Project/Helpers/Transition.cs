@@ -12,6 +12,9 @@ namespace NorroTor.BL.Project.Helpers
 
         public TransitionType Type { get; set; }
 
+        /// <summary>The wait before the transition starts.</summary>
+        public int Delay { get; set; }
+
         /// <summary>The name a transition is listed with.</summary>
         public static string GetTransitionDescr(TransitionType type)
         {
@@ -20,7 +23,7 @@ namespace NorroTor.BL.Project.Helpers
 
         public override bool Equals(object obj)
         {
-            return obj is Transition other && other.Type == Type;
+            return obj is Transition other && other.Type == Type && other.Delay == Delay;
         }
 
         public override int GetHashCode()

@@ -84,6 +84,12 @@ namespace NorroTor.BL.Project.Objects
             return new global::NorroTor.BL.Project.Storage.Helpers.CellFormatState(this);
         }
 
+        /// <summary>A copy of the format to work on.</summary>
+        public CellFormat CreateObject()
+        {
+            return (CellFormat)Clone();
+        }
+
         public object Clone()
         {
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);

@@ -35,6 +35,13 @@ namespace NorroTor.BL.Project.SectionFormats
 
         public int TopMargin { get; set; }
 
+        /// <summary>The kind of the format: the kind of its background.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackgroundType Type
+        {
+            get { return Background != null ? Background.Type : default(global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackgroundType); }
+        }
+
         public global::NorroTor.BL.States.State<SectionFormat> GetState()
         {
             return new global::NorroTor.BL.Project.Storage.Helpers.SectionFormatState(this);

@@ -23,6 +23,12 @@ namespace NorroTor.BL.Project.SectionFormats
             return null;
         }
 
+        /// <summary>The format that styles the section, or null.</summary>
+        public SectionFormat GetSectionFormatBySection(int sectionIndex)
+        {
+            return GetSectionFormatLeafBySection(sectionIndex);
+        }
+
         /// <summary>The first and last section covered by the format that covers the section (the section alone when none does).</summary>
         public global::NorroTor.BL.Project.Common.Range<int> GetSectionFormatRange(int sectionIndex)
         {

@@ -7,6 +7,9 @@ namespace NorroTor.BL.Project.Settings
     {
         public bool EnableManagerNotifications { get; set; }
 
+        /// <summary>The colour theme of the control panel.</summary>
+        public global::NorroTor.UI.ThemeType Theme { get; set; } = global::NorroTor.UI.ThemeType.Light;
+
         /// <summary>The control panel shows no logo of its own any more.</summary>
         public void ResetLogoSource()
         {

@@ -58,5 +58,17 @@ namespace NorroTor.BL.Project.SiteElements
 
         /// <summary>How the section's objects are grouped for the narrower break points (null until grouped).</summary>
         public global::NorroTor.BL.Project.Common.Responsive.Groups.Group Group { get; set; }
+
+        /// <summary>
+        /// Brings the group back in line with the section after its objects were replaced: a section
+        /// with no objects has no group; otherwise the group is kept as a copy of its own.
+        /// </summary>
+        public void FixGroup()
+        {
+            if (Objects.Count == 0)
+                Group = null;
+            else if (Group != null)
+                Group = (global::NorroTor.BL.Project.Common.Responsive.Groups.Group)Group.Clone();
+        }
     }
 }

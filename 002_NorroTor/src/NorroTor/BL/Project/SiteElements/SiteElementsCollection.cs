@@ -88,6 +88,14 @@ namespace NorroTor.BL.Project.SiteElements
             return items.Where(e => e.ParentID == parentID).OrderBy(e => e.Position).ToList();
         }
 
+        /// <summary>The entries under a given entry, in their order; with menuOnly, those the menu shows
+        /// (neither hidden nor left out of the menu tree).</summary>
+        public List<ISiteElement> GetChildNodes(ISiteElement parent, bool menuOnly)
+        {
+            var children = GetChildNodes(parent.NodeID);
+            return menuOnly ? children.FindAll(e => !e.IsHidden && !e.NotInMenuTree) : children;
+        }
+
         /// <summary>The site map as a table: each parent's ID (boxed int) to the list of its entries, in order.</summary>
         public System.Collections.Hashtable Tree
         {

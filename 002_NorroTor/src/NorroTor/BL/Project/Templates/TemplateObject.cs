@@ -65,6 +65,21 @@ namespace NorroTor.BL.Project.Templates
             Positions[breakPoint].Size = new global::System.Drawing.Size(Math.Max(1, size.Width + deltaWidth), Math.Max(1, size.Height + deltaHeight));
         }
 
+        /// <summary>Makes the HTML of the object it holds again.</summary>
+        public void UpdateHTMLOutput(bool forExport, string prefix)
+        {
+            Object?.UpdateHTMLOutput(forExport, prefix);
+        }
+
+        /// <summary>The object's height at the break point when drawn at the given width (its placed size scaled to that width), at least 'minimum'.</summary>
+        public int GetHeight(int width, bool forExport, global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, int minimum)
+        {
+            TemplateObjectPlacement placement;
+            if (breakPoint == null || !Positions.TryGetValue(breakPoint, out placement) || placement.Size.Width <= 0)
+                return minimum;
+            return Math.Max(minimum, (int)Math.Round(placement.Size.Height * (double)width / placement.Size.Width));
+        }
+
         /// <summary>Moves the object back so that at least 'visible' of it lies inside an area of the size.</summary>
         public void PartialBoundTo(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint, global::System.Drawing.Size area, global::System.Drawing.Size visible)
         {

@@ -5,5 +5,6 @@ namespace NorroTor.BL.Project.Common.InfoLink
 {
     public abstract class AbsSimpleUrlInfoLink : InfoLink
     {
+        public bool OpenInANewWindow { get; set; }
     }
 }

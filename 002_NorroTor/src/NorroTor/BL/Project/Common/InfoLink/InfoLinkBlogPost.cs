@@ -1,6 +1,6 @@
 namespace NorroTor.BL.Project.Common.InfoLink
 {
-    public class InfoLinkBlogPost : InfoLink
+    public class InfoLinkBlogPost : AbsSimpleUrlInfoLink
     {
         public override LinkType Type
         {

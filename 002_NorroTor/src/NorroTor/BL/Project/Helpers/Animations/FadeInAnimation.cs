@@ -3,7 +3,12 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Helpers.Animations
 {
-    public class FadeInAnimation
+    /// <summary>The default reveal animation: the object fades in.</summary>
+    public class FadeInAnimation : CSSAnimation
     {
+        public FadeInAnimation()
+        {
+            Type = CSSAnimationType.fadeIn;
+        }
     }
 }

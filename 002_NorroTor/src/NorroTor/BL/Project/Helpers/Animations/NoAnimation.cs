@@ -3,7 +3,12 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Helpers.Animations
 {
-    public class NoAnimation
+    /// <summary>No reveal animation.</summary>
+    public class NoAnimation : CSSAnimation
     {
+        public NoAnimation()
+        {
+            Type = CSSAnimationType.None;
+        }
     }
 }

@@ -48,6 +48,12 @@ namespace NorroTor.BL.Project.Helpers.Fonts
         {
         }
 
+        /// <summary>A copy of another font; 'useDefault' swaps its family for the default one (e.g. when it isn't installed).</summary>
+        public FontContainer(FontContainer other, bool useDefault)
+            : this(useDefault, other.SelectedFontFamily, other.Size, other.Style)
+        {
+        }
+
         /// <summary>A copy of another font with another style.</summary>
         public FontContainer(FontContainer other, CoreFontStyle style)
             : this(other.UseDefault, other.SelectedFontFamily, other.Size, style)

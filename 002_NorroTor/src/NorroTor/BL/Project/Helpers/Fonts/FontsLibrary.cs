@@ -114,5 +114,21 @@ namespace NorroTor.BL.Project.Helpers.Fonts
         }
 
         public string LocalFontFaces { get; set; } = string.Empty;
+
+        /// <summary>The @font-face rules of a web font for the editor's previews: each style's TrueType file served by the local web server.</summary>
+        public string PreviewFontFaceCSS(WebFontData webFont)
+        {
+            var css = new System.Text.StringBuilder();
+            foreach (KeyValuePair<FontStyle, string> style in webFont.TTFPaths)
+            {
+                if (string.IsNullOrEmpty(style.Value) || !System.IO.File.Exists(style.Value))
+                    continue;
+                string url = global::NorroTor.BL.Core.Helpers.WebServer.SiteUrl(global::NorroTor.BL.Core.Helpers.WebServer.AddUnsafeFile(style.Value, ".ttf", "webfonts"));
+                css.Append("@font-face { font-family: '").Append(webFont.FontFamilyName).Append("'; src: url('").Append(url).Append("') format('truetype'); ")
+                    .Append("font-weight: ").Append((style.Key & FontStyle.Bold) != 0 ? "bold" : "normal").Append("; ")
+                    .Append("font-style: ").Append((style.Key & FontStyle.Italic) != 0 ? "italic" : "normal").Append("; }");
+            }
+            return css.ToString();
+        }
     }
 }

@@ -10,5 +10,8 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
         public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
 
         public global::NorroTor.BL.Project.Helpers.Repeat Disposition { get; set; }
+
+        /// <summary>The picture of the background.</summary>
+        public global::NorroTor.BL.Project.Common.SimpleImage Image { get; set; } = new global::NorroTor.BL.Project.Common.SimpleImage { Source = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer() };
     }
 }

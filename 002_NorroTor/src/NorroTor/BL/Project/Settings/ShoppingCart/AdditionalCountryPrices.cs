@@ -21,6 +21,12 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
                 Prices.Remove(countryCode);
         }
 
+        public void Unset(string[] countryCodes)
+        {
+            foreach (string countryCode in countryCodes ?? new string[0])
+                Unset(countryCode);
+        }
+
         /// <summary>The countries that have no price of their own.</summary>
         public List<global::NorroTor.BL.Core.Helpers.LocalizedCountry> GetUnmanagedCountries()
         {

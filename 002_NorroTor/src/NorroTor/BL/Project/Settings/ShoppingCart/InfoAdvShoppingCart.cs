@@ -60,7 +60,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public decimal DefaultVAT { get; set; }
 
-        public char DefaultVATName { get; set; }
+        public string DefaultVATName { get; set; }
 
         public string Email { get; set; } = string.Empty;
 
@@ -99,7 +99,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup> TaxConfigurationGroups { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup>();
 
-        public int VATStyle { get; set; }
+        public ShoppingCartVATStyle VATStyle { get; set; }
 
         public bool ZebraTable { get; set; }
 
@@ -188,6 +188,11 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         public bool ExistsElement(string id)
         {
             return Elements.Any(e => e.ID == id);
+        }
+
+        public bool ExistsElement(Func<ProductData, bool> match)
+        {
+            return Elements.OfType<ProductData>().Any(match);
         }
 
         /// <summary>A product can be added when no element has its ID yet.</summary>

@@ -4,5 +4,6 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
     public enum ShoppingCartVATStyle
     {
         None,
+        StoreDefaultVAT,
     }
 }

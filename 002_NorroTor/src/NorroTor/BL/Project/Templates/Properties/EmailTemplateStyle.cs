@@ -26,7 +26,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Project.Templates.Properties.EmailElementPosition IconsPosition { get; set; }
 
-        public float IconsSize { get; set; }
+        public int IconsSize { get; set; }
 
         public global::NorroTor.BL.Project.Templates.Properties.EmailIconStyle IconsStyle { get; set; }
 
@@ -42,7 +42,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public int LogoWidth { get; set; }
 
-        public global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<global::NorroTor.BL.Project.Templates.Properties.EmailSocialType, string>> SocialLinks { get; set; } = new global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<global::NorroTor.BL.Project.Templates.Properties.EmailSocialType, string>>();
+        public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Templates.Properties.EmailSocialType, string> SocialLinks { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Templates.Properties.EmailSocialType, string>();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle FooterStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
 

@@ -46,7 +46,7 @@ namespace NorroTor.BL.Project.Templates.Properties
         public global::System.Collections.Generic.Dictionary<TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection> ObjectsCollection { get; set; } = new global::System.Collections.Generic.Dictionary<TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection>();
 
         /// <summary>The template's properties at each break point.</summary>
-        public global::System.Collections.Generic.IDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, TemplateProperties> DynamicProperties { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, TemplateProperties>();
+        public global::System.Collections.Generic.SortedDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, TemplateProperties> DynamicProperties { get; set; } = new global::System.Collections.Generic.SortedDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, TemplateProperties>();
 
         public bool ResponsiveEnabled { get; set; } = true;
 

@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 {
     public class TemplateObjectsCollectionsFacade : global::NorroTor.BL.Core.Helpers.Transactions.IAdvancedCloneable, global::NorroTor.Core.Interfaces.IUpdatable<TemplateObjectsCollectionsFacade>, global::NorroTor.BL.Project.Interfaces.IObjectUser, global::NorroTor.BL.Project.Interfaces.IPluginAppUser
     {
-        public global::System.Collections.Generic.IDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.Properties.TemplateProperties> DynamicProperties { get; set; }
+        public global::System.Collections.Generic.SortedDictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.Properties.TemplateProperties> DynamicProperties { get; set; }
 
         public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Templates.Properties.TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection> ObjectsCollection { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Templates.Properties.TemplateSection, global::NorroTor.BL.Project.Templates.TemplateObjectsCollection>();
 

@@ -9,7 +9,7 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
     /// widths from just above the next narrower break point up to its own width.
     /// </summary>
     [TypeConverter(typeof(BreakPointConverter))]
-    public class BreakPoint : ICloneable
+    public class BreakPoint : ICloneable, IComparable<BreakPoint>, IComparable
     {
         public BreakPoint()
         {
@@ -53,6 +53,28 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
         public override int GetHashCode()
         {
             return (Name ?? string.Empty).GetHashCode();
+        }
+
+        /// <summary>Break points sort by width, from the narrowest (widths are unique in a site).</summary>
+        public int CompareTo(BreakPoint other)
+        {
+            return other == null ? 1 : Width.CompareTo(other.Width);
+        }
+
+        int IComparable.CompareTo(object obj)
+        {
+            return CompareTo(obj as BreakPoint);
+        }
+
+        /// <summary>Orders break points by width, so the narrower one is the smaller.</summary>
+        public static bool operator <=(BreakPoint a, BreakPoint b)
+        {
+            return a.Width <= b.Width;
+        }
+
+        public static bool operator >=(BreakPoint a, BreakPoint b)
+        {
+            return a.Width >= b.Width;
         }
 
         public override string ToString()

@@ -50,6 +50,12 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
             get { return items.FirstOrDefault(b => b.Type == BreakPointType.Mobile) ?? items.LastOrDefault(); }
         }
 
+        /// <summary>The place of the break point, from 0 (the widest); -1 when it isn't there.</summary>
+        public int IndexOf(BreakPoint breakPoint)
+        {
+            return items.IndexOf(breakPoint);
+        }
+
         public void Add(BreakPoint breakPoint)
         {
             items.Add(breakPoint);

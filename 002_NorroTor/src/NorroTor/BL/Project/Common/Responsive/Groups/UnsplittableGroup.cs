@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Common.Responsive.Groups
 {
-    public class UnsplittableGroup
+    public class UnsplittableGroup : Group
     {
     }
 }

@@ -3,14 +3,7 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Common.Responsive.Rendering
 {
-    public class RenderBlankSpace
+    public class RenderBlankSpace : RenderElement
     {
-        public float ColSpan { get; set; }
-
-        public float RowSpan { get; set; }
-
-        public float StartCol { get; set; }
-
-        public float StartRow { get; set; }
     }
 }

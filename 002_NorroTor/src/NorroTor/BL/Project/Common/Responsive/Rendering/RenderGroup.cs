@@ -3,17 +3,9 @@ using System.Collections.Generic;
 
 namespace NorroTor.BL.Project.Common.Responsive.Rendering
 {
-    public class RenderGroup
+    public class RenderGroup : RenderElement
     {
-        public float ColSpan { get; set; }
-
         public bool RightToLeft { get; set; }
-
-        public float RowSpan { get; set; }
-
-        public float StartCol { get; set; }
-
-        public float StartRow { get; set; }
 
         public global::NorroTor.BL.Project.Common.Responsive.Groups.GroupType GroupType { get; set; }
     }

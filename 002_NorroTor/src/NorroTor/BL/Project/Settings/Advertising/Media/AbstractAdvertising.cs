@@ -17,6 +17,14 @@ namespace NorroTor.BL.Project.Settings.Advertising.Media
         /// <summary>The picture or video the message shows.</summary>
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Media { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
+        /// <summary>The picture or video file of the message (the same container as Media).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ImageAnimationFile
+        {
+            get { return Media; }
+            set { Media = value; }
+        }
+
         /// <summary>Releases the message's files.</summary>
         public virtual void RemoveSources()
         {
