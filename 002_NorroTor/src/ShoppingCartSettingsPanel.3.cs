@@ -20,6 +20,7 @@ using NorroTor.BL.Project.Settings.ShoppingCart.Items;
 using NorroTor.BL.Project.Analysis;
 using NorroTor.BL.Project.Helpers;
 using NorroTor.BL.Project.Common.InfoLink;
+using NorroTor.BL.Project.Common;
 
 
 public sealed partial class ShoppingCartSettingsPanel : PaneHostControl

@@ -16,6 +16,8 @@ using NorroTor.BL.Core.FileCreation.FTP;
 using NorroTor.BL.Core.Helpers;
 using NorroTor.BL.Project.Common;
 using NorroTor.BL.Project.Facades;
+using NorroTor.BL.Project.Objects;
+using NorroTor.BL.Project.SiteElements;
 using Xunit;
 
 namespace NorroTor.Tests.BLCore
@@ -42,7 +44,11 @@ namespace NorroTor.Tests.BLCore
         private static InfoProject TwoPageProject()
         {
             InfoProject project = InfoProject.CreateNew("Site", "Home");
-            project.SiteElements.Add(project.CreateNewGridPage(project.SiteElements.MenuNode, "About us"));
+            GridPage about = project.CreateNewGridPage(project.SiteElements.MenuNode, "About us");
+            ObjectText text = new ObjectText();
+            text.Tabs.Add(new ObjectTextTab { RawHTML = "<p>We bake bread.</p>" });
+            about.GetCreationFacade().AddObject(0, text, 0);
+            project.SiteElements.Add(about);
             return project;
         }
 
@@ -63,6 +69,7 @@ namespace NorroTor.Tests.BLCore
             string about = File.ReadAllText(Path.Combine(folder, "about-us.html"));
             Assert.Contains("<h1>About us</h1>", about);
             Assert.Contains("href=\"index.html\"", about);
+            Assert.Contains("<p>We bake bread.</p>", about);
         }
 
         [Fact]

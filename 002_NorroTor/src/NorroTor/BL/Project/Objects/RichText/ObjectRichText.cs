@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace NorroTor.BL.Project.Objects.RichText
 {
     /// <summary>An object made of rich-text tabs (T is the tab type), with the tab bar settings.</summary>
-    public abstract class ObjectRichText<T> : InfoObject where T : RichTextContent
+    public abstract class ObjectRichText<T> : InfoObject, global::NorroTor.BL.Core.FileCreation.IHtmlContent where T : RichTextContent
     {
         public global::NorroTor.BL.Core.Settings.XMLColor ActiveTabBackgroundColor { get; set; }
 
@@ -60,6 +60,19 @@ namespace NorroTor.BL.Project.Objects.RichText
 
         /// <summary>The inner width of the object per break point (by name).</summary>
         public Dictionary<string, int> InnerWidths { get; set; } = new Dictionary<string, int>();
+
+        /// <summary>The text of the tabs for the generated page: each tab's CSS and HTML.</summary>
+        public string GetHtml()
+        {
+            var html = new System.Text.StringBuilder();
+            foreach (T tab in Tabs)
+            {
+                if (!string.IsNullOrEmpty(tab.RawCSS))
+                    html.Append("<style>").Append(tab.RawCSS).Append("</style>");
+                html.Append("<div>").Append(tab.RawHTML).Append("</div>");
+            }
+            return html.ToString();
+        }
 
         /// <summary>The title shown on a tab.</summary>
         protected abstract string GetTabTitle(T tab);

@@ -115,6 +115,9 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         }
 
         /// <summary>The products and categories of the cart, each naming its category.</summary>
+        /// <summary>The header and footer texts of each notification e-mail.</summary>
+        public Dictionary<CartNotificationEmailType, global::NorroTor.BL.Project.Helpers.HeaderFooterPair> EmailText { get; set; } = Enum.GetValues(typeof(CartNotificationEmailType)).Cast<CartNotificationEmailType>().ToDictionary(t => t, t => new global::NorroTor.BL.Project.Helpers.HeaderFooterPair());
+
         public List<ElementData> Elements { get; set; } = new List<ElementData>();
 
         /// <summary>All the categories.</summary>
