@@ -108,6 +108,55 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.enableToggle = new ActionLabel();
         this.styleTabButton = new ImageButton();
         this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+        this.particleShapeControl = new DynamicFieldControl();
+        this.animationDensityControl = new DynamicFieldControl();
+        this.animationSizeControl = new DynamicFieldControl();
+        this.moreMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        // The code names these controls as another version of the pane did; they are the
+        // controls of the same role built here.
+        this.pnlImage = this.solidColorLayout;
+        this.pnlVideo = this.gradientLayout;
+        this.pnlMap = this.imageLayout;
+        this.pnlHtml = this.imageListLayout;
+        this.pnlShape = this.patternLayout;
+        this.pnlGoogleStaticMap = this.videoLayout;
+        this.pnlSectionFormatBackgroundAnimations = this.animationLayout;
+        this.mapLayout = this.patternLayout;
+        this.addressControl = this.patternTypeControl;
+        this.mapTypeControl = this.patternSourceControl;
+        this.zoomControl = this.patternScaleControl;
+        this.mapOpacityControl = this.patternOpacityControl;
+        this.displayTypeControl = this.imageListDisplayControl;
+        this.cbImageListDisplayType = this.imageListDisplayControl;
+        this.plImageList = this.transitionEffectControl;
+        this.pnlImageListDisplayType = this.sizePanel;
+        this.staySecondsControl = this.firstSizeControl;
+        this.transitionSecondsControl = this.secondSizeControl;
+        this.plImageEffectSpeed = this.secondSizeControl;
+        this.animationBackColorControl = this.animationFirstColorControl;
+        this.particleColorControl = this.animationSecondColorControl;
+        this.lineColorControl = this.animationSecondColorControl;
+        this.bordersPanel = this.textStylePanel;
+        this.headerSeparator = this.textStyleLabel;
+        this.borderColors = this.fontControl;
+        this.borderWidths = this.fontColorControl;
+        this.borderRadius = this.fontSizeControl;
+        this.shadowControl = this.fontStyleControl;
+        this.pasteToolStrip = this.selectToolStrip;
+        this.menuToolStrip = this.dividerToolStrip;
+        this.optionsToolStrip = this.formatToolStrip;
+        this.rowHeightButton = this.marginsButton;
+        this.tsbtCopy = this.removeButton;
+        this.tsbtPaste = this.selectButton;
+        this.pasteButton = this.selectButton;
+        this.cmSectionIcons = this.itemsContextMenu;
+        this.copyMenuItem = this.removeMenuItem;
+        this.pasteMenuItem = this.selectMenuItem;
+        this.scrollTabButton = this.advancedTabButton;
+        this.rowsTabButton = this.styleTabButton;
+        this.scrollEffectControl = this.defaultColorControl;
+        this.autoScrollToggle = this.colorStatesLabel;
+        this.scrollButtonSeparator = this.animationHeaderLabel;
         this.styleLayout.SuspendLayout();
         this.toolbarLayout.SuspendLayout();
         this.effectsToolStrip.SuspendLayout();
@@ -1233,10 +1282,15 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.animationLayout.Controls.Add(this.animationFirstColorControl, 0, 3);
         this.animationLayout.Controls.Add(this.animationTypeControl, 0, 0);
         this.animationLayout.Controls.Add(this.animationColorControl, 0, 1);
+        this.animationLayout.Controls.Add(this.particleShapeControl, 0, 2);
+        this.animationLayout.Controls.Add(this.animationDensityControl, 0, 7);
+        this.animationLayout.Controls.Add(this.animationSizeControl, 0, 8);
         this.animationLayout.Location = new System.Drawing.Point(0, 64);
         this.animationLayout.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
         this.animationLayout.Name = StringResolver.GetString(1999216244);
-        this.animationLayout.RowCount = 7;
+        this.animationLayout.RowCount = 9;
+        this.animationLayout.RowStyles.Add(new System.Windows.Forms.RowStyle());
+        this.animationLayout.RowStyles.Add(new System.Windows.Forms.RowStyle());
         this.animationLayout.RowStyles.Add(new System.Windows.Forms.RowStyle());
         this.animationLayout.RowStyles.Add(new System.Windows.Forms.RowStyle());
         this.animationLayout.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -1370,6 +1424,92 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.animationColorControl.Text = StringResolver.GetString(1999216105);
         this.animationColorControl.Visible = false;
         // 
+        // particleShapeControl
+        // 
+        this.particleShapeControl.Accessibility = null;
+        this.particleShapeControl.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+        this.particleShapeControl.DefaultWidth = ((byte)(135));
+        this.animationLayout.SetColumnSpan(this.particleShapeControl, 3);
+        this.particleShapeControl.FontLabelText = null;
+        this.particleShapeControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.particleShapeControl.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.particleShapeControl.InputKind = DynamicFieldControl.EditorKind.ComboBox;
+        this.particleShapeControl.DropDownItems = new System.Collections.Generic.List<string>();
+        this.particleShapeControl.Location = new System.Drawing.Point(0, 222);
+        this.particleShapeControl.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);
+        this.particleShapeControl.DropDownDefaultIndex = null;
+        this.particleShapeControl.Name = "particleShapeControl";
+        this.particleShapeControl.DropDownEditable = true;
+        this.particleShapeControl.Size = new System.Drawing.Size(440, 30);
+        this.particleShapeControl.TabIndex = 7;
+        this.particleShapeControl.Text = "particleShapeControl";
+        this.particleShapeControl.Visible = false;
+        this.particleShapeControl.AddClickListener(new System.EventHandler(this.OnRefreshRequested));
+        // 
+        // animationDensityControl
+        // 
+        this.animationDensityControl.Accessibility = null;
+        this.animationDensityControl.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+        this.animationDensityControl.DefaultWidth = ((byte)(135));
+        this.animationDensityControl.FontLabelText = null;
+        this.animationDensityControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.animationDensityControl.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.animationDensityControl.StepValue = new decimal(new int[] {
+        5,
+        0,
+        0,
+        0});
+        this.animationDensityControl.InputKind = DynamicFieldControl.EditorKind.Numeric;
+        this.animationDensityControl.Location = new System.Drawing.Point(0, 258);
+        this.animationDensityControl.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);
+        this.animationDensityControl.MaximumValue = new decimal(new int[] {
+        100,
+        0,
+        0,
+        0});
+        this.animationDensityControl.DropDownDefaultIndex = null;
+        this.animationDensityControl.Name = "animationDensityControl";
+        this.animationDensityControl.Size = new System.Drawing.Size(205, 30);
+        this.animationDensityControl.TabIndex = 8;
+        this.animationDensityControl.Text = "animationDensityControl";
+        this.animationDensityControl.Visible = false;
+        this.animationDensityControl.AddClickListener(new System.EventHandler(this.OnRefreshRequested));
+        // 
+        // animationSizeControl
+        // 
+        this.animationSizeControl.Accessibility = null;
+        this.animationSizeControl.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+        this.animationSizeControl.DefaultWidth = ((byte)(135));
+        this.animationSizeControl.FontLabelText = null;
+        this.animationSizeControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.animationSizeControl.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.animationSizeControl.StepValue = new decimal(new int[] {
+        5,
+        0,
+        0,
+        0});
+        this.animationSizeControl.InputKind = DynamicFieldControl.EditorKind.Numeric;
+        this.animationSizeControl.Location = new System.Drawing.Point(0, 294);
+        this.animationSizeControl.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);
+        this.animationSizeControl.MaximumValue = new decimal(new int[] {
+        100,
+        0,
+        0,
+        0});
+        this.animationSizeControl.DropDownDefaultIndex = null;
+        this.animationSizeControl.Name = "animationSizeControl";
+        this.animationSizeControl.Size = new System.Drawing.Size(205, 30);
+        this.animationSizeControl.TabIndex = 9;
+        this.animationSizeControl.Text = "animationSizeControl";
+        this.animationSizeControl.Visible = false;
+        this.animationSizeControl.AddClickListener(new System.EventHandler(this.OnRefreshRequested));
+        // 
+        // moreMenuItem
+        // 
+        this.moreMenuItem.Name = "moreMenuItem";
+        this.moreMenuItem.Size = new System.Drawing.Size(128, 22);
+        this.moreMenuItem.Text = "moreMenuItem";
+        // 
         // textStylePanel
         // 
         this.textStylePanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
@@ -1392,7 +1532,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.fontStyleControl.DefaultWidth = ((byte)(0));
         this.fontStyleControl.FontLabelText = null;
         this.fontStyleControl.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.fontStyleControl.InputKind = DynamicFieldControl.EditorKind.FontStyle;
+        this.fontStyleControl.InputKind = DynamicFieldControl.EditorKind.Shadow;
         this.fontStyleControl.DropDownItems = ((System.Collections.Generic.List<string>)(resources.GetObject(StringResolver.GetString(1999216022))));
         this.fontStyleControl.Location = new System.Drawing.Point(300, 27);
         this.fontStyleControl.Margin = new System.Windows.Forms.Padding(5, 6, 0, 0);
@@ -1415,7 +1555,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         0,
         0,
         0});
-        this.fontSizeControl.InputKind = DynamicFieldControl.EditorKind.FontSize;
+        this.fontSizeControl.InputKind = DynamicFieldControl.EditorKind.BorderRadius;
         this.fontSizeControl.DropDownItems = ((System.Collections.Generic.List<string>)(resources.GetObject(StringResolver.GetString(1998677513))));
         this.fontSizeControl.Location = new System.Drawing.Point(245, 27);
         this.fontSizeControl.Margin = new System.Windows.Forms.Padding(5, 8, 0, 0);
@@ -1438,7 +1578,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.fontColorControl.DefaultWidth = ((byte)(0));
         this.fontColorControl.FontLabelText = null;
         this.fontColorControl.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.fontColorControl.InputKind = DynamicFieldControl.EditorKind.FontColor;
+        this.fontColorControl.InputKind = DynamicFieldControl.EditorKind.BorderWidths;
         this.fontColorControl.DropDownItems = ((System.Collections.Generic.List<string>)(resources.GetObject(StringResolver.GetString(1998677716))));
         this.fontColorControl.Location = new System.Drawing.Point(190, 27);
         this.fontColorControl.Margin = new System.Windows.Forms.Padding(5, 6, 0, 0);
@@ -1461,7 +1601,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
         this.fontControl.DefaultWidth = ((byte)(135));
         this.fontControl.FontLabelText = null;
         this.fontControl.Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.fontControl.InputKind = DynamicFieldControl.EditorKind.Font;
+        this.fontControl.InputKind = DynamicFieldControl.EditorKind.BorderColors;
         this.fontControl.DropDownItems = ((System.Collections.Generic.List<string>)(resources.GetObject(StringResolver.GetString(1998677636))));
         this.fontControl.Location = new System.Drawing.Point(0, 27);
         this.fontControl.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);

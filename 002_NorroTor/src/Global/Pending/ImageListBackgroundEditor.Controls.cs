@@ -59,6 +59,31 @@ public sealed partial class ImageListBackgroundEditor
     private System.Windows.Forms.TableLayoutPanel videoLayout;
     private DynamicFieldControl videoOpacityControl;
 
+    // Controls the code names under other names (another version of the pane): the designer
+    // points them at its own controls of the same role, or creates them (map and animation
+    // fields, the borders row).
+    private DynamicFieldControl addressControl;
+    private DynamicFieldControl zoomControl;
+    private DynamicFieldControl mapOpacityControl;
+    private DynamicFieldControl staySecondsControl;
+    private DynamicFieldControl transitionSecondsControl;
+    private DynamicFieldControl animationDensityControl;
+    private DynamicFieldControl animationSizeControl;
+    private System.Windows.Forms.TableLayoutPanel pnlImage;
+    private System.Windows.Forms.TableLayoutPanel pnlVideo;
+    private System.Windows.Forms.TableLayoutPanel pnlMap;
+    private System.Windows.Forms.TableLayoutPanel pnlGoogleStaticMap;
+    private System.Windows.Forms.TableLayoutPanel pnlSectionFormatBackgroundAnimations;
+    private System.Windows.Forms.TableLayoutPanel pnlHtml;
+    private System.Windows.Forms.TableLayoutPanel pnlShape;
+    private DynamicFieldControl plImageList;
+    private System.Windows.Forms.Panel pnlImageListDisplayType;
+    private DynamicFieldControl cbImageListDisplayType;
+    private DynamicFieldControl plImageEffectSpeed;
+    private System.Windows.Forms.ContextMenuStrip cmSectionIcons;
+    private System.Windows.Forms.ToolStripButton tsbtCopy;
+    private System.Windows.Forms.ToolStripButton tsbtPaste;
+
     // Hit areas of the preview: a divider's icon box and the span it answers to, each mapped to
     // the divider's index; -1 while no divider is hovered.
     private Dictionary<RectangleF, int> buttonsIconDirDic = new Dictionary<RectangleF, int>();

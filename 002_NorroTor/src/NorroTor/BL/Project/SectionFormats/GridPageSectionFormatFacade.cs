@@ -33,5 +33,8 @@ namespace NorroTor.BL.Project.SectionFormats
         public global::NorroTor.BL.Project.SiteElements.GridPage.ScrollBtnType ScrollButtonType { get; set; }
 
         public global::NorroTor.BL.Project.SiteElements.GridPage.ScrollEffectType ScrollEffect { get; set; }
+
+        /// <summary>The image of the scroll button (the page's ScrollButtonStyle).</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ScrollButtonStyle { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
     }
 }

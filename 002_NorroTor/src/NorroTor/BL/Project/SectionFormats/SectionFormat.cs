@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.SectionFormats
 {
     public class SectionFormat : global::NorroTor.BL.Project.Interfaces.IStateful<SectionFormat>, ICloneable, global::NorroTor.BL.Project.Files.OutputGenerator
     {
-        public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackground Background { get; set; }
+        public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackground Background { get; set; } = new global::NorroTor.BL.Project.SectionFormats.Backgrounds.ColorSectionFormatBackground { Empty = true };
 
         public int BottomMargin { get; set; }
 
@@ -23,7 +23,7 @@ namespace NorroTor.BL.Project.SectionFormats
 
         public int SectionCount { get; set; }
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public bool ShapeEmpty { get; set; }
 

@@ -29,7 +29,10 @@ namespace NorroTor.BL.Project.SectionFormats
             return GetSectionFormatLeafBySection(sectionIndex);
         }
 
-        /// <summary>The first and last section covered by the format that covers the section (the section alone when none does).</summary>
+        /// <summary>
+        /// The sections covered by the format that covers the section: Start is the first one, End
+        /// the one after the last (the section alone when no format covers it).
+        /// </summary>
         public global::NorroTor.BL.Project.Common.Range<int> GetSectionFormatRange(int sectionIndex)
         {
             int start = 0;
@@ -37,10 +40,67 @@ namespace NorroTor.BL.Project.SectionFormats
             {
                 int end = start + Math.Max(1, format.SectionCount) - 1;
                 if (sectionIndex >= start && sectionIndex <= end)
-                    return new global::NorroTor.BL.Project.Common.Range<int>(start, end);
+                    return new global::NorroTor.BL.Project.Common.Range<int>(start, end + 1);
                 start = end + 1;
             }
-            return new global::NorroTor.BL.Project.Common.Range<int>(sectionIndex, sectionIndex);
+            return new global::NorroTor.BL.Project.Common.Range<int>(sectionIndex, sectionIndex + 1);
+        }
+
+        /// <summary>
+        /// True when the sections on both sides of the boundary above section 'sectionIndex'
+        /// (sectionIndex - 1 and sectionIndex) have two different formats, which can become one.
+        /// </summary>
+        public bool CanMerge(int sectionIndex)
+        {
+            if (sectionIndex <= 0)
+                return false;
+            SectionFormat upper = GetSectionFormatLeafBySection(sectionIndex - 1);
+            SectionFormat lower = GetSectionFormatLeafBySection(sectionIndex);
+            return upper != null && lower != null && !ReferenceEquals(upper, lower);
+        }
+
+        /// <summary>
+        /// Joins the format of section 'sectionIndex' to the format of the section above it: the
+        /// upper format then covers the sections of both, and the lower one is removed.
+        /// </summary>
+        /// <exception cref="InvalidOperationException">The two sections already share a format.</exception>
+        public void Merge(int sectionIndex)
+        {
+            if (!CanMerge(sectionIndex))
+                throw new InvalidOperationException("The sections " + (sectionIndex - 1) + " and " + sectionIndex + " can't be merged.");
+            SectionFormat upper = GetSectionFormatLeafBySection(sectionIndex - 1);
+            SectionFormat lower = GetSectionFormatLeafBySection(sectionIndex);
+            upper.SectionCount = Math.Max(1, upper.SectionCount) + Math.Max(1, lower.SectionCount);
+            Remove(lower);
+        }
+
+        /// <summary>True when the sections 'sectionIndex' - 1 and 'sectionIndex' share one format.</summary>
+        public bool CanSplit(int sectionIndex)
+        {
+            if (sectionIndex <= 0)
+                return false;
+            SectionFormat upper = GetSectionFormatLeafBySection(sectionIndex - 1);
+            return upper != null && ReferenceEquals(upper, GetSectionFormatLeafBySection(sectionIndex));
+        }
+
+        /// <summary>
+        /// Cuts the format shared by the sections 'sectionIndex' - 1 and 'sectionIndex' in two at
+        /// that boundary: the format keeps the sections above, a copy of it takes the sections from
+        /// 'sectionIndex' on. 'newId' gives the copy's ID from the format's ID.
+        /// </summary>
+        /// <exception cref="InvalidOperationException">The two sections don't share a format.</exception>
+        public void Split(int sectionIndex, Func<string, string> newId)
+        {
+            if (!CanSplit(sectionIndex))
+                throw new InvalidOperationException("The sections " + (sectionIndex - 1) + " and " + sectionIndex + " can't be split.");
+            SectionFormat format = GetSectionFormatLeafBySection(sectionIndex);
+            global::NorroTor.BL.Project.Common.Range<int> range = GetSectionFormatRange(sectionIndex);
+            SectionFormat lower = (SectionFormat)format.Clone();
+            format.SectionCount = sectionIndex - range.Start;
+            lower.SectionCount = range.End - sectionIndex;
+            if (newId != null)
+                lower.ID = newId(format.ID);
+            Insert(IndexOf(format) + 1, lower);
         }
 
         /// <summary>Hands each file reference of the section formats (background images, videos ...) to the visitor.</summary>

@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
     public class ColorSectionFormatBackground : SectionFormatBackground
     {
+        public ColorSectionFormatBackground()
+        {
+            Type = SectionFormatBackgroundType.Color;
+        }
+
         public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
     }
 }

@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
     public class GradientSectionFormatBackground : SectionFormatBackground
     {
+        public GradientSectionFormatBackground()
+        {
+            Type = SectionFormatBackgroundType.Gradient;
+        }
+
         public decimal Diffusion { get; set; }
 
         public decimal Direction { get; set; }

@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
     public class ImageListSectionFormatBackground : SectionFormatBackground
     {
+        public ImageListSectionFormatBackground()
+        {
+            Type = SectionFormatBackgroundType.ImageList;
+        }
+
         public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
 
         public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatImageListDisplayType DisplayType { get; set; }
@@ -15,10 +20,10 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 
         public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatTransitionEffect TransitionEffect { get; set; }
 
-        public bool Empty { get; set; }
+        /// <summary>How long each image stays, in seconds (slideshow).</summary>
+        public decimal StaySeconds { get; set; } = 5;
 
-        public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackgroundOverlay Overlay { get; set; }
-
-        public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatBackgroundType Type { get; set; }
+        /// <summary>How long the change to the next image takes, in seconds (slideshow).</summary>
+        public decimal TransitionSeconds { get; set; } = 1;
     }
 }

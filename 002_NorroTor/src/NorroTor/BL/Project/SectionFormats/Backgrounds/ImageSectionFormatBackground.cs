@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
     public class ImageSectionFormatBackground : SectionFormatBackground
     {
+        public ImageSectionFormatBackground()
+        {
+            Type = SectionFormatBackgroundType.Image;
+        }
+
         public global::NorroTor.BL.Project.Helpers.HVAlignment Alignment { get; set; }
 
         public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }

@@ -5,12 +5,21 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
     public class MapSectionFormatBackground : SectionFormatBackground
     {
+        public MapSectionFormatBackground()
+        {
+            Type = SectionFormatBackgroundType.Map;
+        }
+
         public global::NorroTor.BL.Project.SectionFormats.Backgrounds.GoogleStaticMapType MapType { get; set; }
 
         public int Opacity { get; set; }
 
         public int Zoom { get; set; }
 
-        public global::NorroTor.BL.Project.Settings.Seo.Address Address { get; set; } = new global::NorroTor.BL.Project.Settings.Seo.Address();
+        /// <summary>The address the map shows.</summary>
+        public string Address { get; set; } = string.Empty;
+
+        /// <summary>The downloaded static map picture.</summary>
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Source { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
     }
 }

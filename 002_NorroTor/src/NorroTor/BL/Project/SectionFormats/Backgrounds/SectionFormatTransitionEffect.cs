@@ -1,12 +1,13 @@
 namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
+    /// <summary>The change from one image to the next in a slideshow background; None is 0.</summary>
     public enum SectionFormatTransitionEffect
     {
-        Blur,
-        Fade,
         None,
+        Fade,
         SlideHorizontal,
         SlideVertical,
         Zoom,
+        Blur,
     }
 }

@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 {
     public class VideoSectionFormatBackground : SectionFormatBackground
     {
+        public VideoSectionFormatBackground()
+        {
+            Type = SectionFormatBackgroundType.Video;
+        }
+
         public string InternetFile { get; set; } = string.Empty;
 
         public string LocalFileFG { get; set; } = string.Empty;
@@ -14,6 +19,9 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
         public string PosterImageFG { get; set; } = string.Empty;
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties VideoAccessibilityProps { get; set; }
+
+        /// <summary>The accessibility settings (alternative text ...) of the poster image.</summary>
+        public global::NorroTor.BL.Project.Common.AccessibilityProperties PosterImageAccessibilityProps { get; set; }
 
         public global::NorroTor.BL.Project.Objects.VideoSourceEnum VideoType { get; set; }
 

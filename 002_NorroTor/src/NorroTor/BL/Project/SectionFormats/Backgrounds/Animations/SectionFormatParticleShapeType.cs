@@ -1,9 +1,12 @@
-using System;
-using System.Collections.Generic;
-
 namespace NorroTor.BL.Project.SectionFormats.Backgrounds.Animations
 {
-    public class SectionFormatParticleShapeType
+    /// <summary>The shape of the particles of a Particles animation background.</summary>
+    public enum SectionFormatParticleShapeType
     {
+        Circle,
+        Edge,
+        Triangle,
+        Polygon,
+        Star,
     }
 }
