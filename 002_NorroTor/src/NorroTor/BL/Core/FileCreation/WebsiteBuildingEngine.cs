@@ -319,7 +319,7 @@ namespace NorroTor.BL.Core.FileCreation
             GridPage gridPage = page as GridPage;
             if (gridPage != null)
             {
-                foreach (InfoObject infoObject in gridPage.Objects.Where(o => !o.Hidden))
+                foreach (InfoObject infoObject in gridPage.Objects.Where(o => !(o.Hidden > 0 && o.Hidden >= project.BreakPoints.Desktop.Width)))
                 {
                     string content = (infoObject as IHtmlContent)?.GetHtml() ?? string.Empty;
                     html.Append("<div class=\"object\" id=\"").Append(WebUtility.HtmlEncode(infoObject.ObjectIDString)).Append("\">").Append(content).Append("</div>\n");

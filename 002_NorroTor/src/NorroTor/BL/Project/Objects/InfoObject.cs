@@ -24,7 +24,11 @@ namespace NorroTor.BL.Project.Objects
 
         public bool FullWidth { get; set; }
 
-        public bool Hidden { get; set; }
+        /// <summary>
+        /// The widest break point width at which the object is hidden: it is hidden at that break
+        /// point and the narrower ones (-1 or 0: shown at every width).
+        /// </summary>
+        public int Hidden { get; set; } = -1;
 
         public string Anchor { get; set; } = string.Empty;
 

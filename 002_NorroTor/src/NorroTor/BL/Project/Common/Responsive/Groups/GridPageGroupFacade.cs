@@ -1,5 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using NorroTor.BL.Project.Common.Responsive.Grid;
+using NorroTor.BL.Project.Common.Responsive.Helpers;
+using NorroTor.BL.Project.Objects;
+using NorroTor.BL.Project.SiteElements;
 
 namespace NorroTor.BL.Project.Common.Responsive.Groups
 {
@@ -20,15 +25,70 @@ namespace NorroTor.BL.Project.Common.Responsive.Groups
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
 
-        /// <summary>The group of the section at the index.</summary>
+        /// <summary>
+        /// The group of the section at the index, its objects linked to the section's ones. A
+        /// section with objects but no group yet gets the group its grid splits into, in reading
+        /// order (top to bottom, left to right).
+        /// </summary>
         public Group GetGroup(int sectionIndex)
         {
-            return Sections[sectionIndex].Group;
+            PageSection section = Sections[sectionIndex];
+            if (section.Group == null && section.Objects.Count > 0)
+            {
+                section.Group = CreateDefaultGroup(section);
+            }
+            if (section.Group != null)
+            {
+                section.Group.LinkObjects(section.Objects);
+            }
+            return section.Group;
         }
 
         public void SetGroup(int sectionIndex, Group group)
         {
             Sections[sectionIndex].Group = group;
+        }
+
+        /// <summary>
+        /// The grid of the section at the index, its objects numbered in the order of 'order' (the
+        /// section's own group when null); objects the group doesn't hold come last.
+        /// </summary>
+        public GridDescriptor BuildGridDescriptor(int sectionIndex, Group order)
+        {
+            PageSection section = Sections[sectionIndex];
+            GridDescriptor grid = new GridDescriptor();
+            grid.Elements.AddRange(CreateDescriptors(section, order ?? GetGroup(sectionIndex)));
+            grid.Root = GridSplitter.Split(grid.Elements.OfType<ObjectDescriptor>());
+            return grid;
+        }
+
+        /// <summary>The group the section's grid splits into, its objects in reading order (null without objects).</summary>
+        public static Group CreateDefaultGroup(PageSection section)
+        {
+            return section.Objects.Count == 0 ? null : GridSplitter.Split(CreateDescriptors(section, null));
+        }
+
+        private static List<ObjectDescriptor> CreateDescriptors(PageSection section, Group order)
+        {
+            List<int> numbers = order == null ? new List<int>() : order.GetDescriptors().Select(d => d.Id).ToList();
+            List<ObjectDescriptor> descriptors = section.Objects
+                .OrderBy(o => numbers.Contains(o.ObjectNumber) ? numbers.IndexOf(o.ObjectNumber) : int.MaxValue)
+                .ThenBy(o => o.StartRow).ThenBy(o => o.FullWidth ? 0 : o.StartColumn)
+                .Select(o => new ObjectDescriptor
+                {
+                    Id = o.ObjectNumber,
+                    RealObject = o,
+                    StartCol = o.FullWidth ? 0 : o.StartColumn,
+                    StartRow = o.StartRow,
+                    ColSpan = Math.Max(1, o.FullWidth ? section.NumColumns : o.NumColumns),
+                    RowSpan = Math.Max(1, o.NumRows),
+                })
+                .ToList();
+            for (int i = 0; i < descriptors.Count; i++)
+            {
+                descriptors[i].Position = i + 1;
+            }
+            return descriptors;
         }
     }
 }
