@@ -14,9 +14,13 @@ namespace NorroTor.BL.Project.Common.Responsive.Groups
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.SiteElements.PageSection> Sections { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.SiteElements.PageSection>();
 
+        /// <summary>A deep copy whose Objects are the copied sections' objects themselves.</summary>
         public object Clone()
         {
-            return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+            GridPageGroupFacade clone = global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
+            List<InfoObject> sectionObjects = clone.Sections.SelectMany(s => s.Objects).ToList();
+            clone.Objects = clone.Objects.Select(o => sectionObjects.FirstOrDefault(s => s.ObjectNumber == o.ObjectNumber) ?? o).ToList();
+            return clone;
         }
 
         /// <summary>Takes over the values of another GridPageGroupFacade (e.g. the copy a transaction changed).</summary>
