@@ -24,10 +24,24 @@ namespace NorroTor.BL.Project.SectionFormats
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
-        /// <summary>Takes over the values of another GridPageSectionFormatFacade (e.g. the copy a transaction changed).</summary>
+        /// <summary>
+        /// The page the facade was taken from (not saved nor copied): an update of the facade is
+        /// handed on to it.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.SiteElements.GridPage Page { get; set; }
+
+        /// <summary>
+        /// Takes over the values of another GridPageSectionFormatFacade (e.g. the copy a
+        /// transaction changed) and gives them to the page the facade belongs to.
+        /// </summary>
         public void Update(GridPageSectionFormatFacade other)
         {
+            var page = Page;
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+            Page = page;
+            if (page != null)
+                page.Update(this);
         }
 
         public global::NorroTor.BL.Project.SiteElements.GridPage.ScrollBtnType ScrollButtonType { get; set; }

@@ -18,7 +18,7 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
         public SectionFormatBackgroundAnimationType AnimationType { get; set; } = SectionFormatBackgroundAnimationType.Roomy;
 
         /// <summary>The colour of the moving elements.</summary>
-        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         /// <summary>The speed, as the index of the speed list (0 is the slowest).</summary>
         public int Speed { get; set; }

@@ -10,6 +10,6 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
             Type = SectionFormatBackgroundType.Color;
         }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
     }
 }

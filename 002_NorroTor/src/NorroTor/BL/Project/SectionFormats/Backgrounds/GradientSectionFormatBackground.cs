@@ -14,8 +14,8 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 
         public decimal Direction { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor EndColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor EndColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor StartColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor StartColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
     }
 }

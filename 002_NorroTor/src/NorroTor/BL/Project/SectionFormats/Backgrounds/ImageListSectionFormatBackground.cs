@@ -10,7 +10,7 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
             Type = SectionFormatBackgroundType.ImageList;
         }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.SectionFormats.Backgrounds.SectionFormatImageListDisplayType DisplayType { get; set; }
 

@@ -12,7 +12,7 @@ namespace NorroTor.BL.Project.SectionFormats.Backgrounds
 
         public global::NorroTor.BL.Project.Helpers.HVAlignment Alignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Helpers.Repeat Disposition { get; set; }
 
