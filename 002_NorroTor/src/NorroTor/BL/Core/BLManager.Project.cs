@@ -86,8 +86,9 @@ namespace NorroTor.BL.Core
                     {
                         this.startPage = page;
                     }
-                    this.StartPageLoaded?.Invoke(this, EventArgs.Empty);
                 });
+                // The handlers run once the task has ended, so that they may read the page.
+                this.startPageTask.ContinueWith(t => this.StartPageLoaded?.Invoke(this, EventArgs.Empty));
             }
         }
 

@@ -84,6 +84,26 @@ namespace NorroTor.Core.Helpers
         }
 
         /// <summary>
+        /// Drops every entry: <paramref name="dropped"/> (null: none) is given each entry's source and
+        /// <paramref name="dispose"/> each value.
+        /// </summary>
+        public void Clear(Action<TSource> dropped, Action<TValue> dispose)
+        {
+            List<Tuple<TSource, TValue>> all;
+            lock (entries)
+            {
+                all = new List<Tuple<TSource, TValue>>(entries.Values);
+                entries.Clear();
+            }
+            foreach (Tuple<TSource, TValue> entry in all)
+            {
+                dropped?.Invoke(entry.Item1);
+                if (entry.Item2 != null && dispose != null)
+                    dispose(entry.Item2);
+            }
+        }
+
+        /// <summary>
         /// Drops every cached value that <paramref name="condition"/> (null: all) accepts;
         /// <paramref name="dispose"/> is then given each dropped value.
         /// </summary>
