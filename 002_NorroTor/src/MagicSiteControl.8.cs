@@ -231,6 +231,9 @@ public sealed partial class MagicSiteControl : UserControl
             this.businessManager.SetTopPage(homePageID);
             this.businessManager.CurrentProject.SelectedPageID = homePageID;
             this.businessManager.CurrentProject.SelectedSiteElementID = homePageID;
+            // The opened project leaves the start page for the editor.
+            ImageHelpers.InvokeSafely(this, new Action(this.RunPostLoadActions));
+            this.GetProjectStore().HideBusyOverlay();
         }
         return loaded;
     }
