@@ -112,6 +112,37 @@ namespace NorroTor.Tests.Project
         }
 
         [Fact]
+        public void EachSectionKeepsAFormatWhenSectionsAreAddedMovedMergedAndRemoved()
+        {
+            var page = new GridPage();
+            var facade = page.GetCreationFacade();
+            var first = facade.SectionFormats.GetSectionFormatBySection(0);
+            facade.AddSection(1, 1, 1);
+            facade.AddSection(2, 1, 1);
+            facade.SectionFormats.Merge(2);
+
+            // A section put between two sections that share a format gets its own format there.
+            facade.AddSection(2, 1, 1);
+            Assert.Equal(4, facade.SectionFormats.Count);
+            Assert.NotSame(facade.SectionFormats.GetSectionFormatBySection(1), facade.SectionFormats.GetSectionFormatBySection(2));
+
+            Assert.True(facade.MoveSection(0, 3));
+            Assert.Same(first, facade.SectionFormats.GetSectionFormatBySection(3));
+            Assert.NotNull(facade.MergeSections(0, false));
+            Assert.True(facade.RemoveSection(0));
+
+            Assert.Equal(2, facade.Sections.Count);
+            Assert.Equal(2, facade.SectionFormats.Sum(f => f.SectionCount));
+
+            // The rows format pane edits a copy of the formats; the facade hands it to the page.
+            var formats = page.GetSectionFormatFacade();
+            var edited = (NorroTor.BL.Project.SectionFormats.GridPageSectionFormatFacade)formats.Clone();
+            edited.SectionFormats.GetSectionFormatBySection(1).TopMargin = 12;
+            formats.Update(edited);
+            Assert.Equal(12, page.SectionFormats.GetSectionFormatBySection(1).TopMargin);
+        }
+
+        [Fact]
         public void BreakPointLayoutIsChosenByWindowWidthAndKeptWithTheProject()
         {
             var project = MakeProject();

@@ -103,6 +103,49 @@ namespace NorroTor.BL.Project.SectionFormats
             Insert(IndexOf(format) + 1, lower);
         }
 
+        /// <summary>Gives each of the first 'sectionCount' sections that no format covers yet a new SingleSectionFormat.</summary>
+        public void CoverSections(int sectionCount)
+        {
+            for (int covered = this.Sum(f => Math.Max(1, f.SectionCount)); covered < sectionCount; covered++)
+                Add(new SingleSectionFormat { ID = NewID() });
+        }
+
+        /// <summary>
+        /// Gives a section inserted at 'sectionIndex' the format: a format shared by the sections
+        /// on both sides of it is cut in two there.
+        /// </summary>
+        public void InsertSectionFormat(int sectionIndex, SectionFormat format)
+        {
+            if (CanSplit(sectionIndex))
+                Split(sectionIndex, id => NewID());
+            SectionFormat next = GetSectionFormatLeafBySection(sectionIndex);
+            Insert(next == null ? Count : IndexOf(next), format);
+        }
+
+        /// <summary>
+        /// Takes a removed section out of its format: a format shared with other sections covers
+        /// one section less (null is returned), a format of that section alone is removed and returned.
+        /// </summary>
+        public SectionFormat RemoveSectionFormat(int sectionIndex)
+        {
+            SectionFormat format = GetSectionFormatLeafBySection(sectionIndex);
+            if (format == null)
+                return null;
+            if (format.SectionCount > 1)
+            {
+                format.SectionCount--;
+                return null;
+            }
+            Remove(format);
+            return format;
+        }
+
+        /// <summary>A new format ID.</summary>
+        public static string NewID()
+        {
+            return Guid.NewGuid().ToString("N");
+        }
+
         /// <summary>Hands each file reference of the section formats (background images, videos ...) to the visitor.</summary>
         public void Accept(global::NorroTor.BL.Core.FileCreation.Sources.ISourcesOperationVisitor visitor)
         {

@@ -13,6 +13,7 @@ namespace NorroTor.BL.Project.SiteElements
         public GridPage()
         {
             Sections.Add(new PageSection { ID = 0, NumRows = 1, NumColumns = 1 });
+            SectionFormats.Add(new NorroTor.BL.Project.SectionFormats.SingleSectionFormat { ID = NorroTor.BL.Project.SectionFormats.SectionFormatCollection.NewID() });
         }
 
         public SectionCollection Sections { get; set; } = new SectionCollection();
@@ -72,6 +73,8 @@ namespace NorroTor.BL.Project.SiteElements
             var facade = new NorroTor.BL.Project.SectionFormats.GridPageSectionFormatFacade();
             NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(this, facade);
             facade.SectionFormats = (NorroTor.BL.Project.SectionFormats.SectionFormatCollection)SectionFormats.Clone();
+            facade.SectionFormats.CoverSections(Sections.Count);
+            facade.Page = this;
             return facade;
         }
 

@@ -89,6 +89,9 @@ namespace NorroTor.BL.Project.SiteElements
                 lower.Objects.Add(o);
             }
             section.NumRows = row;
+            SectionFormats.CoverSections(Sections.Count);
+            var format = SectionFormats.GetSectionFormatLeafBySection(sectionIndex);
+            format.SectionCount = Math.Max(1, format.SectionCount) + 1;
             Sections.Insert(sectionIndex + 1, lower);
             return lower;
         }
@@ -148,8 +151,7 @@ namespace NorroTor.BL.Project.SiteElements
             }
             upper.NumRows += lower.NumRows;
             Sections.RemoveAt(sectionIndex + 1);
-            if (SectionFormats.Count > sectionIndex + 1)
-                SectionFormats.RemoveAt(sectionIndex + 1);
+            SectionFormats.RemoveSectionFormat(sectionIndex + 1);
             return upper;
         }
 
@@ -277,6 +279,8 @@ namespace NorroTor.BL.Project.SiteElements
         public PageSection AddSection(int index, int numRows, int numColumns)
         {
             var section = new PageSection { ID = Sections.GetFreeID(), NumRows = numRows, NumColumns = numColumns };
+            SectionFormats.CoverSections(Sections.Count);
+            SectionFormats.InsertSectionFormat(index, new SingleSectionFormat { ID = SectionFormatCollection.NewID() });
             Sections.Insert(index, section);
             return section;
         }
@@ -289,6 +293,7 @@ namespace NorroTor.BL.Project.SiteElements
             foreach (var o in Sections[index].Objects)
                 o.OnParentSet(null);
             Sections.RemoveAt(index);
+            SectionFormats.RemoveSectionFormat(index);
             return true;
         }
 
@@ -299,6 +304,16 @@ namespace NorroTor.BL.Project.SiteElements
             var section = Sections[from];
             Sections.RemoveAt(from);
             Sections.Insert(to, section);
+            SectionFormats.CoverSections(Sections.Count);
+            SectionFormat format = SectionFormats.GetSectionFormatLeafBySection(from);
+            if (SectionFormats.RemoveSectionFormat(from) == null)
+            {
+                // The section leaves a format shared with others: it takes a copy of it along.
+                format = (SectionFormat)format.Clone();
+                format.ID = SectionFormatCollection.NewID();
+                format.SectionCount = 1;
+            }
+            SectionFormats.InsertSectionFormat(to, format);
             return true;
         }
 
