@@ -318,8 +318,8 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public global::NorroTor.BL.Project.Settings.ShoppingCart.InfoAdvShoppingCart.CartDataSendMode SendMode { get; set; }
 
-        /// <summary>The currency of the prices.</summary>
-        public global::NorroTor.BL.Core.Libraries.Currency PricesCurrency { get; set; }
+        /// <summary>The currency of the prices; a new cart takes the euro, the price fields' default symbol.</summary>
+        public global::NorroTor.BL.Core.Libraries.Currency PricesCurrency { get; set; } = new global::NorroTor.BL.Core.Libraries.Currency { Code = "EUR", Symbol = "€", Name = "Euro" };
 
         /// <summary>The ways of shipping the customer can choose.</summary>
         public List<ShipmentData> ShipmentList { get; set; } = new List<ShipmentData>();
