@@ -18,7 +18,7 @@ namespace NorroTor.BL.Project.SiteElements
         public bool HideSubMenu { get; set; }
 
         /// <summary>The link the level's menu entry opens, if any.</summary>
-        public InfoLink Link { get; set; }
+        public InfoLink Link { get; set; } = new InfoLinkNone();
 
         /// <summary>The levels that hold the special pages (and the map itself) are special.</summary>
         [JsonIgnore]
