@@ -1,0 +1,62 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using NorroTor.BL.Core;
+using NorroTor.BL.Core.Libraries.Projects;
+using NorroTor.UI;
+using Xunit;
+
+namespace NorroTor.Tests.App
+{
+    [Collection("BLManager")]
+    public class StartTests
+    {
+        private static T Run<T>(Task<T> task)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!task.IsCompleted && DateTime.Now < end)
+            {
+                PumpedContext.Pump();
+                Thread.Sleep(20);
+            }
+            Assert.True(task.IsCompleted, "the pane switch did not end");
+            return task.Result;
+        }
+
+        [Fact]
+        public void TheMainWindowOpensTheFirstPaneOfEachStep()
+        {
+            // Mono's WinForms context would take the place of the test's in every new control,
+            // and it posts to the first thread that used it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+            try
+            {
+                MainForm form = Bootstrapper.Start(new string[0]);
+                form.Show();
+                PumpedContext.Pump();
+                BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "start" });
+                PaneManager panes = MainForm.GetViewState();
+
+                foreach (CreationStep step in new[] { CreationStep.General, CreationStep.Template, CreationStep.PlanWebsite, CreationStep.CreatePages, CreationStep.Export })
+                {
+                    PaneEnum pane = panes.MapGroupToPane(step);
+                    Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, pane, null)), pane.ToString());
+                    PumpedContext.Pump();
+
+                    Assert.Equal(pane, panes.CurrentPane());
+                    Assert.Equal(step, panes.ActivePane().GetCurrentStep());
+                    Control shown = (Control)panes.ActivePane();
+                    Assert.Same(form, shown.FindForm());
+                    Assert.True(shown.Visible, pane.ToString());
+                }
+                form.Dispose();
+            }
+            finally
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+    }
+}
