@@ -24,8 +24,11 @@ namespace NorroTor.Tests.App
             return task.Result;
         }
 
-        [Fact]
-        public void TheMainWindowOpensTheFirstPaneOfEachStep()
+        /// <summary>
+        /// Starts the editor as Program.Main does, shows its window with a project open, runs the
+        /// test, then goes back home (no pane open) and closes the project before the window is dropped.
+        /// </summary>
+        private static void WithEditor(Action<MainForm, PaneManager> test)
         {
             // Mono's WinForms context would take the place of the test's in every new control,
             // and it posts to the first thread that used it.
@@ -38,7 +41,28 @@ namespace NorroTor.Tests.App
                 PumpedContext.Pump();
                 BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "start" });
                 PaneManager panes = MainForm.GetViewState();
+                try
+                {
+                    test(form, panes);
+                }
+                finally
+                {
+                    Run(panes.RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
+                    BLManager.GetInstance().Projects.Close(false);
+                    form.Dispose();
+                }
+            }
+            finally
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
 
+        [Fact]
+        public void TheMainWindowOpensTheFirstPaneOfEachStep()
+        {
+            WithEditor((form, panes) =>
+            {
                 foreach (CreationStep step in new[] { CreationStep.General, CreationStep.Template, CreationStep.PlanWebsite, CreationStep.CreatePages, CreationStep.Export })
                 {
                     PaneEnum pane = panes.MapGroupToPane(step);
@@ -51,12 +75,25 @@ namespace NorroTor.Tests.App
                     Assert.Same(form, shown.FindForm());
                     Assert.True(shown.Visible, pane.ToString());
                 }
-                form.Dispose();
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void NextGoesToTheFollowingStepAndBackToThePreviousOneButNotBeforeTheFirst()
+        {
+            WithEditor((form, panes) =>
             {
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.Settings, null)));
+
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                Assert.Equal(PaneEnum.TemplateStyles, panes.CurrentPane());
+
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Cancel, PaneEnum.Default, null)));
+                Assert.Equal(PaneEnum.Settings, panes.CurrentPane());
+
+                Assert.False(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Cancel, PaneEnum.Default, null)));
+                Assert.Equal(PaneEnum.Settings, panes.CurrentPane());
+            });
         }
     }
 }
