@@ -40,6 +40,11 @@ namespace NorroTor.Tests.App
                 form.Show();
                 PumpedContext.Pump();
                 BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "start" });
+                // As the start page does once it has opened a project (RunPostLoadActions).
+                foreach (Control start in form.Controls)
+                {
+                    (start as MagicSiteControl)?.HideStartPage();
+                }
                 PaneManager panes = MainForm.GetViewState();
                 try
                 {
