@@ -432,13 +432,13 @@ namespace NorroTor.BL
         public void RebuildModel()
         {
             var properties = Model.DynamicProperties;
-            var first = properties.Values.FirstOrDefault();
+            var widest = properties.Values.LastOrDefault();
             foreach (var breakPoint in properties.Keys.Where(b => !BreakPoints.Contains(b)).ToList())
                 properties.Remove(breakPoint);
             foreach (var breakPoint in BreakPoints)
             {
                 if (!properties.ContainsKey(breakPoint))
-                    properties[breakPoint] = first != null ? ProjectCloner.DeepClone(first) : new NorroTor.BL.Project.Templates.Properties.TemplateProperties();
+                    properties[breakPoint] = widest != null ? ProjectCloner.DeepClone(widest) : new NorroTor.BL.Project.Templates.Properties.TemplateProperties();
             }
             Files.Rebuild(false);
             IsModified = true;
@@ -470,7 +470,25 @@ namespace NorroTor.BL
         /// <summary>Takes another template as the site's model; the merge types tell what of the current one is kept.</summary>
         public void SetModel(NorroTor.BL.Project.Templates.Properties.Template model, NorroTor.BL.Project.Templates.Properties.Template.BreakPointsMergeType breakPointsMerge, NorroTor.BL.Project.Templates.Properties.Template.ObjectsMergeType objectsMerge)
         {
+            var current = Model;
             Model = model ?? new NorroTor.BL.Project.Templates.Properties.Template();
+            if (current != null && current != Model)
+            {
+                if (objectsMerge == NorroTor.BL.Project.Templates.Properties.Template.ObjectsMergeType.UsingCurrentObjects)
+                    Model.ObjectsCollection = current.ObjectsCollection;
+                else if (objectsMerge == NorroTor.BL.Project.Templates.Properties.Template.ObjectsMergeType.MergeObjects)
+                {
+                    // The current objects join the template's in their sections (those it hasn't already).
+                    foreach (var section in current.ObjectsCollection)
+                    {
+                        if (!Model.ObjectsCollection.TryGetValue(section.Key, out var objects))
+                            Model.ObjectsCollection[section.Key] = objects = new NorroTor.BL.Project.Templates.TemplateObjectsCollection();
+                        objects.AddRange(section.Value.Where(o => objects.All(t => t.ID != o.ID)).ToList());
+                    }
+                }
+            }
+            if (breakPointsMerge == NorroTor.BL.Project.Templates.Properties.Template.BreakPointsMergeType.UsingExternalBreakPoints && Model.DynamicProperties.Count > 0)
+                BreakPoints.CopyFrom(Model.DynamicProperties.Keys);
             IsModified = true;
         }
 

@@ -7,7 +7,8 @@ namespace NorroTor.BL.Core.Libraries
 {
     public partial class TemplatesLibrary
     {
-        internal static readonly JsonSerializerSettings ModelSettings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+        // A template file holds the model as the project file does (only the project model's types are read).
+        internal static readonly JsonSerializerSettings ModelSettings = NorroTor.BL.Project.Storage.ProjectStorage.CreateSettings();
 
         /// <summary>
         /// Adds <paramref name="model"/> to the library as a new template.
