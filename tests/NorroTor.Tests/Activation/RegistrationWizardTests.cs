@@ -16,6 +16,8 @@ namespace NorroTor.Tests.Activation
 
         public RegistrationWizardTests()
         {
+            // Mono would give each new control a context of the thread that first used WinForms.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             SynchronizationContext.SetSynchronizationContext(new PumpedContext());
             wizard = new RegistrationWizard(new string[0]);
         }
@@ -23,6 +25,7 @@ namespace NorroTor.Tests.Activation
         public void Dispose()
         {
             wizard.Dispose();
+            WindowsFormsSynchronizationContext.AutoInstall = true;
         }
 
         private Control Find(string name)
