@@ -316,9 +316,13 @@ public sealed class RoundedButton : Button
 		return contentHeight;
 	}
 
-	public int GetPreferredHeight() => GetContentHeight();
-	public int GetHeightForAutoSize() => GetContentHeight();
-	public int jxm() => GetContentHeight();
+	/// <summary>
+	/// The height the content needs: the content height with a sub text, else the padding around
+	/// the caption.
+	/// </summary>
+	public int GetPreferredHeight() => string.IsNullOrEmpty(subText) ? base.Padding.Top + TextRenderer.MeasureText(Text, base.Font).Height + base.Padding.Bottom : GetContentHeight();
+	public int GetHeightForAutoSize() => GetPreferredHeight();
+	public int jxm() => GetPreferredHeight();
 
 	private void UpdateLayout()
 	{
