@@ -30,37 +30,40 @@ namespace NorroTor.Tests.App
         /// </summary>
         private static void WithEditor(Action<MainForm, PaneManager> test)
         {
-            // Mono's WinForms context would take the place of the test's in every new control,
-            // and it posts to the first thread that used it.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
-            try
+            PumpedContext.OnUiThread(() =>
             {
-                MainForm form = Bootstrapper.Start(new string[0]);
-                form.Show();
-                PumpedContext.Pump();
-                BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "start" });
-                // As the start page does once it has opened a project (RunPostLoadActions).
-                foreach (Control start in form.Controls)
-                {
-                    (start as MagicSiteControl)?.HideStartPage();
-                }
-                PaneManager panes = MainForm.GetViewState();
+                // Mono's WinForms context would take the place of the test's in every new control,
+                // and it posts to the first thread that used it.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new PumpedContext());
                 try
                 {
-                    test(form, panes);
+                    MainForm form = Bootstrapper.Start(new string[0]);
+                    form.Show();
+                    PumpedContext.Pump();
+                    BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "start" });
+                    // As the start page does once it has opened a project (RunPostLoadActions).
+                    foreach (Control start in form.Controls)
+                    {
+                        (start as MagicSiteControl)?.HideStartPage();
+                    }
+                    PaneManager panes = MainForm.GetViewState();
+                    try
+                    {
+                        test(form, panes);
+                    }
+                    finally
+                    {
+                        Run(panes.RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
+                        BLManager.GetInstance().Projects.Close(false);
+                        form.Dispose();
+                    }
                 }
                 finally
                 {
-                    Run(panes.RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
-                    BLManager.GetInstance().Projects.Close(false);
-                    form.Dispose();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
                 }
-            }
-            finally
-            {
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+            });
         }
 
         [Fact]

@@ -9,12 +9,15 @@ namespace NorroTor.Tests.App
         [Fact]
         public void TheSettingsMenuButtonsGetTheHeightOfTheirContent()
         {
-            using (SettingsPane pane = new SettingsPane())
+            PumpedContext.OnUiThread(() =>
             {
-                RoundedButton[] buttons = pane.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<RoundedButton>().ToArray();
-                Assert.Equal(11, buttons.Length);
-                Assert.All(buttons, button => Assert.True(button.Height > button.Padding.Vertical, button.Name));
-            }
+                using (SettingsPane pane = new SettingsPane())
+                {
+                    RoundedButton[] buttons = pane.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<RoundedButton>().ToArray();
+                    Assert.Equal(11, buttons.Length);
+                    Assert.All(buttons, button => Assert.True(button.Height > button.Padding.Vertical, button.Name));
+                }
+            });
         }
     }
 }

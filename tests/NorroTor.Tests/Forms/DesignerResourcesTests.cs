@@ -47,68 +47,71 @@ namespace NorroTor.Tests.Forms
         [Fact]
         public void EveryPaneAndEveryFormWithDesignerResourcesGetsThroughItsInitializeComponent()
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
-            List<string> failed = new List<string>();
-            MainForm form = Bootstrapper.Start(new string[0]);
-            BLManager manager = BLManager.GetInstance();
-            try
+            PumpedContext.OnUiThread(() =>
             {
-                string example = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_NorroTor", "example", "Bakery");
-                string project = Path.Combine(manager.GlobalSettings.ProjectsFolder, "Bakery");
-                Directory.CreateDirectory(project);
-                foreach (string file in Directory.GetFiles(example))
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+                List<string> failed = new List<string>();
+                MainForm form = Bootstrapper.Start(new string[0]);
+                BLManager manager = BLManager.GetInstance();
+                try
                 {
-                    File.Copy(file, Path.Combine(project, Path.GetFileName(file)), true);
+                    string example = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_NorroTor", "example", "Bakery");
+                    string project = Path.Combine(manager.GlobalSettings.ProjectsFolder, "Bakery");
+                    Directory.CreateDirectory(project);
+                    foreach (string file in Directory.GetFiles(example))
+                    {
+                        File.Copy(file, Path.Combine(project, Path.GetFileName(file)), true);
+                    }
+                    manager.LoadProject(new LoadSettings { ProjectName = "Bakery" });
+    
+                    MethodInfo createPane = typeof(PaneManager).GetMethod("CreatePane", BindingFlags.NonPublic | BindingFlags.Static);
+                    List<Type> made = new List<Type> { typeof(MainForm) };
+                    foreach (PaneEnum pane in Enum.GetValues(typeof(PaneEnum)).Cast<PaneEnum>().Where(p => p != PaneEnum.Default))
+                    {
+                        try
+                        {
+                            made.Add(createPane.Invoke(null, new object[] { pane }).GetType());
+                        }
+                        catch (TargetInvocationException e) when (e.InnerException.TargetSite != createPane)
+                        {
+                            failed.Add(pane + ": " + e.InnerException);
+                        }
+                        catch (TargetInvocationException)
+                        {
+                            // A value that CreatePane makes no pane for.
+                        }
+                    }
+    
+                    Assembly editor = typeof(MainForm).Assembly;
+                    // The cart's dialogs list the tax groups from the first on; the example has none.
+                    manager.CurrentProject.AdvShoppingCart.TaxConfigurationGroups.Add(new TaxConfigurationGroup());
+                    foreach (string resources in editor.GetManifestResourceNames())
+                    {
+                        Type type = editor.GetType(Path.GetFileNameWithoutExtension(resources));
+                        if (type == null || made.Contains(type))
+                        {
+                            continue;
+                        }
+                        ConstructorInfo constructor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(c => c.GetParameters().Length).First();
+                        try
+                        {
+                            constructor.Invoke(constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray());
+                        }
+                        catch (TargetInvocationException e)
+                        {
+                            failed.Add(type.Name + ": " + e.InnerException);
+                        }
+                    }
                 }
-                manager.LoadProject(new LoadSettings { ProjectName = "Bakery" });
-
-                MethodInfo createPane = typeof(PaneManager).GetMethod("CreatePane", BindingFlags.NonPublic | BindingFlags.Static);
-                List<Type> made = new List<Type> { typeof(MainForm) };
-                foreach (PaneEnum pane in Enum.GetValues(typeof(PaneEnum)).Cast<PaneEnum>().Where(p => p != PaneEnum.Default))
+                finally
                 {
-                    try
-                    {
-                        made.Add(createPane.Invoke(null, new object[] { pane }).GetType());
-                    }
-                    catch (TargetInvocationException e) when (e.InnerException.TargetSite != createPane)
-                    {
-                        failed.Add(pane + ": " + e.InnerException);
-                    }
-                    catch (TargetInvocationException)
-                    {
-                        // A value that CreatePane makes no pane for.
-                    }
+                    manager.Projects.Close(false);
+                    form.Dispose();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
                 }
-
-                Assembly editor = typeof(MainForm).Assembly;
-                // The cart's dialogs list the tax groups from the first on; the example has none.
-                manager.CurrentProject.AdvShoppingCart.TaxConfigurationGroups.Add(new TaxConfigurationGroup());
-                foreach (string resources in editor.GetManifestResourceNames())
-                {
-                    Type type = editor.GetType(Path.GetFileNameWithoutExtension(resources));
-                    if (type == null || made.Contains(type))
-                    {
-                        continue;
-                    }
-                    ConstructorInfo constructor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(c => c.GetParameters().Length).First();
-                    try
-                    {
-                        constructor.Invoke(constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray());
-                    }
-                    catch (TargetInvocationException e)
-                    {
-                        failed.Add(type.Name + ": " + e.InnerException);
-                    }
-                }
-            }
-            finally
-            {
-                manager.Projects.Close(false);
-                form.Dispose();
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
-            Assert.Empty(failed);
+                Assert.Empty(failed);
+            });
         }
     }
 }
