@@ -234,6 +234,8 @@ public sealed partial class MagicSiteControl : UserControl
             // The opened project leaves the start page for the editor.
             ImageHelpers.InvokeSafely(this, new Action(this.RunPostLoadActions));
             this.GetProjectStore().HideBusyOverlay();
+            // The editor opens on its first step.
+            ImageHelpers.InvokeSafely(this, () => this.GetProjectStore().NavigateToStep(CreationStep.General));
         }
         return loaded;
     }

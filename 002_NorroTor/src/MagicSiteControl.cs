@@ -746,10 +746,10 @@ public sealed partial class MagicSiteControl : UserControl
         ReloadRunner reloader = new ReloadRunner();
         reloader.owner = this;
         reloader.flag = a;
-        // When called off the UI thread, the work is re-posted to contentPanel's thread and only
+        // When called off the UI thread, the work is re-posted to the control's thread and only
         // the first flag is forwarded. The second flag, which would create the new-project
         // browser, is dropped on that path.
-        if (contentPanel.InvokeRequired)
+        if (InvokeRequired)
         {
             ImageHelpers.InvokeSafely(contentPanel, reloader.Reload);
             return;
@@ -799,7 +799,7 @@ public sealed partial class MagicSiteControl : UserControl
     {
         // The avatar callback may arrive on another thread, so it re-invokes itself on
         // contentPanel's thread before touching the controls.
-        if (contentPanel.InvokeRequired)
+        if (InvokeRequired)
         {
             ImageHelpers.InvokeSafely(contentPanel, () => ApplyAvatarImage(a, b, c, d));
             return;

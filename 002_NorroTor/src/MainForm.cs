@@ -932,7 +932,7 @@ public sealed partial class MainForm : Form
 		}
 	}
 
-	private Task<bool> NavigateToStep(CreationStep step)
+	internal Task<bool> NavigateToStep(CreationStep step)
 	{
 		bool flag = step == CreationStep.Home;
 		Task<bool> result;

@@ -67,6 +67,10 @@ public sealed class MessageDialog2 : Form
     public void SetButtons(MessageBoxButtons value)
     {
         buttons = value;
+        // The dialog's height follows the message panel and the anchored buttons follow it, but
+        // Mono lays out only visible controls: the hidden buttons, whose places are the slots
+        // below, are put on the row of btnOk first.
+        btnCancel.Top = btnNo.Top = btnOk.Top;
         switch (buttons)
         {
             case MessageBoxButtons.OK:

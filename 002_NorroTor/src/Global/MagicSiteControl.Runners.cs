@@ -16,11 +16,12 @@ public sealed partial class MagicSiteControl
 {
     /// <summary>
     /// Runs the start page's start-up work (start page, default apps, libraries, user status,
-    /// projects) off the UI thread; the callers pump messages until it is over.
+    /// projects) on the UI thread, where the user status also makes the new-project browser; the
+    /// callers pump messages until it is over.
     /// </summary>
     private Task RunStartupTasksAsync(MainForm form)
     {
-        return Task.Factory.StartNew(InitializeStartPage);
+        return Task.Factory.StartNew(InitializeStartPage, System.Threading.CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
     }
 
     /// <summary>
@@ -130,6 +131,19 @@ public sealed partial class MagicSiteControl
         public ProjectStateBridge(MagicSiteControl owner)
         {
             this.owner = owner;
+        }
+
+        /// <summary>
+        /// Makes a project of the package the start page chose (a project or template zip) and
+        /// opens it, as the first pass does with the current folder.
+        /// </summary>
+        public void OpenProject(string package)
+        {
+            ImageHelpers.InvokeSafely(owner, () =>
+            {
+                owner.SetCurrentFolder(package);
+                owner.RunFirstPass();
+            });
         }
     }
 

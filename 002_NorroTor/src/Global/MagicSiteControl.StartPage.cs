@@ -3,28 +3,36 @@ using System.Threading.Tasks;
 public sealed partial class MagicSiteControl
 {
     /// <summary>
-    /// Brings the start page back over the editor (the Home step): the control is shown and the
-    /// start page and the project list are reloaded.
+    /// Brings the start page back over the editor (the Home step): the open project is closed
+    /// (saved first when kept modified), the control is shown and the start page and the project
+    /// list are reloaded.
     /// </summary>
-    public Task ShowStartPageAsync()
+    public async Task ShowStartPageAsync()
     {
+        await CloseCurrentProjectAsync();
         ImageHelpers.InvokeSafely(this, () =>
         {
             Show();
             BringToFront();
             ReloadStartPage();
         });
-        return Task.CompletedTask;
     }
 
     /// <summary>
-    /// Loads the start page again in the start browser (after a template was chosen or the page
-    /// asked for a refresh).
+    /// Makes the project the new-project page chose: the chosen template's package is installed
+    /// (none for the quick start) and the first pass imports and opens it.
     /// </summary>
-    private Task InitializeAsync()
+    private async Task InitializeAsync()
     {
-        ImageHelpers.InvokeSafely(this, () => LoadStartPage(true, false));
-        return Task.CompletedTask;
+        string package = await magicSiteNotifier.InstallTemplateAsync(ApplyBrowserState, this, true);
+        if (isInitialized || !string.IsNullOrEmpty(package))
+        {
+            ImageHelpers.InvokeSafely(this, () =>
+            {
+                SetCurrentFolder(package);
+                RunFirstPass();
+            });
+        }
     }
 
     /// <summary>
