@@ -21,7 +21,9 @@ public sealed partial class MagicSiteControl
     /// </summary>
     private Task RunStartupTasksAsync(MainForm form)
     {
-        return Task.Factory.StartNew(InitializeStartPage, System.Threading.CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
+        Task startup = new Task(InitializeStartPage);
+        startup.RunSynchronously();
+        return startup;
     }
 
     /// <summary>
