@@ -144,7 +144,7 @@ namespace NorroTor.BL
 
         public string PWAShortName { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PWAThemeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PWAThemeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public string WebsiteAuthor { get; set; } = string.Empty;
 
@@ -152,13 +152,19 @@ namespace NorroTor.BL
 
         public bool BlogExported { get; set; }
 
-        public global::NorroTor.BL.Project.Settings.InfoAdvDataManagement DataManagement { get; set; }
+        /// <summary>The site's data management settings (the same as AdvDataManagement).</summary>
+        [JsonIgnore]
+        public global::NorroTor.BL.Project.Settings.InfoAdvDataManagement DataManagement
+        {
+            get { return AdvDataManagement; }
+            set { AdvDataManagement = value; }
+        }
 
         public string FTPWebsiteURL { get; set; } = string.Empty;
 
         public bool ForceDomainWww { get; set; }
 
-        public global::NorroTor.BL.Project.Helpers.Hosting.Package HostingPackage { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Hosting.Package HostingPackage { get; set; } = new global::NorroTor.BL.Project.Helpers.Hosting.Package();
 
         public string PHPVersion { get; set; } = string.Empty;
 
@@ -425,12 +431,18 @@ namespace NorroTor.BL
         }
 
         /// <summary>
-        /// After the model changed: the template gets properties for each of the site's break
-        /// points (a copy of the widest one's for a new break point), loses those of break points
-        /// gone, and every file of the site is to be written again.
+        /// After the model changed or was read: the template gets properties for each of the
+        /// site's break points (a copy of the widest one's for a new break point), loses those of
+        /// break points gone, has a list of objects for each of its sections, and every file of
+        /// the site is to be written again.
         /// </summary>
         public void RebuildModel()
         {
+            foreach (NorroTor.BL.Project.Templates.Properties.TemplateSection section in Enum.GetValues(typeof(NorroTor.BL.Project.Templates.Properties.TemplateSection)))
+            {
+                if (!Model.ObjectsCollection.ContainsKey(section))
+                    Model.ObjectsCollection[section] = new NorroTor.BL.Project.Templates.TemplateObjectsCollection();
+            }
             var properties = Model.DynamicProperties;
             var widest = properties.Values.LastOrDefault();
             foreach (var breakPoint in properties.Keys.Where(b => !BreakPoints.Contains(b)).ToList())

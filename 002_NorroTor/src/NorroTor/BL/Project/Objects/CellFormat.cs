@@ -69,7 +69,7 @@ namespace NorroTor.BL.Project.Objects
 
         public bool Predefined { get; set; }
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public int TileHeight { get; set; }
 
@@ -119,13 +119,13 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.Core.DataTypes.Padding TopImageMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorBottom { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorBottom { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorLeft { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorLeft { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorRight { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorRight { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorTop { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColorTop { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public int BorderRadiusBottomLeft { get; set; }
 

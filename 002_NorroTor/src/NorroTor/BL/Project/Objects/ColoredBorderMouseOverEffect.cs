@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Objects
 {
     public class ColoredBorderMouseOverEffect : MouseOverEffect
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Color { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public decimal Width { get; set; }
     }

@@ -60,7 +60,7 @@ namespace NorroTor.BL.Project.SiteElements
             clone.CustomCodes = (PageCustomCodes)CustomCodes.Clone();
             return clone;
         }
-        public global::NorroTor.BL.Core.Settings.XMLColor PageBodyBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PageBodyBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer PageBodyBackground { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
@@ -74,7 +74,7 @@ namespace NorroTor.BL.Project.SiteElements
 
         public global::NorroTor.BL.Project.Common.InfoLink.InfoLink PageBodyBackgroundLink { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PageContentBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PageContentBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer PageContentBackground { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 

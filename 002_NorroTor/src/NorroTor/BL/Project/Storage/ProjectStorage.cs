@@ -42,12 +42,13 @@ namespace NorroTor.BL.Project.Storage
             string path = Path.Combine(folder, ProjectFileName);
             if (!File.Exists(path))
                 throw new FileNotFoundException(path, path);
-            var project = JsonConvert.DeserializeObject<InfoProject>(File.ReadAllText(path, Encoding.UTF8), CreateSettings());
+            var project = JsonConvert.DeserializeObject<InfoProject>(File.ReadAllText(path, Encoding.UTF8), CreateLoadSettings());
             if (project == null)
                 throw new InvalidDataException(path);
             if (project.ProjectVersion > CurrentVersion)
                 throw new NewVersionProjectException(project.ProjectVersion);
             project.SiteElements.RebuildLinks();
+            project.RebuildModel();
             project.Files.Folder = folder;
             project.IsModified = false;
             return project;
@@ -71,12 +72,13 @@ namespace NorroTor.BL.Project.Storage
         {
             if (!fileSystem.File.Exists(path))
                 throw new FileNotFoundException(path, path);
-            var project = JsonConvert.DeserializeObject<InfoProject>(fileSystem.File.ReadAllText(path, Encoding.UTF8), CreateSettings());
+            var project = JsonConvert.DeserializeObject<InfoProject>(fileSystem.File.ReadAllText(path, Encoding.UTF8), CreateLoadSettings());
             if (project == null)
                 throw new InvalidDataException(path);
             if (project.ProjectVersion > CurrentVersion)
                 throw new NewVersionProjectException(project.ProjectVersion);
             project.SiteElements.RebuildLinks();
+            project.RebuildModel();
             project.Files.Folder = fileSystem.Path.GetDirectoryName(path);
             project.IsModified = false;
             return project;
@@ -97,6 +99,14 @@ namespace NorroTor.BL.Project.Storage
                 ObjectCreationHandling = ObjectCreationHandling.Replace,
                 Formatting = Formatting.Indented,
             };
+        }
+
+        /// <summary>The settings a project file is read with: a value the file leaves out or holds as null keeps the model's default.</summary>
+        private static JsonSerializerSettings CreateLoadSettings()
+        {
+            var settings = CreateSettings();
+            settings.NullValueHandling = NullValueHandling.Ignore;
+            return settings;
         }
 
         /// <summary>Lets the file name only the project model's own types.</summary>

@@ -90,23 +90,23 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public global::NorroTor.BL.Project.Helpers.HVAlignment BackgroundAlignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties BackgroundImageAccessibilityProps { get; set; }
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.Blog.BlogEntryData> BlogEntries { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.Blog.BlogEntryData>();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BulletColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BulletColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BulletLineColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BulletLineColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public static global::System.Collections.Generic.List<string> ExcludeFlipWhenRTL { get; set; } = new global::System.Collections.Generic.List<string>();
 
         public static string LibraryPath { get; set; } = string.Empty;
 
-        public global::NorroTor.Core.DataTypes.Padding Margin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Margin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public bool ShowHomeSideBlocks { get; set; }
 
@@ -114,19 +114,19 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public int SideBarWidth { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer TextFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer TextFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.Core.DataTypes.Padding TextMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding TextMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TitleColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TitleColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer TitleFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer TitleFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.Core.DataTypes.Padding TitleMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding TitleMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public object Clone()
         {

@@ -7,15 +7,15 @@ namespace NorroTor.BL.Project.Settings.PrivacySecurity
     {
         public bool AcceptButton { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor AcceptButtonBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor AcceptButtonBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor AcceptButtonForeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor AcceptButtonForeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public global::NorroTor.BL.Project.Settings.PrivacySecurity.PrivacyPolicyBannerStyle BannerStyle { get; set; }
 
         public bool HTMLCodeProtection { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PopupBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PopupBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public global::NorroTor.BL.Project.Helpers.VerticalTwoAlignment PopupBarPosition { get; set; }
 
@@ -23,9 +23,9 @@ namespace NorroTor.BL.Project.Settings.PrivacySecurity
 
         public bool PopupEnabled { get; set; }
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer PopupFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer PopupFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PopupForeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PopupForeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         /// <summary>The rules the site's user passwords follow.</summary>
         public PasswordPolicy PasswordPolicy { get; set; } = new PasswordPolicy();

@@ -17,7 +17,7 @@ namespace NorroTor.BL.Project.Settings.Seo
 
         public string WebmasterToolsCode { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Settings.Analytics.GoogleAnalytics Analytics { get; set; }
+        public global::NorroTor.BL.Project.Settings.Analytics.GoogleAnalytics Analytics { get; set; } = new global::NorroTor.BL.Project.Settings.Analytics.GoogleAnalytics4();
 
         public bool ConvertImagesToWebP { get; set; }
 

@@ -97,7 +97,11 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public global::NorroTor.Core.DataTypes.Padding TableBorderRadius { get; set; }
 
-        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup> TaxConfigurationGroups { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup>();
+        /// <summary>The groups of taxes the products take; a new cart has one, the default group (the first).</summary>
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup> TaxConfigurationGroups { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup>
+        {
+            new global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup { ID = global::NorroTor.Core.Helpers.Helper.RandomString(8), Configurations = { new TaxConfiguration { Predefined = true } } },
+        };
 
         public ShoppingCartVATStyle VATStyle { get; set; }
 

@@ -5,19 +5,19 @@ namespace NorroTor.BL.Project.Templates.Properties
 {
     public class TemplateProperties : global::NorroTor.BL.Project.Interfaces.IStateful<TemplateProperties>, ICloneable
     {
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Body { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Body { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Content { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Content { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Footer { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Footer { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties FooterBackground { get; set; }
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Header { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Header { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties HeaderBackground { get; set; }
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties SideBar { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties SideBar { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
         public global::NorroTor.BL.States.State<TemplateProperties> GetState()
         {
@@ -29,7 +29,7 @@ namespace NorroTor.BL.Project.Templates.Properties
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateStickyBarSectionProperties StickyBar { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateStickyBarSectionProperties StickyBar { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateStickyBarSectionProperties();
 
         public global::NorroTor.BL.Project.Templates.Properties.SideBarPosition PhysicalSideBarPosition { get; set; }
 

@@ -19,7 +19,7 @@ namespace NorroTor.BL.Project.Settings.Advertising.Media
             get { return AdvertsType.HorizontalBar; }
         }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public bool OnlyOnce { get; set; }
 
