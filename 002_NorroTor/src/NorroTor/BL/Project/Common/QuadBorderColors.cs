@@ -19,13 +19,13 @@ namespace NorroTor.BL.Project.Common
             Left = all;
         }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Bottom { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Bottom { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Left { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Left { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Right { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Right { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor Top { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor Top { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public object Clone()
         {

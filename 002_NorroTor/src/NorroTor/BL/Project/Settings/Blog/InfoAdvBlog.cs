@@ -112,7 +112,7 @@ namespace NorroTor.BL.Project.Settings.Blog
 
         public bool ShowPostsSideBlocks { get; set; }
 
-        public int SideBarWidth { get; set; }
+        public int SideBarWidth { get; set; } = 210;
 
         public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
