@@ -128,6 +128,26 @@ public sealed class AdvancedCustomCodePane : ProjectCustomCodeProvider
     }
 
     /// <summary>
+    /// Hands the six codes and the analytics settings, as MovePrevious shows them, to the
+    /// project's copy before it is committed.
+    /// </summary>
+    public override bool CanClose()
+    {
+        this.StoreCurrentCode();
+        this.GetValue().CustomCodes.BeforeHTML = this.beforeHtmlCode;
+        this.GetValue().CustomCodes.AfterOpenedHEAD = this.afterOpenedHeadCode;
+        this.GetValue().CustomCodes.BeforeClosedHEAD = this.beforeClosedHeadCode;
+        this.GetValue().CustomCodes.InBODY = this.inBodyCode;
+        this.GetValue().CustomCodes.AfterOpenedBODY = this.afterOpenedBodyCode;
+        this.GetValue().CustomCodes.BeforeClosedBODY = this.beforeClosedBodyCode;
+        this.GetValue().AdvSeo.EnableAnalytics = this.enableAnalyticsCheck.Checked;
+        this.GetValue().AdvSeo.Analytics = this.analyticsTypeField.DropDownIndex == this.GetAnalyticsTypeIndex(AnalyticsType.Ga3Collect)
+            ? new GoogleAnalytics { Type = AnalyticsType.Ga3Collect, IPAnonymization = this.ipAnonymizationCheck.Checked, TrackingId = this.trackingIdField.RawText }
+            : new GoogleAnalytics4 { IPAnonymization = this.ipAnonymizationCheck.Checked, TrackingId = this.trackingIdField.RawText };
+        return base.CanClose();
+    }
+
+    /// <summary>
     /// Maps an analytics type to its dropdown index. Every type other than Ga3Collect maps to 0.
     /// </summary>
     private int GetAnalyticsTypeIndex(AnalyticsType type)

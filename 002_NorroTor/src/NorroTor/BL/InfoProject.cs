@@ -506,22 +506,22 @@ namespace NorroTor.BL
 
         public InfoProjectGeneralSettingsFacade GetGeneralSettingsFacade()
         {
-            return GetFacade(new InfoProjectGeneralSettingsFacade());
+            return GetFacade(new InfoProjectGeneralSettingsFacade { Project = this });
         }
 
         public InfoProjectInternetExportFacade GetInternetExportFacade()
         {
-            return GetFacade(new InfoProjectInternetExportFacade());
+            return GetFacade(new InfoProjectInternetExportFacade { Project = this });
         }
 
         public InfoProjectLocalExportFacade GetLocalExportFacade()
         {
-            return GetFacade(new InfoProjectLocalExportFacade());
+            return GetFacade(new InfoProjectLocalExportFacade { Project = this });
         }
 
         public InfoProjectCustomCodeFacade GetCustomCodeFacade()
         {
-            return GetFacade(new InfoProjectCustomCodeFacade());
+            return GetFacade(new InfoProjectCustomCodeFacade { Project = this });
         }
 
         /// <summary>Takes over the settings changed through a facade.</summary>

@@ -42,10 +42,24 @@ namespace NorroTor.BL.Project.Facades
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
-        /// <summary>Takes over the values of another InfoProjectGeneralSettingsFacade (e.g. the copy a transaction changed).</summary>
+        /// <summary>
+        /// The project the facade was taken from (not saved nor copied): an update of the facade
+        /// is handed on to it.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.InfoProject Project { get; set; }
+
+        /// <summary>
+        /// Takes over the values of another InfoProjectGeneralSettingsFacade (e.g. the copy a transaction changed)
+        /// and gives them to the project the facade belongs to.
+        /// </summary>
         public void Update(InfoProjectGeneralSettingsFacade other)
         {
+            var project = Project;
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+            Project = project;
+            if (project != null)
+                project.Update(this);
         }
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer WebsiteIcon { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
