@@ -31,16 +31,19 @@ namespace NorroTor.Tests.Project
         [Fact]
         public void CustomCodeOkKeepsTheCodeAndTheAnalytics()
         {
-            using (var pane = new AdvancedCustomCodePane())
+            PumpedContext.OnUiThread(() =>
             {
-                pane.MoveNext();
-                pane.Activate();
-                pane.MovePrevious();
-                Field<BrowserPanel>(pane, "codeEditor").GetController().SetText("<meta name=\"shop\">");
-                Field<ActionLabel>(pane, "enableAnalyticsCheck").Checked = true;
-                Field<DynamicFieldControl>(pane, "trackingIdField").RawText = "G-12345";
-                Assert.True(pane.CanClose());
-            }
+                using (var pane = new AdvancedCustomCodePane())
+                {
+                    pane.MoveNext();
+                    pane.Activate();
+                    pane.MovePrevious();
+                    Field<BrowserPanel>(pane, "codeEditor").GetController().SetText("<meta name=\"shop\">");
+                    Field<ActionLabel>(pane, "enableAnalyticsCheck").Checked = true;
+                    Field<DynamicFieldControl>(pane, "trackingIdField").RawText = "G-12345";
+                    Assert.True(pane.CanClose());
+                }
+            });
             ProjectStorage.Save(project, folder);
 
             var saved = ProjectStorage.Load(folder);
