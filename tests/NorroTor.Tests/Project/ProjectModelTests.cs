@@ -158,7 +158,7 @@ namespace NorroTor.Tests.Project
             Assert.Same(tablet, breakPoints.GetBreakPointForWidth(600, 100));
             Assert.Same(breakPoints.Desktop, breakPoints.GetBreakPointForWidth(1200, 100));
             Assert.Same(breakPoints.Mobile, breakPoints.GetBreakPointForWidth(400, 100));
-            Assert.Equal(481m, breakPoints.GetBreakPointActualRange(tablet).Start);
+            Assert.Equal(480m, breakPoints.GetBreakPointActualRange(tablet).End);
             Assert.False(breakPoints.Remove(breakPoints.Desktop));
         }
 

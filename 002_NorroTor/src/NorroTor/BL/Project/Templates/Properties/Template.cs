@@ -59,24 +59,39 @@ namespace NorroTor.BL.Project.Templates.Properties
             return facade;
         }
 
+        /// <summary>The open project, when the template is its model (its break points and responsive switch are the project's).</summary>
+        private global::NorroTor.BL.InfoProject GetProject()
+        {
+            var project = global::NorroTor.BL.Core.Providers.ProjectProvider.Project;
+            return project != null && project.Model == this ? project : null;
+        }
+
         public TemplateStylesFacade GetTemplateStylesFacade()
         {
-            return GetFacade(new TemplateStylesFacade());
+            return GetFacade(new TemplateStylesFacade { Template = this });
         }
 
         public TemplateObjectsCollectionsFacade GetTemplateObjectsCollectionsFacade()
         {
-            return GetFacade(new TemplateObjectsCollectionsFacade());
+            return GetFacade(new TemplateObjectsCollectionsFacade { Template = this });
         }
 
+        /// <summary>The responsive settings, with the project's break points and responsive switch.</summary>
         public TemplateResponsiveFacade GetTemplateResponsiveFacade()
         {
-            return GetFacade(new TemplateResponsiveFacade());
+            var facade = GetFacade(new TemplateResponsiveFacade { Template = this });
+            var project = GetProject();
+            if (project != null)
+            {
+                facade.BreakPoints = project.BreakPoints;
+                facade.ResponsiveEnabled = project.ResponsiveEnabled;
+            }
+            return facade;
         }
 
         public TemplateSectionsFacade GetTemplateSectionsFacade()
         {
-            return GetFacade(new TemplateSectionsFacade());
+            return GetFacade(new TemplateSectionsFacade { Template = this });
         }
 
         /// <summary>Takes over the settings changed through a facade.</summary>
@@ -90,9 +105,28 @@ namespace NorroTor.BL.Project.Templates.Properties
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(facade, this);
         }
 
+        /// <summary>
+        /// Takes over the responsive settings and gives the project its break points and switch: the
+        /// properties of a moved break point go with it, and the template is rebuilt for them.
+        /// </summary>
         public void Update(TemplateResponsiveFacade facade)
         {
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(facade, this);
+            var project = GetProject();
+            if (project == null || facade.BreakPoints == null)
+                return;
+            foreach (var breakPoint in facade.BreakPoints)
+            {
+                var moved = System.Linq.Enumerable.FirstOrDefault(DynamicProperties.Keys, b => b.Equals(breakPoint) && b.Width != breakPoint.Width);
+                if (moved == null)
+                    continue;
+                var properties = DynamicProperties[moved];
+                DynamicProperties.Remove(moved);
+                DynamicProperties[breakPoint] = properties;
+            }
+            project.BreakPoints = facade.BreakPoints;
+            project.ResponsiveEnabled = facade.ResponsiveEnabled;
+            project.RebuildModel();
         }
 
         public void Update(TemplateSectionsFacade facade)

@@ -56,8 +56,11 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
             return items.IndexOf(breakPoint);
         }
 
+        /// <summary>Adds the break point; one with the same width as another is refused (DuplicateBreakPointWidthException).</summary>
         public void Add(BreakPoint breakPoint)
         {
+            if (items.Any(b => b.Width == breakPoint.Width))
+                throw new Exceptions.DuplicateBreakPointWidthException();
             items.Add(breakPoint);
             Sort();
         }
@@ -89,12 +92,16 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
             return items.Where(b => b.Width >= scaled).OrderBy(b => b.Width).FirstOrDefault() ?? Desktop;
         }
 
-        /// <summary>The window widths at which the break point's layout is used.</summary>
+        /// <summary>
+        /// The window widths at which the break point's layout is used, from the widest down: Start
+        /// is its own width (int.MaxValue for the desktop one, open upwards), End the next narrower
+        /// break point's width, which is no longer in it (0 for the narrowest).
+        /// </summary>
         public Range<decimal> GetBreakPointActualRange(BreakPoint breakPoint)
         {
             int index = items.IndexOf(breakPoint);
-            decimal start = index + 1 < items.Count ? items[index + 1].Width + 1 : 0;
-            decimal end = breakPoint.Type == BreakPointType.Desktop ? decimal.MaxValue : breakPoint.Width;
+            decimal start = breakPoint.Type == BreakPointType.Desktop ? int.MaxValue : breakPoint.Width;
+            decimal end = index + 1 < items.Count ? items[index + 1].Width : 0;
             return new Range<decimal>(start, end);
         }
 
