@@ -36,8 +36,9 @@ public sealed class TemplateImportExportPane : PaneHostControl {
 		base.MoveNext();
 
 		SetIsDraft(true);
-		// Each time the pane is entered, the export path is reset to its default.
-		fileSelector.FilePath = StringResolver.GetString(1999213267);
+		// Each time the pane is entered, the export path is reset to its default, in the user's
+		// documents.
+		fileSelector.FilePath = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), StringResolver.GetString(1999213267));
 	}
 
 	public override NorroTor.UI.PaneEnum GetPreviousPane() { return NorroTor.UI.PaneEnum.TemplateStyles; }
