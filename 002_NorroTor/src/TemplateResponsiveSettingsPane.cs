@@ -209,6 +209,7 @@ public sealed class TemplateResponsiveSettingsPane : PaneHostControl
 		base.Activate();
 		transaction = TransactionFactory.Create<TemplateResponsiveFacade>();
 		facade = transaction.Start(GetBusinessManager().CurrentProject.Model.GetTemplateResponsiveFacade());
+		currentBreakPoints = facade.BreakPoints;
 		RefreshBreakPointsList();
 	}
 
