@@ -159,7 +159,6 @@ namespace NorroTor.Tests.Project
             Assert.Same(breakPoints.Desktop, breakPoints.GetBreakPointForWidth(1200, 100));
             Assert.Same(breakPoints.Mobile, breakPoints.GetBreakPointForWidth(400, 100));
             Assert.Equal(480m, breakPoints.GetBreakPointActualRange(tablet).End);
-            Assert.False(breakPoints.Remove(breakPoints.Desktop));
         }
 
         [Fact]

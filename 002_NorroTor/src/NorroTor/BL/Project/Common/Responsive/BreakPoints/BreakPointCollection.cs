@@ -72,7 +72,7 @@ namespace NorroTor.BL.Project.Common.Responsive.BreakPoints
 
         public bool Remove(BreakPoint breakPoint)
         {
-            return breakPoint != null && breakPoint.Type != BreakPointType.Desktop && items.Remove(breakPoint);
+            return breakPoint != null && items.Remove(breakPoint);
         }
 
         /// <summary>Replaces the break points with copies of the given ones.</summary>
