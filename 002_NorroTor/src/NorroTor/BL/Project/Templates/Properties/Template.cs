@@ -33,9 +33,9 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool ResponsiveTextMargin { get; set; }
 
-        public global::NorroTor.BL.Project.Templates.Properties.ShowBoxStyle ShowBox { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.ShowBoxStyle ShowBox { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.ShowBoxStyle();
 
-        public global::NorroTor.BL.Project.Templates.Properties.TipStyle Tip { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TipStyle Tip { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TipStyle();
 
         public global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle Email { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.EmailTemplateStyle();
 
