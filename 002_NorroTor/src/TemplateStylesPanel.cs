@@ -89,6 +89,9 @@ public sealed class TemplateStylesPanel : PaneHostControl
 	{
 		base.MoveNext();
 		this.SetIsDraft(true);
+		// The desktop break point is edited first; LoadAsync reads its properties before the
+		// pane is shown.
+		this.currentBreakPoint = this.GetBusinessManager().CurrentProject.BreakPoints.Desktop;
 		// Without responsive support the breakpoint ruler is hidden, and the main layout moves
 		// left and widens by the ruler's width to fill the gap.
 		if (!this.GetBusinessManager().CurrentProject.ResponsiveEnabled)
