@@ -14,6 +14,12 @@ public sealed partial class TemplateEditor
             return;
         }
         isBusy = true;
+        // The section's background at the section's size: the render draws the objects on it.
+        if (collectionsFacade != null)
+        {
+            image = GetBackgroundImage();
+            size = image.Size;
+        }
         CanvasHost host = new CanvasHost();
         host.owner = this;
         host.showWaitCursor = showWaitCursor;
