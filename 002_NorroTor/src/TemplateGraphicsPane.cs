@@ -43,6 +43,8 @@ public sealed class TemplateGraphicsPane : TemplateObjectsFacadeHost
         // The editor's sections follow the same order as the three buttons' Tags.
         pPreview.Sections = new List<TemplateSection> { TemplateSection.Section1, TemplateSection.Section2, TemplateSection.Footer };
         pPreview.SetSuppressed(true);
+        // The editor starts on the section whose button is checked, the first.
+        pPreview.ActiveSection = (TemplateSection)ssSection1.Tag;
         pPreview.AddItemActivated(new TemplateEditor.ItemActivatedHandler(pPreview_ObjectSelected));
         pPreview.AddSectionChanged(new TemplateEditor.ResizeHandler(pPreview_SectionChanged));
         pPreview.AddBreakPointChanged(new TemplateEditor.BreakPointChangedHandler(pPreview_BreakPointChanged));
