@@ -57,12 +57,12 @@ namespace NorroTor.BL.Core.FileCreation.Sources
 
         /// <summary>
         /// The file referred to: its original path (the reference itself when it is not a known
-        /// source). Setting a path adds that file to the open project's sources.
+        /// source; empty when it refers to none). Setting a path adds that file to the open project's sources.
         /// </summary>
         [JsonIgnore]
         public string FilePath
         {
-            get { return this.Source?.OriginalPath ?? (Source.IsSourceID(this.SourceId) ? null : this.SourceId); }
+            get { return this.Source?.OriginalPath ?? (this.IsEmpty ? string.Empty : Source.IsSourceID(this.SourceId) ? null : this.SourceId); }
             set { this.SourceId = SourcesManagerProvider.SourcesManager?.GetSourceContainer(value)?.SourceId ?? value; }
         }
 
