@@ -33,7 +33,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool ExtendToBrowserWidth { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public decimal MinHeight { get; set; }
 
