@@ -11,11 +11,11 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Footer { get; set; }
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties FooterBackground { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties FooterBackground { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties Header { get; set; }
 
-        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties HeaderBackground { get; set; }
+        public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties HeaderBackground { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateSectionProperties SideBar { get; set; }
 
