@@ -6,7 +6,7 @@ namespace NorroTor.BL.Project.Templates.Properties
     /// <summary>The style of the e-mails the site sends.</summary>
     public class EmailTemplateStyle
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Common.BorderStyle BorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
@@ -18,9 +18,9 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public string FooterText { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor IconsBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor IconsBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor IconsColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor IconsColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::System.Drawing.Point IconsMargin { get; set; }
 
@@ -32,7 +32,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Project.Helpers.Alignment LogoAlignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor LogoBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor LogoBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties LogoImageAccessibilityProps { get; set; }
 
