@@ -9,7 +9,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat DropShadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat DropShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public bool FullScreenEnabled { get; set; }
 

@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 {
     public class TipStyle
     {
-        public global::NorroTor.BL.Project.Common.ShadowFormat DropShadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat DropShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public global::NorroTor.Core.DataTypes.Padding Padding { get; set; }
 
