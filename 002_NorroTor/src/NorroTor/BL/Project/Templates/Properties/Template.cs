@@ -71,9 +71,14 @@ namespace NorroTor.BL.Project.Templates.Properties
             return GetFacade(new TemplateStylesFacade { Template = this });
         }
 
+        /// <summary>The objects of the template's sections, with the project's responsive switch.</summary>
         public TemplateObjectsCollectionsFacade GetTemplateObjectsCollectionsFacade()
         {
-            return GetFacade(new TemplateObjectsCollectionsFacade { Template = this });
+            var facade = GetFacade(new TemplateObjectsCollectionsFacade { Template = this });
+            var project = GetProject();
+            if (project != null)
+                facade.ResponsiveEnabled = project.ResponsiveEnabled;
+            return facade;
         }
 
         /// <summary>The responsive settings, with the project's break points and responsive switch.</summary>
