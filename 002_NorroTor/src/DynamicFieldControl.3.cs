@@ -172,7 +172,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 					valueLabel.Text = priceFormat.FormatValue(1000M, currencySymbol);
 				break;
 			}
-			case EditorKind.Url:
+			case EditorKind.CustomDialog:
 			{
 				bool flag23 = valueLabel == null;
 				if (!flag23)

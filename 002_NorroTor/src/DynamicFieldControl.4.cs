@@ -264,7 +264,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 					}
 				}
 				break;
-			case EditorKind.Number:
+			case EditorKind.FolderPath:
 			case EditorKind.Measure:
 				{
 					if (inputBox != null && arrowLabel != null)

@@ -277,7 +277,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             }
         }
 
-        if (editorKind == EditorKind.Folder && sender.Equals(arrowLabel))
+        if (editorKind == EditorKind.FolderPath && sender.Equals(arrowLabel))
         {
             if (isInteractive)
             {

@@ -1,0 +1,69 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NorroTor.Tests.Export
+{
+    public class TypedFieldTests
+    {
+        private static DynamicFieldControl Field(Form form, DynamicFieldControl.EditorKind? kind)
+        {
+            DynamicFieldControl field = new DynamicFieldControl();
+            // A designer leaves the default kind unset, as the export pane's address field does.
+            if (kind.HasValue)
+            {
+                field.InputKind = kind.Value;
+            }
+            form.Controls.Add(field);
+            return field;
+        }
+
+        private static void Type(DynamicFieldControl field, string text)
+        {
+            field.Controls.OfType<TextBox>().Single().Text = text;
+        }
+
+        /// <summary>
+        /// The kinds as the export panes and the FTP settings set them: what a pane puts in shows
+        /// in the box, and what is typed there is the value the pane reads back.
+        /// </summary>
+        [Fact]
+        public void EachKindTakesWhatThePaneSetsAndWhatIsTyped()
+        {
+            // As the program's start does before any image is made.
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            using (Form form = new Form())
+            {
+                DynamicFieldControl address = Field(form, null);
+                DynamicFieldControl host = Field(form, DynamicFieldControl.EditorKind.Text);
+                DynamicFieldControl domain = Field(form, DynamicFieldControl.EditorKind.ComboBox);
+                DynamicFieldControl folder = Field(form, DynamicFieldControl.EditorKind.FolderPath);
+                DynamicFieldControl zip = Field(form, DynamicFieldControl.EditorKind.File);
+                DynamicFieldControl port = Field(form, DynamicFieldControl.EditorKind.Numeric);
+                port.MaximumValue = 65535;
+                form.Show();
+                Application.DoEvents();
+
+                host.RawText = "ftp.example";
+                folder.FilePath = "/tmp/site/";
+                zip.FilePath = "/tmp/out/site.zip";
+                Assert.Equal("ftp.example", host.Controls.OfType<TextBox>().Single().Text);
+                Assert.Equal("/tmp/site/", folder.Controls.OfType<TextBox>().Single().Text);
+                Assert.Equal("/tmp/out/site.zip", zip.FilePath);
+                Assert.Contains(zip.Controls.OfType<Label>(), l => l.Text == "site.zip");
+
+                Type(address, "http://127.0.0.1/");
+                Type(host, "127.0.0.1");
+                Type(domain, "example.org");
+                Type(folder, "/tmp/export/");
+                Type(port, "2183");
+
+                Assert.Equal("http://127.0.0.1/", address.RawText);
+                Assert.Equal("127.0.0.1", host.RawText);
+                Assert.Equal("example.org", domain.RawText);
+                Assert.Equal("/tmp/export/", folder.FilePath);
+                Assert.Equal(2183m, port.NumericValue);
+            }
+        }
+    }
+}
