@@ -111,6 +111,27 @@ public sealed class ExportDiskPane : LocalExportFacadeProvider
 		exportHandler.OnCopyFinishedOperations += OnFinishedOperations;
 	}
 
+	public override bool CanClose()
+	{
+		GetValue().ExportPath = exportPathField.FilePath;
+		GetValue().DiskWebsiteURL = websiteUrlField.RawText;
+		// While an export runs the pane stays; confirming it starts the export with the folder and
+		// address it holds, saved first, and the pane stays open.
+		if (isExporting)
+		{
+			return false;
+		}
+		if (navigation == PaneManager.PaneNavigation.Confirm)
+		{
+			base.CanClose();
+			base.Activate();
+			StartExport();
+			navigation = PaneManager.PaneNavigation.Cancel;
+			return false;
+		}
+		return base.CanClose();
+	}
+
 	private void StartExport()
 	{
 		isExporting = true;

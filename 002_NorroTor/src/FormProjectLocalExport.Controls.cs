@@ -17,6 +17,19 @@ public class LocalExportFacadeHost : TransactionalScope<InfoProjectLocalExportFa
 		: base(() => ProjectProvider.Project.GetLocalExportFacade())
 	{
 	}
+
+	public override bool CanClose()
+	{
+		// The facade is a copy of the project's settings: what the pane confirms is handed on to
+		// the project.
+		InfoProjectLocalExportFacade value = GetValue();
+		if (!base.CanClose())
+		{
+			return false;
+		}
+		ProjectProvider.Project.Update(value);
+		return true;
+	}
 }
 
 /// <summary>
