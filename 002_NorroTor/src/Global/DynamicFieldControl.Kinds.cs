@@ -286,18 +286,17 @@ public sealed partial class DynamicFieldControl
     }
 
     /// <summary>
-    /// Where the field puts its caption and icon, with the other layout names its callers use.
+    /// Where the field puts its caption and icon, with the other layout names its callers use; the
+    /// names its callers give the caption beside or above the value point at those two.
     /// </summary>
     public enum FieldState
     {
-        None,
         BEHIND,
         BackgroundImage,
         BasicWithIcon,
         Browse,
         Compact,
         Copy,
-        Default,
         Double,
         Empty,
         FileSource,
@@ -313,18 +312,20 @@ public sealed partial class DynamicFieldControl
         Integer,
         LabelAbove,
         LabelBeside,
-        Left,
         Link,
         Multiline,
         NONE,
         NoCaption,
         NoLabel,
         Normal,
-        Right,
         ShowAlwaysUp,
         TextImage,
-        Top,
-        Vertical
+        Vertical,
+        Left = LabelBeside,
+        Right = LabelBeside,
+        None = LabelAbove,
+        Default = LabelAbove,
+        Top = LabelAbove
     }
 
     /// <summary>

@@ -41,6 +41,7 @@ namespace NorroTor.Tests.Export
                 DynamicFieldControl zip = Field(form, DynamicFieldControl.EditorKind.File);
                 DynamicFieldControl port = Field(form, DynamicFieldControl.EditorKind.Numeric);
                 port.MaximumValue = 65535;
+                host.Text = "Host";
                 form.Show();
                 Application.DoEvents();
 
@@ -48,6 +49,8 @@ namespace NorroTor.Tests.Export
                 folder.FilePath = "/tmp/site/";
                 zip.FilePath = "/tmp/out/site.zip";
                 Assert.Equal("ftp.example", host.Controls.OfType<TextBox>().Single().Text);
+                // The caption stands beside the box, as the field's default layout puts it.
+                Assert.True(host.Controls.OfType<Label>().Single(l => l.Text == "Host").Right <= host.Controls.OfType<TextBox>().Single().Left);
                 Assert.Equal("/tmp/site/", folder.Controls.OfType<TextBox>().Single().Text);
                 Assert.Equal("/tmp/out/site.zip", zip.FilePath);
                 Assert.Contains(zip.Controls.OfType<Label>(), l => l.Text == "site.zip");
