@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using NorroTor.BL.Project.Common;
+using NorroTor.BL.Project.Settings;
 using Rebex;
 using Rebex.IO;
 using Rebex.Net;
@@ -13,14 +14,14 @@ using Rebex.Net;
 namespace NorroTor.BL.Core.FileCreation.FTP
 {
     /// <summary>
-    /// A connection to the FTP server the project's FTP settings name, through the FTP client of
-    /// stubs/Rebex. Paths are relative to the settings' base folder.
+    /// A connection to the server the project's FTP settings name, through the FTP or SFTP client of
+    /// stubs/Rebex as the settings' server type asks. Paths are relative to the upload folder.
     /// </summary>
     public class FTPConnection : IDisposable
     {
         private readonly Func<bool> confirm;
         private InfoFTPSettings settings;
-        private Ftp client;
+        private FileTransferClientBase client;
         private CancellationTokenSource testCancellation;
 
         public FTPConnection(Func<bool> confirm)
@@ -44,21 +45,47 @@ namespace NorroTor.BL.Core.FileCreation.FTP
             set { this.Client.LogWriter = value; }
         }
 
-        private Ftp Client
+        private FileTransferClientBase Client
         {
             get
             {
                 if (this.client == null)
                 {
-                    this.client = new Ftp();
+                    this.client = this.settings.FTPServerType == ServerType.SFTP ? (FileTransferClientBase)new Sftp() : new Ftp();
                 }
                 return this.client;
             }
         }
 
         /// <summary>
+        /// The folder the site goes to: the upload folder chosen in the pane, else the base folder.
+        /// </summary>
+        public static string GetFolder(InfoFTPSettings settings)
+        {
+            return string.IsNullOrEmpty(settings.InitialDir) ? settings.BaseDir : settings.InitialDir;
+        }
+
+        /// <summary>
+        /// Connects to the server of <paramref name="settings"/> (SFTP, or FTP with the encryption
+        /// its server type names).
+        /// </summary>
+        private static void Connect(FileTransferClientBase client, InfoFTPSettings settings)
+        {
+            Ftp ftp = client as Ftp;
+            if (ftp != null)
+            {
+                ftp.Passive = settings.UsePassive;
+                ftp.Connect(settings.Host, GetPort(settings), settings.FTPServerType == ServerType.FTPS ? SslMode.Implicit : settings.FTPServerType == ServerType.FTPES ? SslMode.Explicit : SslMode.None);
+            }
+            else
+            {
+                ((Sftp)client).Connect(settings.Host, GetPort(settings));
+            }
+        }
+
+        /// <summary>
         /// Connects and logs in when not connected (or, with <paramref name="force"/>, when the
-        /// server dropped the connection), then goes to the base folder.
+        /// server dropped the connection), then goes to the upload folder.
         /// </summary>
         public void EnsureConnection(bool force)
         {
@@ -71,20 +98,19 @@ namespace NorroTor.BL.Core.FileCreation.FTP
                 this.client.Dispose();
                 this.client = null;
             }
-            Ftp ftp = this.Client;
-            ftp.Passive = this.settings.UsePassive;
-            ftp.Connect(this.settings.Host, GetPort(this.settings));
+            FileTransferClientBase ftp = this.Client;
+            Connect(ftp, this.settings);
             ftp.Login(this.settings.Username, this.settings.Password);
-            if (!string.IsNullOrEmpty(this.settings.BaseDir))
+            if (!string.IsNullOrEmpty(GetFolder(this.settings)))
             {
-                ftp.ChangeDirectory(this.settings.BaseDir);
+                ftp.ChangeDirectory(GetFolder(this.settings));
             }
         }
 
         private static int GetPort(InfoFTPSettings settings)
         {
             int port = Convert.ToInt32(settings.Port);
-            return port > 0 ? port : 21;
+            return port > 0 ? port : settings.FTPServerType == ServerType.SFTP ? 22 : 21;
         }
 
         public string GetCurrentDirectory()
@@ -275,17 +301,16 @@ namespace NorroTor.BL.Core.FileCreation.FTP
                     Dns.GetHostAddresses(ftpSettings.Host);
                     token.ThrowIfCancellationRequested();
                     stepChanged?.Invoke(ConnectionTestStep._2_Connecting, null);
-                    Ftp ftp = this.Client;
-                    ftp.Passive = ftpSettings.UsePassive;
-                    ftp.Connect(ftpSettings.Host, GetPort(ftpSettings));
+                    FileTransferClientBase ftp = this.Client;
+                    Connect(ftp, ftpSettings);
                     token.ThrowIfCancellationRequested();
                     stepChanged?.Invoke(ConnectionTestStep._3_LoggingIn, null);
                     ftp.Login(ftpSettings.Username, ftpSettings.Password);
                     token.ThrowIfCancellationRequested();
                     stepChanged?.Invoke(ConnectionTestStep._4_AnalyzingStructure, null);
-                    if (!string.IsNullOrEmpty(ftpSettings.BaseDir))
+                    if (!string.IsNullOrEmpty(GetFolder(ftpSettings)))
                     {
-                        ftp.ChangeDirectory(ftpSettings.BaseDir);
+                        ftp.ChangeDirectory(GetFolder(ftpSettings));
                     }
                     ftp.GetList();
                     token.ThrowIfCancellationRequested();

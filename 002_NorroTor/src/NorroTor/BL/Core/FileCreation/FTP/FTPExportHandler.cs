@@ -61,7 +61,7 @@ namespace NorroTor.BL.Core.FileCreation.FTP
         {
             get
             {
-                string key = this.Settings.Host + ":" + this.Settings.Port + "/" + this.Settings.BaseDir;
+                string key = this.Settings.Host + ":" + this.Settings.Port + "/" + FTPConnection.GetFolder(this.Settings);
                 using (MD5 md5 = MD5.Create())
                 {
                     string name = BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(key))).Replace("-", string.Empty);
