@@ -8,15 +8,4 @@ using NorroTor.BL.Project.Facades;
 public class InternetExportFacadeProvider : TransactionalScope<InfoProjectInternetExportFacade> {
     public InternetExportFacadeProvider() : base(() => ProjectProvider.Project.GetInternetExportFacade()) {
     }
-
-    public override bool CanClose() {
-        // The facade is a copy of the project's settings: what the pane confirms is handed on to
-        // the project.
-        InfoProjectInternetExportFacade value = GetValue();
-        if (!base.CanClose()) {
-            return false;
-        }
-        ProjectProvider.Project.Update(value);
-        return true;
-    }
 }

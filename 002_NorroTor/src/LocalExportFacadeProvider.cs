@@ -10,17 +10,4 @@ public class LocalExportFacadeProvider : TransactionalScope<InfoProjectLocalExpo
         : base(() => ProjectProvider.Project.GetLocalExportFacade())
     {
     }
-
-    public override bool CanClose()
-    {
-        // The facade is a copy of the project's settings: what the pane confirms is handed on to
-        // the project.
-        InfoProjectLocalExportFacade value = GetValue();
-        if (!base.CanClose())
-        {
-            return false;
-        }
-        ProjectProvider.Project.Update(value);
-        return true;
-    }
 }

@@ -11,17 +11,20 @@ namespace NorroTor.Tests.App
         [InlineData(MessageBoxButtons.OKCancel)]
         public void TheMessageBoxButtonsLieInsideTheShrunkDialog(MessageBoxButtons buttons)
         {
-            NorroTor.Core.Helpers.MagickNativeLoader.Load();
-            using (MessageDialog2 dialog = new MessageDialog2())
+            PumpedContext.OnUiThread(() =>
             {
-                dialog.SetMessage("message");
-                dialog.SetButtons(buttons);
-                dialog.Show();
-                Application.DoEvents();
-                Control[] shown = dialog.Controls.OfType<RoundedButton>().Where(b => b.Visible).ToArray();
-                Assert.Equal(buttons == MessageBoxButtons.OK ? 1 : 2, shown.Length);
-                Assert.All(shown, b => Assert.True(b.Bottom <= dialog.ClientSize.Height, b.Bounds + " " + dialog.ClientSize));
-            }
+                NorroTor.Core.Helpers.MagickNativeLoader.Load();
+                using (MessageDialog2 dialog = new MessageDialog2())
+                {
+                    dialog.SetMessage("message");
+                    dialog.SetButtons(buttons);
+                    dialog.Show();
+                    Application.DoEvents();
+                    Control[] shown = dialog.Controls.OfType<RoundedButton>().Where(b => b.Visible).ToArray();
+                    Assert.Equal(buttons == MessageBoxButtons.OK ? 1 : 2, shown.Length);
+                    Assert.All(shown, b => Assert.True(b.Bottom <= dialog.ClientSize.Height, b.Bounds + " " + dialog.ClientSize));
+                }
+            });
         }
     }
 }

@@ -21,48 +21,51 @@ namespace NorroTor.Tests.App
         [Fact]
         public void TheNewProjectPagesCreateCallMakesAProjectThatIsListedAndOpens()
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
-            string package = Path.Combine(Path.GetTempPath(), "Quick" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".zip");
-            using (ZipFile zip = new ZipFile())
+            PumpedContext.OnUiThread(() =>
             {
-                zip.AddDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_NorroTor", "example", "Bakery"), "Bakery");
-                zip.Save(package);
-            }
-            BLManager manager = BLManager.GetInstance();
-            MainForm form = Bootstrapper.Start(new string[0]);
-            try
-            {
-                form.Show();
-                PumpedContext.Pump();
-                // The page's quick start entry (no template id) makes its project of this package.
-                manager.DebugConfiguration.QuickStartSetting.ProjectPath = package;
-                MagicSiteControl start = form.Controls.OfType<MagicSiteControl>().Single();
-                object adapter = All(start).OfType<BrowserControl>().SelectMany(b => b.RegisteredObjects).Single(o => o.Key == "1998622371").Value;
-                adapter.GetType().GetMethod("CreateProjectWithTemplate").Invoke(adapter, new object[] { string.Empty });
-
-                DateTime end = DateTime.Now.AddSeconds(60);
-                while (start.Visible && DateTime.Now < end)
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+                string package = Path.Combine(Path.GetTempPath(), "Quick" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".zip");
+                using (ZipFile zip = new ZipFile())
                 {
-                    PumpedContext.Pump();
-                    Thread.Sleep(20);
+                    zip.AddDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_NorroTor", "example", "Bakery"), "Bakery");
+                    zip.Save(package);
                 }
-                // The editor shows the project opened; saved and closed, it is listed and opens again.
-                Assert.False(start.Visible);
-                string name = manager.CurrentProject.ProjectName;
-                manager.Projects.Save();
-                manager.Projects.Close(false);
-                Assert.Contains(manager.Projects.GetAll(), p => p.Name == name);
-                manager.LoadProject(new NorroTor.BL.Core.Libraries.Projects.LoadSettings { ProjectName = name });
-                Assert.Equal(name, manager.CurrentProject.ProjectName);
-            }
-            finally
-            {
-                manager.Projects.Close(false);
-                form.Dispose();
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-                File.Delete(package);
-            }
+                BLManager manager = BLManager.GetInstance();
+                MainForm form = Bootstrapper.Start(new string[0]);
+                try
+                {
+                    form.Show();
+                    PumpedContext.Pump();
+                    // The page's quick start entry (no template id) makes its project of this package.
+                    manager.DebugConfiguration.QuickStartSetting.ProjectPath = package;
+                    MagicSiteControl start = form.Controls.OfType<MagicSiteControl>().Single();
+                    object adapter = All(start).OfType<BrowserControl>().SelectMany(b => b.RegisteredObjects).Single(o => o.Key == "1998622371").Value;
+                    adapter.GetType().GetMethod("CreateProjectWithTemplate").Invoke(adapter, new object[] { string.Empty });
+    
+                    DateTime end = DateTime.Now.AddSeconds(60);
+                    while (start.Visible && DateTime.Now < end)
+                    {
+                        PumpedContext.Pump();
+                        Thread.Sleep(20);
+                    }
+                    // The editor shows the project opened; saved and closed, it is listed and opens again.
+                    Assert.False(start.Visible);
+                    string name = manager.CurrentProject.ProjectName;
+                    manager.Projects.Save();
+                    manager.Projects.Close(false);
+                    Assert.Contains(manager.Projects.GetAll(), p => p.Name == name);
+                    manager.LoadProject(new NorroTor.BL.Core.Libraries.Projects.LoadSettings { ProjectName = name });
+                    Assert.Equal(name, manager.CurrentProject.ProjectName);
+                }
+                finally
+                {
+                    manager.Projects.Close(false);
+                    form.Dispose();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
+                    File.Delete(package);
+                }
+            });
         }
     }
 }

@@ -74,24 +74,27 @@ namespace NorroTor.Tests.Export
         [Fact]
         public void TheDiskPaneExportsThePagesToTheFolderTypedInItWhenConfirmed()
         {
-            InfoProject project = ProjectWithText();
-            BLManager.GetInstance().CurrentProject = project;
-            string folder = Path.Combine(Path.GetTempPath(), "disk_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            ExportDiskPane pane = new ExportDiskPane();
-            WithPane(pane, () =>
+            PumpedContext.OnUiThread(() =>
             {
-                DynamicFieldControl path = All(pane).OfType<DynamicFieldControl>().Single(f => f.InputKind == DynamicFieldControl.EditorKind.FolderPath);
-                path.Controls.OfType<TextBox>().Single().Text = folder;
-
-                MarqueeProgressBar progress = All(pane).OfType<MarqueeProgressBar>().Single();
-
-                Assert.False(pane.ValidateRequest(PaneManager.PaneNavigation.Confirm));
-                Assert.True(progress.Visible);
-                Wait(() => !progress.Visible);
-
-                Assert.Equal(folder, project.ExportPath);
-                Assert.Contains("<p>We bake bread.</p>", File.ReadAllText(Path.Combine(folder, "about-us.html")));
-                Assert.True(File.Exists(Path.Combine(folder, "index.html")));
+                InfoProject project = ProjectWithText();
+                BLManager.GetInstance().CurrentProject = project;
+                string folder = Path.Combine(Path.GetTempPath(), "disk_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+                ExportDiskPane pane = new ExportDiskPane();
+                WithPane(pane, () =>
+                {
+                    DynamicFieldControl path = All(pane).OfType<DynamicFieldControl>().Single(f => f.InputKind == DynamicFieldControl.EditorKind.FolderPath);
+                    path.Controls.OfType<TextBox>().Single().Text = folder;
+    
+                    MarqueeProgressBar progress = All(pane).OfType<MarqueeProgressBar>().Single();
+    
+                    Assert.False(pane.ValidateRequest(PaneManager.PaneNavigation.Confirm));
+                    Assert.True(progress.Visible);
+                    Wait(() => !progress.Visible);
+    
+                    Assert.Equal(folder, project.ExportPath);
+                    Assert.Contains("<p>We bake bread.</p>", File.ReadAllText(Path.Combine(folder, "about-us.html")));
+                    Assert.True(File.Exists(Path.Combine(folder, "index.html")));
+                });
             });
         }
     
@@ -144,31 +147,35 @@ namespace NorroTor.Tests.Export
         [Fact]
         public void TheUploadPaneSendsThePagesToTheFtpServerAndThenOnlyWhatChanged()
         {
-            int port;
-            InfoFTPSettings settings = new InfoFTPSettings { Host = "127.0.0.1", Port = int.TryParse(Environment.GetEnvironmentVariable("NORROTOR_FTP_PORT"), out port) ? port : 2121, Username = "anonymous", Password = "guest", UsePassive = true };
-            string folder = "/pane_" + Guid.NewGuid().ToString("N");
-            using (FTPConnection root = new FTPConnection(settings, () => true))
+            PumpedContext.OnUiThread(() =>
             {
-                root.CreateDirectories(folder);
-            }
-            settings.InitialDir = folder;
-            WithEditor(panes =>
-            {
-                InfoProject project = AddTextPage(BLManager.GetInstance().CurrentProject);
-                project.FTPSettings = settings;
-                FTPConnection server = new FTPConnection(settings, () => true);
-
-                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportInternetUpload, null)));
-                Wait(() => panes.CurrentPane() == PaneEnum.ExportInternetComplete);
-                Assert.Contains("<p>We bake bread.</p>", server.DownloadContent("about-us.html", null));
-                Assert.Contains("index.html", RemoteNames(server));
-
-                server.Remove("index.html", false);
-                project.SiteElements.GetTreeOrder().OfType<GridPage>().SelectMany(p => p.Objects).OfType<ObjectText>().Single().Tabs[0].RawHTML = "<p>We bake cakes.</p>";
-                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportInternetUpload, null)));
-                Wait(() => server.DownloadContent("about-us.html", null).Contains("cakes"));
-                Assert.DoesNotContain("index.html", RemoteNames(server));
-                server.Dispose();
+                int port;
+                InfoFTPSettings settings = new InfoFTPSettings { Host = "127.0.0.1", Port = int.TryParse(Environment.GetEnvironmentVariable("NORROTOR_FTP_PORT"), out port) ? port : 2121, Username = "anonymous", Password = "guest", UsePassive = true };
+                string folder = "/pane_" + Guid.NewGuid().ToString("N");
+                using (FTPConnection root = new FTPConnection(settings, () => true))
+                {
+                    root.CreateDirectories(folder);
+                }
+                settings.InitialDir = folder;
+                WithEditor(panes =>
+                {
+                    InfoProject project = AddTextPage(BLManager.GetInstance().CurrentProject);
+                    project.FTPSettings = settings;
+                    FTPConnection server = new FTPConnection(settings, () => true);
+    
+                    Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportInternetUpload, null)));
+                    Wait(() => panes.CurrentPane() == PaneEnum.ExportInternetComplete);
+                    Assert.Contains("<p>We bake bread.</p>", server.DownloadContent("about-us.html", null));
+                    Assert.Contains("index.html", RemoteNames(server));
+    
+                    server.Remove("index.html", false);
+                    project.SiteElements.GetTreeOrder().OfType<GridPage>().SelectMany(p => p.Objects).OfType<ObjectText>().Single().Tabs[0].RawHTML = "<p>We bake cakes.</p>";
+                    Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportInternetUpload, null)));
+                    Wait(() => panes.CurrentPane() == PaneEnum.ExportInternetComplete);
+                    Assert.Contains("cakes", server.DownloadContent("about-us.html", null));
+                    Assert.DoesNotContain("index.html", RemoteNames(server));
+                    server.Dispose();
+                });
             });
         }
     }

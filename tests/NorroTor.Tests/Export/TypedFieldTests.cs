@@ -30,43 +30,46 @@ namespace NorroTor.Tests.Export
         [Fact]
         public void EachKindTakesWhatThePaneSetsAndWhatIsTyped()
         {
-            // As the program's start does before any image is made.
-            NorroTor.Core.Helpers.MagickNativeLoader.Load();
-            using (Form form = new Form())
+            PumpedContext.OnUiThread(() =>
             {
-                DynamicFieldControl address = Field(form, null);
-                DynamicFieldControl host = Field(form, DynamicFieldControl.EditorKind.Text);
-                DynamicFieldControl domain = Field(form, DynamicFieldControl.EditorKind.ComboBox);
-                DynamicFieldControl folder = Field(form, DynamicFieldControl.EditorKind.FolderPath);
-                DynamicFieldControl zip = Field(form, DynamicFieldControl.EditorKind.File);
-                DynamicFieldControl port = Field(form, DynamicFieldControl.EditorKind.Numeric);
-                port.MaximumValue = 65535;
-                host.Text = "Host";
-                form.Show();
-                Application.DoEvents();
-
-                host.RawText = "ftp.example";
-                folder.FilePath = "/tmp/site/";
-                zip.FilePath = "/tmp/out/site.zip";
-                Assert.Equal("ftp.example", host.Controls.OfType<TextBox>().Single().Text);
-                // The caption stands beside the box, as the field's default layout puts it.
-                Assert.True(host.Controls.OfType<Label>().Single(l => l.Text == "Host").Right <= host.Controls.OfType<TextBox>().Single().Left);
-                Assert.Equal("/tmp/site/", folder.Controls.OfType<TextBox>().Single().Text);
-                Assert.Equal("/tmp/out/site.zip", zip.FilePath);
-                Assert.Contains(zip.Controls.OfType<Label>(), l => l.Text == "site.zip");
-
-                Type(address, "http://127.0.0.1/");
-                Type(host, "127.0.0.1");
-                Type(domain, "example.org");
-                Type(folder, "/tmp/export/");
-                Type(port, "2183");
-
-                Assert.Equal("http://127.0.0.1/", address.RawText);
-                Assert.Equal("127.0.0.1", host.RawText);
-                Assert.Equal("example.org", domain.RawText);
-                Assert.Equal("/tmp/export/", folder.FilePath);
-                Assert.Equal(2183m, port.NumericValue);
-            }
+                // As the program's start does before any image is made.
+                NorroTor.Core.Helpers.MagickNativeLoader.Load();
+                using (Form form = new Form())
+                {
+                    DynamicFieldControl address = Field(form, null);
+                    DynamicFieldControl host = Field(form, DynamicFieldControl.EditorKind.Text);
+                    DynamicFieldControl domain = Field(form, DynamicFieldControl.EditorKind.ComboBox);
+                    DynamicFieldControl folder = Field(form, DynamicFieldControl.EditorKind.FolderPath);
+                    DynamicFieldControl zip = Field(form, DynamicFieldControl.EditorKind.File);
+                    DynamicFieldControl port = Field(form, DynamicFieldControl.EditorKind.Numeric);
+                    port.MaximumValue = 65535;
+                    host.Text = "Host";
+                    form.Show();
+                    Application.DoEvents();
+    
+                    host.RawText = "ftp.example";
+                    folder.FilePath = "/tmp/site/";
+                    zip.FilePath = "/tmp/out/site.zip";
+                    Assert.Equal("ftp.example", host.Controls.OfType<TextBox>().Single().Text);
+                    // The caption stands beside the box, as the field's default layout puts it.
+                    Assert.True(host.Controls.OfType<Label>().Single(l => l.Text == "Host").Right <= host.Controls.OfType<TextBox>().Single().Left);
+                    Assert.Equal("/tmp/site/", folder.Controls.OfType<TextBox>().Single().Text);
+                    Assert.Equal("/tmp/out/site.zip", zip.FilePath);
+                    Assert.Contains(zip.Controls.OfType<Label>(), l => l.Text == "site.zip");
+    
+                    Type(address, "http://127.0.0.1/");
+                    Type(host, "127.0.0.1");
+                    Type(domain, "example.org");
+                    Type(folder, "/tmp/export/");
+                    Type(port, "2183");
+    
+                    Assert.Equal("http://127.0.0.1/", address.RawText);
+                    Assert.Equal("127.0.0.1", host.RawText);
+                    Assert.Equal("example.org", domain.RawText);
+                    Assert.Equal("/tmp/export/", folder.FilePath);
+                    Assert.Equal(2183m, port.NumericValue);
+                }
+            });
         }
     }
 }

@@ -40,15 +40,18 @@ namespace NorroTor.Tests.Templates
         [Fact]
         public void AStyleConfirmedInItsPaneReachesTheTemplateAndTheProjectFile()
         {
-            using (var pane = new StylesPane())
+            PumpedContext.OnUiThread(() =>
             {
-                pane.Activate();
-                pane.Facade.Defaults.ButtonBackColor = new XMLColor(12, 34, 56, 255);
-                Assert.True(pane.CanClose());
-            }
-            ProjectStorage.Save(project, folder);
-
-            Assert.Equal(56, ProjectStorage.Load(folder).Model.Defaults.ButtonBackColor.B);
+                using (var pane = new StylesPane())
+                {
+                    pane.Activate();
+                    pane.Facade.Defaults.ButtonBackColor = new XMLColor(12, 34, 56, 255);
+                    Assert.True(pane.CanClose());
+                }
+                ProjectStorage.Save(project, folder);
+    
+                Assert.Equal(56, ProjectStorage.Load(folder).Model.Defaults.ButtonBackColor.B);
+            });
         }
 
         /// <summary>The sticky bar pane's scope (a pane the licence edition restricts: it can't be confirmed).</summary>
@@ -60,14 +63,17 @@ namespace NorroTor.Tests.Templates
         [Fact]
         public void TheRestrictedStickyBarPanesJobBehindItsCheckReachesTheTemplate()
         {
-            using (var pane = new StickyBarPane())
+            PumpedContext.OnUiThread(() =>
             {
-                pane.Activate();
-                pane.Facade.DynamicProperties[project.BreakPoints.Desktop].StickyBar = new TemplateStickyBarSectionProperties { Enabled = true, Height = 60 };
-                Assert.True(pane.CanClose());
-            }
-
-            Assert.Equal(60, project.Model.DynamicProperties[project.BreakPoints.Desktop].StickyBar.Height);
+                using (var pane = new StickyBarPane())
+                {
+                    pane.Activate();
+                    pane.Facade.DynamicProperties[project.BreakPoints.Desktop].StickyBar = new TemplateStickyBarSectionProperties { Enabled = true, Height = 60 };
+                    Assert.True(pane.CanClose());
+                }
+    
+                Assert.Equal(60, project.Model.DynamicProperties[project.BreakPoints.Desktop].StickyBar.Height);
+            });
         }
 
         [Fact]
