@@ -30,6 +30,11 @@ namespace NorroTor.Tests.App
                 zip.Save(package);
             }
             BLManager manager = BLManager.GetInstance();
+            // The panes' host belongs to the thread that runs the window, as in the program (another
+            // test may have made it on its own thread).
+            Control host = new Control();
+            host.CreateControl();
+            typeof(PaneManager).GetMethod("SetHostControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(MainForm.GetViewState(), new object[] { host });
             MainForm form = Bootstrapper.Start(new string[0]);
             try
             {
