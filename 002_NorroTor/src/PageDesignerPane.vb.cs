@@ -618,11 +618,19 @@ public sealed partial class GridPageEditor : PaneHostControl
 
 	private void OpenRevealEffectPane(object sender, EventArgs e)
 	{
+		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		{
+			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
+		}
 		RaisePaneRequested(PaneEnum.RevealEffect);
 	}
 
 	private void OpenCustomCssPane(object sender, EventArgs e)
 	{
+		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		{
+			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
+		}
 		RaisePaneRequested(PaneEnum.CustomCSS);
 	}
 

@@ -565,6 +565,8 @@ public sealed partial class PaneManager
                 return AssignStep(new PageTransitionPane(), CreationStep.PlanWebsite);
             case PaneEnum.SpecialPageCart:
                 return AssignStep(new ShoppingCartSettingsPane(), CreationStep.CreatePages);
+            case PaneEnum.SpecialPageCartSearch:
+                return AssignStep(new SecondaryForm(), CreationStep.CreatePages);
             case PaneEnum.SpecialPageBlogHome:
                 return AssignStep(new HomePostsPane(), CreationStep.CreatePages);
             case PaneEnum.SpecialPageBlogPost:

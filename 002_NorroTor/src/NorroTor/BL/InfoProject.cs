@@ -334,6 +334,8 @@ namespace NorroTor.BL
             SelectedObject = infoObject;
             if (infoObject != null && infoObject.HasParentPage)
                 SelectedPageID = infoObject.ParentPageID;
+            if (infoObject != null && SiteElements.GetByID(infoObject.ParentPageID) is GridPage page)
+                page.SelectedObject = infoObject;
         }
 
         /// <summary>Makes a template object's object the selected one.</summary>
