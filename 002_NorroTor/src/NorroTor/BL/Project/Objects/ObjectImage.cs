@@ -4,7 +4,7 @@ using NorroTor.BL.Project.Helpers;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class ObjectImage : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectImage>, IDisposable
+    public class ObjectImage : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectImage>, IDisposable, global::NorroTor.BL.Core.FileCreation.IHtmlContent
     {
         public override void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor)
         {
@@ -69,6 +69,18 @@ namespace NorroTor.BL.Project.Objects
         public bool ZoomSlider { get; set; }
 
         public global::NorroTor.BL.Project.Objects.OriginType Source { get; set; }
+
+        /// <summary>The picture: the project's file (published in the site's files folder) or the internet file.</summary>
+        public string GetHtml()
+        {
+            string src = Source == OriginType.Local
+                ? (LocalFile.IsEmpty ? null : global::NorroTor.BL.Core.FileCreation.WebsiteBuildingEngine.FilesFolderName + "/" + System.IO.Path.GetFileName(LocalFile.RealPath ?? LocalFile.FileName))
+                : InternetFile;
+            if (string.IsNullOrEmpty(src))
+                return string.Empty;
+            return "<img src=\"" + System.Net.WebUtility.HtmlEncode(src) + "\" alt=\"" + System.Net.WebUtility.HtmlEncode(AccessibilityProps?.Alt ?? string.Empty) + "\""
+                + (InternetFileSize.Width > 0 ? " width=\"" + InternetFileSize.Width + "\"" : string.Empty) + " style=\"max-width: 100%;\">";
+        }
 
         /// <summary>Releases what the image's mouse-over effect holds.</summary>
         public void Dispose()

@@ -6,9 +6,9 @@ namespace NorroTor.BL.Project.Objects.RichText
     /// <summary>An object made of rich-text tabs (T is the tab type), with the tab bar settings.</summary>
     public abstract class ObjectRichText<T> : InfoObject, global::NorroTor.BL.Core.FileCreation.IHtmlContent where T : RichTextContent
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor ActiveTabBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ActiveTabBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ActiveTabTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ActiveTabTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public bool AutoStart { get; set; }
 
@@ -24,7 +24,7 @@ namespace NorroTor.BL.Project.Objects.RichText
 
         public int FixedHeight { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding InnerMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding InnerMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public bool IsBlack { get; set; }
 
@@ -32,9 +32,9 @@ namespace NorroTor.BL.Project.Objects.RichText
 
         public int MaxInnerWidth { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TabBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TabBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.LightGray);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TabBorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TabBorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
         public int TabHeight { get; set; }
 
@@ -42,9 +42,9 @@ namespace NorroTor.BL.Project.Objects.RichText
 
         public global::NorroTor.BL.Project.Helpers.TabStyle TabStyle { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TabTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TabTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer TabTextFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer TabTextFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
         public int TabWidth { get; set; }
 
