@@ -58,6 +58,15 @@ public sealed partial class CustomCssPane : LazyCellFormatFacade
         fileEditSrc.RawText = this.id;
     }
     
+    /// <summary>
+    /// The editor's text becomes the selected object's CSS before the transaction hands it on.
+    /// </summary>
+    public override bool CanClose()
+    {
+        GetValue().Format.CustomCSS = synEditor.GetController().GetText();
+        return base.CanClose();
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null))

@@ -138,7 +138,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
     private int opacity = 255;
     private Color fillColor = Color.Transparent;
     private XMLColor[] colorPalette;
-    private NorroTor.Core.DataTypes.Padding padding;
+    private NorroTor.Core.DataTypes.Padding padding = new NorroTor.Core.DataTypes.Padding();
     private FitMode fitMode;
     private Point anchorPoint;
     private Dimensions dimensions = new Dimensions(0, 0, default(UnitType));

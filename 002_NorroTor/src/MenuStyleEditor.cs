@@ -367,6 +367,8 @@ public sealed partial class MenuStyleEditor : MenuObjectView
 	public MenuStyleEditor()
 	{
 		InitializeComponent();
+		// The main menu's list of parts that the code fills is the designer's menu layout list.
+		mainMenuTypeEditor = menuLayoutEditor;
 		ControlLocalizer.LocalizeControls(base.Controls, StringResolver.GetString(1998768586));
 		isRightToLeft = ProjectProvider.Project.WebsiteContentDirectionRTL;
 	}

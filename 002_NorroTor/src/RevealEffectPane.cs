@@ -217,6 +217,25 @@ public sealed class RevealEffectPane : PaneHostControl
         return base.ValidateRequest(rtn);
     }
 
+    /// <summary>
+    /// The inverse of FillForm: the controls' lazy load, effect and sticky settings go into the
+    /// facade, whose transaction then hands them to the selected object.
+    /// </summary>
+    public override bool CanClose()
+    {
+        facade.LazyLoad = chbLazyLoad.Checked;
+        facade.EffectType = chbRevealEffect.Checked ? GetEffectType() : EffectType.None;
+        facade.StickyEnabled = chbStickyEffect.Checked;
+        facade.StickyTop = sliderStickyTopPosition.NumericValue;
+        if (base.CanClose())
+        {
+            transRevealEffect.Commit();
+            transRevealEffect = null;
+            return true;
+        }
+        return false;
+    }
+
     public override void MovePrevious()
     {
         base.MovePrevious();

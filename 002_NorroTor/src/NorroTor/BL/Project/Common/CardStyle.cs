@@ -8,11 +8,11 @@ namespace NorroTor.BL.Project.Common
     {
         public bool AddToWishlistOnly { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public global::NorroTor.BL.Project.Common.BorderStyle BorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
-        public global::NorroTor.Core.DataTypes.Padding ButtonMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ButtonMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public global::NorroTor.BL.Project.Helpers.Alignment ButtonPosition { get; set; }
 
@@ -36,7 +36,7 @@ namespace NorroTor.BL.Project.Common
 
         public global::NorroTor.BL.Project.Settings.Blog.HighlightMode HighlightMode { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding ImageMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ImageMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public global::NorroTor.BL.Project.Common.ImageEffectType ImageMouseOverEffect { get; set; }
 
@@ -44,13 +44,13 @@ namespace NorroTor.BL.Project.Common
 
         public bool PaginationEnabled { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PriceStrikedTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PriceStrikedTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor RatingStarColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor RatingStarColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public decimal RowsPerPage { get; set; }
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat Shadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public bool ShowAuthor { get; set; }
 
@@ -80,11 +80,11 @@ namespace NorroTor.BL.Project.Common
 
         public bool ShowWishlist { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding TxtBlockMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding TxtBlockMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public global::NorroTor.BL.Project.Helpers.CardType Type { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor WishlistColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor WishlistColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle ButtonTxtStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
 

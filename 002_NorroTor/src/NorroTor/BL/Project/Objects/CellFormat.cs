@@ -141,9 +141,9 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties ImageAccessibilityProps { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding InnerMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding InnerMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public global::NorroTor.Core.DataTypes.Padding OuterMargin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding OuterMargin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties TopImageAccessibilityProps { get; set; }
     }

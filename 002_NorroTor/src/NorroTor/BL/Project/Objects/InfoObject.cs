@@ -46,10 +46,10 @@ namespace NorroTor.BL.Project.Objects
         public CellFormat Format { get; set; } = new CellFormat();
 
         /// <summary>The animation shown when the object comes into view (EffectType.Reveal).</summary>
-        public NorroTor.BL.Project.Helpers.Animations.ObjectRevealEffect RevealEffect { get; set; }
+        public NorroTor.BL.Project.Helpers.Animations.ObjectRevealEffect RevealEffect { get; set; } = new NorroTor.BL.Project.Helpers.Animations.ObjectRevealEffect();
 
         /// <summary>The animation shown while the page scrolls (EffectType.Scroll).</summary>
-        public NorroTor.BL.Project.Helpers.Animations.ObjectScrollEffect ScrollEffect { get; set; }
+        public NorroTor.BL.Project.Helpers.Animations.ObjectScrollEffect ScrollEffect { get; set; } = new NorroTor.BL.Project.Helpers.Animations.ObjectScrollEffect();
 
         /// <summary>The ID of the page that holds the object (GetInvalidPageID() when none).</summary>
         public int ParentPageID { get; set; } = NorroTor.BL.Project.SiteElements.InfoPage.GetInvalidPageID();
@@ -131,7 +131,7 @@ namespace NorroTor.BL.Project.Objects
         /// <summary>A copy of the cell format, for the cell format pane to change.</summary>
         public NorroTor.BL.Project.Objects.Facades.InfoObjectCellFormatFacade GetCellFormatFacade()
         {
-            return new NorroTor.BL.Project.Objects.Facades.InfoObjectCellFormatFacade { Format = (CellFormat)Format.Clone() };
+            return new NorroTor.BL.Project.Objects.Facades.InfoObjectCellFormatFacade { Format = (CellFormat)Format.Clone(), Object = this };
         }
 
         /// <summary>The object's effect and loading settings, for the effects pane to change.</summary>
@@ -140,6 +140,7 @@ namespace NorroTor.BL.Project.Objects
             var facade = new NorroTor.BL.Project.Objects.Facades.InfoObjectRevealEffectFacade();
             NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyMatchingProperties(this, facade);
             facade.StickyTop = StickyTop;
+            facade.Object = this;
             return facade;
         }
 

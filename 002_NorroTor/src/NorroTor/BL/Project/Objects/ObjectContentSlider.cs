@@ -28,7 +28,7 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Objects.ContentSlider.EffectsData Effects { get; set; } = new global::NorroTor.BL.Project.Objects.ContentSlider.EffectsData();
 
-        public global::NorroTor.Core.DataTypes.Padding ImageMargins { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ImageMargins { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public bool ShowButtons { get; set; }
 

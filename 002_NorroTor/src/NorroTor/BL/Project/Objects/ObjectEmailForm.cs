@@ -40,23 +40,23 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Common.QuadBorderWidths ButtonBorderWidths { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderWidths();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.DimGray);
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ButtonBackgroundImage { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public global::NorroTor.BL.Project.Common.AccessibilityProperties ButtonBackgroundImageAccessibilityProps { get; set; }
 
-        public global::NorroTor.BL.Project.Common.QuadBorderColors ButtonBorderColors { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderColors ButtonBorderColors { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderColors();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius ButtonBorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius ButtonBorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer ButtonFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer ButtonFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.Core.DataTypes.Padding ButtonPadding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ButtonPadding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public string ButtonText { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public global::NorroTor.BL.Project.Helpers.Alignment ButtonsAlignment { get; set; }
 
@@ -78,31 +78,31 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Objects.ObjectEmailForm.FeedbackMode Feedbackmode { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColorError { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColorError { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColorFocus { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColorFocus { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBorderColorError { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBorderColorError { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBorderColorFocus { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBorderColorFocus { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius FieldBorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius FieldBorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer FieldFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer FieldFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
         public bool FieldInnerShadow { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding FieldPadding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding FieldPadding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColorError { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColorError { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColorFocus { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColorFocus { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer FieldTipIcon { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
@@ -112,9 +112,9 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Helpers.Alignment LabelAlignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor LabelColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor LabelColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer LabelFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer LabelFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
         public int LabelWidth { get; set; }
 

@@ -32,17 +32,17 @@ namespace NorroTor.BL.Project.Objects
 
         public int ButtonsStyle { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ControlBarColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ControlBarColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public bool EnableFullScreen { get; set; }
 
         public bool EnableShowBox { get; set; }
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.ObjectGalleryItem> Items { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Objects.ObjectGalleryItem>();
 
-        public global::NorroTor.BL.Project.Common.Dimensions MaxDimensions { get; set; }
+        public global::NorroTor.BL.Project.Common.Dimensions MaxDimensions { get; set; } = new global::NorroTor.BL.Project.Common.Dimensions(800, 600, global::NorroTor.BL.Project.Common.UnitType.PIXEL);
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer MusicFile { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
@@ -64,7 +64,7 @@ namespace NorroTor.BL.Project.Objects
 
         public bool ShowThumbsInShowBox { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ThumbColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ThumbColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
         public bool ThumbCustom { get; set; }
 

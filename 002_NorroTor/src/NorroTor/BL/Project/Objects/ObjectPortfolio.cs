@@ -24,31 +24,31 @@ namespace NorroTor.BL.Project.Objects
             global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
         }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CardBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CardBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius CardBorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius CardBorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CardButtonsBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CardButtonsBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.DimGray);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderColors CardButtonsBorderColor { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderColors CardButtonsBorderColor { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderColors();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius CardButtonsBorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius CardButtonsBorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderWidths CardButtonsBorderWidth { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderWidths CardButtonsBorderWidth { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderWidths();
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CardButtonsFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CardButtonsFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
         public global::System.Drawing.Point CardButtonsPadding { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CardButtonsTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CardButtonsTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CardDescriptionFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CardDescriptionFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CardDescriptionTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CardDescriptionTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CardFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CardFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CardForeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CardForeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public int CardGap { get; set; }
 
@@ -56,7 +56,7 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Objects.Portfolio.ImageEffect CardImageEffect { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CardOverlayColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CardOverlayColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Objects.Portfolio.OverlayEffect CardOverlayEffect { get; set; }
 
@@ -64,41 +64,41 @@ namespace NorroTor.BL.Project.Objects
 
         public int CardsPerRow { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderColors CategoryBarBorderColor { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderColors CategoryBarBorderColor { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderColors();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius CategoryBarBorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius CategoryBarBorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderWidths CategoryBarBorderWidth { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderWidths CategoryBarBorderWidth { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderWidths();
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CategoryBarFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer CategoryBarFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarForegroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarForegroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarSelectedItemBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarSelectedItemBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.DimGray);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarSelectedItemForegroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CategoryBarSelectedItemForegroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat CategoryBarShadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat CategoryBarShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public global::NorroTor.BL.Project.Objects.Portfolio.CardEffect MainShowEffect { get; set; }
 
         public bool NeverOpened { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor SearchBarBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor SearchBarBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderColors SearchBarBorderColor { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderColors SearchBarBorderColor { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderColors();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius SearchBarBorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius SearchBarBorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Project.Common.QuadBorderWidths SearchBarBorderWidth { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderWidths SearchBarBorderWidth { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderWidths();
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer SearchBarFont { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer SearchBarFont { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor SearchBarForegroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor SearchBarForegroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat SearchBarShadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat SearchBarShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public bool ShowAllCategories { get; set; }
 

@@ -42,15 +42,15 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Common.BorderStyle ButtonBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.DimGray);
 
         public string ButtonLabel { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public global::NorroTor.BL.Project.Objects.ObjectSearch.SearchDisposition Disposition { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public global::NorroTor.BL.Project.Common.BorderStyle FieldBorderStyle { get; set; } = new global::NorroTor.BL.Project.Common.BorderStyle();
 
@@ -58,7 +58,7 @@ namespace NorroTor.BL.Project.Objects
 
         public string FieldLabel { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public global::NorroTor.BL.Project.Helpers.Alignment IconAlignment { get; set; }
 
@@ -70,7 +70,7 @@ namespace NorroTor.BL.Project.Objects
 
         public static string LibraryPath { get; set; } = string.Empty;
 
-        public global::NorroTor.Core.DataTypes.Padding Margin { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Margin { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public bool NeverOpened { get; set; }
 

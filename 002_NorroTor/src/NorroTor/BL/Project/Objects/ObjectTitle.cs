@@ -35,17 +35,17 @@ namespace NorroTor.BL.Project.Objects
 
         public global::NorroTor.BL.Project.Helpers.Alignment Alignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
-        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleEffect Effect { get; set; }
+        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleEffect Effect { get; set; } = new global::NorroTor.BL.Project.Objects.TitleStyles.NoneTitleEffect();
 
         public bool FitFontSize { get; set; }
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontContainer Font { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontContainer();
 
-        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; } = new global::NorroTor.BL.Project.Common.InfoLink.InfoLinkNone();
 
-        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle Style { get; set; }
+        public global::NorroTor.BL.Project.Objects.TitleStyles.TitleStyle Style { get; set; } = new global::NorroTor.BL.Project.Objects.TitleStyles.NoneTitleStyle();
 
         public global::NorroTor.BL.Project.Objects.ObjectTitle.HtmlTagType TagType { get; set; }
 
@@ -72,6 +72,6 @@ namespace NorroTor.BL.Project.Objects
             return "<" + tag + " style=\"" + style + "\">" + System.Net.WebUtility.HtmlEncode(Text ?? string.Empty) + "</" + tag + ">";
         }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
     }
 }

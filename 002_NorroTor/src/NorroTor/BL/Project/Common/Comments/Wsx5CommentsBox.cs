@@ -5,13 +5,13 @@ namespace NorroTor.BL.Project.Common.Comments
 {
     public class Wsx5CommentsBox : CommentsBox
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderRadius BorderRadius { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderRadius BorderRadius { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderRadius();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.DimGray);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonForeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonForeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public decimal CommentsPerPage { get; set; }
 

@@ -14,10 +14,10 @@ namespace NorroTor.BL.Project.Objects.ContentSlider
     /// <summary>The background of a slide: a colour, an image and a colour laid over them.</summary>
     public class SlideBackground
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
         public SlideImage Image { get; set; } = new SlideImage();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor OverlayColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor OverlayColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
     }
 }

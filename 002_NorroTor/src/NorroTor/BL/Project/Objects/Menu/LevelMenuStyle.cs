@@ -6,17 +6,17 @@ namespace NorroTor.BL.Project.Objects.Menu
     /// <summary>The style of a menu's sub levels.</summary>
     public class LevelMenuStyle
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BoxBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BoxBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat BoxShadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat BoxShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public int ButtonsDistance { get; set; }
 
-        public int ButtonsHeight { get; set; }
+        public int ButtonsHeight { get; set; } = 30;
 
-        public global::NorroTor.Core.DataTypes.Padding ButtonsPadding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ButtonsPadding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public int ButtonsWidth { get; set; }
+        public int ButtonsWidth { get; set; } = 150;
 
         public bool CurrentButtonAsHover { get; set; }
 

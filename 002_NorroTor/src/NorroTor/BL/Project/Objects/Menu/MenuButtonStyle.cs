@@ -6,9 +6,9 @@ namespace NorroTor.BL.Project.Objects.Menu
     /// <summary>The style of a menu button in one of its states.</summary>
     public class MenuButtonStyle : MenuChildStyle
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.QuadBorderColors BorderColors { get; set; }
+        public global::NorroTor.BL.Project.Common.QuadBorderColors BorderColors { get; set; } = new global::NorroTor.BL.Project.Common.QuadBorderColors();
 
         public global::NorroTor.BL.Project.Objects.Menu.MenuButtonTextStyle TextStyleVariation { get; set; }
 

@@ -6,17 +6,17 @@ namespace NorroTor.BL.Project.Objects.Menu
     /// <summary>The style of a menu on narrow screens.</summary>
     public class ResponsiveMenuStyle
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BoxColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BoxColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Project.Common.ShadowFormat BoxShadow { get; set; }
+        public global::NorroTor.BL.Project.Common.ShadowFormat BoxShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
         public int ButtonsDistance { get; set; }
 
-        public int ButtonsHeight { get; set; }
+        public int ButtonsHeight { get; set; } = 40;
 
-        public global::NorroTor.Core.DataTypes.Padding ButtonsPadding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ButtonsPadding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public int ButtonsWidth { get; set; }
+        public int ButtonsWidth { get; set; } = 200;
 
         public bool CurrentButtonAsHover { get; set; }
 
@@ -26,7 +26,7 @@ namespace NorroTor.BL.Project.Objects.Menu
 
         public global::NorroTor.BL.Project.Objects.Menu.ResponsiveMenuEffects.ResponsiveMenuEffectType OpeningEffect { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor OverlayColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor OverlayColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public bool SlidingSubMenus { get; set; }
 

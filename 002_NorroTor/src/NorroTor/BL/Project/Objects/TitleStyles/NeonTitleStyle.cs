@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.Objects.TitleStyles
 {
     public class NeonTitleStyle : TitleStyle
     {
+        public NeonTitleStyle()
+        {
+            Type = TitleStyleType.Neon;
+        }
+
         public int Diffusion { get; set; }
     }
 }

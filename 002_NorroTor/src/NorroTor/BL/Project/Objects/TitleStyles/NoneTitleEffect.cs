@@ -5,5 +5,9 @@ namespace NorroTor.BL.Project.Objects.TitleStyles
 {
     public class NoneTitleEffect : TitleEffect
     {
+        public NoneTitleEffect()
+        {
+            Type = TitleEffectType.None;
+        }
     }
 }

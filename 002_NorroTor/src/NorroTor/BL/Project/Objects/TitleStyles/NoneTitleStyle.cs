@@ -5,5 +5,9 @@ namespace NorroTor.BL.Project.Objects.TitleStyles
 {
     public class NoneTitleStyle : TitleStyle
     {
+        public NoneTitleStyle()
+        {
+            Type = TitleStyleType.None;
+        }
     }
 }

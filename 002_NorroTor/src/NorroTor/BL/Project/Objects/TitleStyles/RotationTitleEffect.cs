@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.Objects.TitleStyles
 {
     public class RotationTitleEffect : TitleEffect
     {
+        public RotationTitleEffect()
+        {
+            Type = TitleEffectType.Rotation;
+        }
+
         public int Angle { get; set; }
     }
 }

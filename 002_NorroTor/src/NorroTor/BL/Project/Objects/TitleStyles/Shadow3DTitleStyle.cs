@@ -5,10 +5,15 @@ namespace NorroTor.BL.Project.Objects.TitleStyles
 {
     public class Shadow3DTitleStyle : TitleStyle
     {
+        public Shadow3DTitleStyle()
+        {
+            Type = TitleStyleType.Shadow3D;
+        }
+
         public int DistanceX { get; set; }
 
         public int DistanceY { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor StyleColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor StyleColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
     }
 }

@@ -5,6 +5,11 @@ namespace NorroTor.BL.Project.Objects.TitleStyles
 {
     public class SkewTitleEffect : TitleEffect
     {
+        public SkewTitleEffect()
+        {
+            Type = TitleEffectType.Skew;
+        }
+
         public int AngleX { get; set; }
 
         public int AngleY { get; set; }

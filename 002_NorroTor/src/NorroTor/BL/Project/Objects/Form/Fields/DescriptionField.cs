@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Objects.Form.Fields
 {
     public class DescriptionField : FormField
     {
-        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public string TextDescription { get; set; } = string.Empty;
 
