@@ -2485,7 +2485,7 @@ public sealed partial class MainForm : Form
 		this.contentLayout.ColumnCount = 2;
 		this.contentLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
 		this.contentLayout.ColumnStyles.Add(new ColumnStyle());
-		this.contentLayout.Controls.Add(this.tipsSeparator, 0, 0);
+		this.contentLayout.Controls.Add(this.tipsSeparator, 1, 0);
 		this.contentLayout.Controls.Add(this.tipsPanel, 1, 1);
 		this.contentLayout.Controls.Add(this.paneContainer, 0, 0);
 		this.contentLayout.Dock = DockStyle.Fill;

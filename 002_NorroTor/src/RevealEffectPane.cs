@@ -236,6 +236,17 @@ public sealed class RevealEffectPane : PaneHostControl
         return false;
     }
 
+    /// <summary>
+    /// After a commit (the pane stays open when the project is saved or tested) a new
+    /// transaction restarts from the facade the commit brought up to date.
+    /// </summary>
+    public override void Activate()
+    {
+        base.Activate();
+        transRevealEffect = TransactionFactory.Create<InfoObjectRevealEffectFacade>();
+        facade = transRevealEffect.Start(facadeRevealEffect);
+    }
+
     public override void MovePrevious()
     {
         base.MovePrevious();
