@@ -314,6 +314,65 @@ public sealed class PagePropertiesPanel : SelectedInfoPageProvider, IAiRequestPr
 
 
     /// <summary>
+    /// The inverse of MovePrevious: the fields go back into the page's properties (the blog page's
+    /// article properties for sub page -13) before the base hands the page on.
+    /// </summary>
+    public override bool CanClose()
+    {
+        StoreCurrentCode();
+        pageProperties.AllowExtendedTitle = extendedTitleCheck.Checked;
+        if (GetValue().PageType == InfoPageType.GalleryCategory || extendedTitleCheck.Checked)
+            pageProperties.ExtendedPageTitle = titleField.RawText;
+        pageProperties.AllowTagTitle = tagTitleCheck.Checked;
+        pageProperties.TagTitle = tagTitleField.RawText;
+        pageProperties.Description = descriptionField.RawText;
+        pageProperties.Keywords = keywordsField.RawText;
+        pageProperties.AllowFilename = fileNameCheck.Checked;
+        if (fileNameCheck.Checked)
+            pageProperties.Filename = fileNameField.RawText;
+        pageProperties.PageBodyCustomSettingsEnabled = bodyCustomSettingsCheck.Checked;
+        pageProperties.PageBodyBackgroundColor = bodyBackgroundColorField.FillColor;
+        if (bodyBackgroundImageField.GetSourceFlag())
+            pageProperties.PageBodyBackground.Update(bodyBackgroundImageField.SelectedSource);
+        pageProperties.PageBodyBackgroundAccessibilityProps = bodyBackgroundImageField.Accessibility;
+        pageProperties.PageBodyBackgroundRepeat = (NorroTor.BL.Project.Helpers.Repeat)bodyBackgroundRepeatField.DropDownIndex;
+        pageProperties.PageBodyBackgroundAlignment = bodyBackgroundAlignmentField.HvAlignment;
+        pageProperties.PageBodyBackgroundFixed = bodyBackgroundFixedCheck.Checked;
+        pageProperties.PageBodyBackgroundLink = bodyBackgroundLinkField.LinkTarget;
+        pageProperties.PageContentCustomSettingsEnabled = contentCustomSettingsCheck.Checked;
+        pageProperties.PageContentBackgroundColor = contentBackgroundColorField.FillColor;
+        if (contentBackgroundImageField.GetSourceFlag())
+            pageProperties.PageContentBackground.Update(contentBackgroundImageField.SelectedSource);
+        pageProperties.PageContentBackgroundAccessibilityProps = contentBackgroundImageField.Accessibility;
+        pageProperties.PageContentBackgroundRepeat = (NorroTor.BL.Project.Helpers.Repeat)contentBackgroundRepeatField.DropDownIndex;
+        pageProperties.PageContentBackgroundAlignment = contentBackgroundAlignmentField.HvAlignment;
+        pageProperties.PageContentCustomMarginEnabled = contentMarginCheck.Checked;
+        if (contentMarginCheck.Checked)
+            pageProperties.PageContentCustomMargin = contentMarginField.Spacing;
+        pageProperties.HideHeader = hideHeaderCheck.Checked;
+        pageProperties.HideFooter = hideFooterCheck.Checked;
+        if (menuIconField.GetSourceFlag())
+            pageProperties.MenuIcon.Update(menuIconField.SelectedSource);
+        pageProperties.MenuIconAccessibilityProps = menuIconField.Accessibility;
+        pageProperties.NoGraphic = noGraphicCheck.Checked;
+        pageProperties.NoGraphicWidth = noGraphicWidthField.NumericValue;
+        pageProperties.CustomCodes.BeforeHTML = codeBeforeHtml;
+        pageProperties.CustomCodes.AfterOpenedHEAD = codeAfterOpenedHead;
+        pageProperties.CustomCodes.BeforeClosedHEAD = codeBeforeClosedHead;
+        pageProperties.CustomCodes.InBODY = codeInBody;
+        pageProperties.CustomCodes.AfterOpenedBODY = codeAfterOpenedBody;
+        pageProperties.CustomCodes.BeforeClosedBODY = codeBeforeClosedBody;
+        // A locked or special extension is shown but not the user's choice.
+        if (fileExtensionField.Enabled)
+            pageProperties.UserFileNameFormat = fileExtensionField.RawText;
+        pageProperties.AddToSitemap = addToSitemapCheck.Checked;
+        pageProperties.Frequency = frequencyField.DropDownIndex;
+        pageProperties.Priority = priorityField.DropDownIndex;
+        GetValue().UpdateLabelFilename();
+        return base.CanClose();
+    }
+
+    /// <summary>
     /// If the user turned off NoGraphic while the project needs a special page extension, the
     /// forced extension has to be confirmed. Cancel returns false without calling the base check;
     /// OK writes the required extension into the field before the base check runs.

@@ -109,6 +109,20 @@ public sealed class PageTransitionPane : SelectedPageProvider
         return base.ValidateRequest(navigation);
     }
 
+    /// <summary>
+    /// The effect built in the pane (none while the effect is switched off) goes to the page, or to
+    /// the blog page's articles, before the base hands the page on.
+    /// </summary>
+    public override bool CanClose()
+    {
+        PageEffect effect = chkTransition.Checked ? pageEffect : new PageEffect();
+        if (ProjectProvider.Project.SelectedPageSubID == -13)
+            ((BlogPage)GetValue()).ArticlePageEffect = effect;
+        else
+            GetValue().Effect = effect;
+        return base.CanClose();
+    }
+
     public override void MovePrevious()
     {
         base.MovePrevious();
