@@ -48,11 +48,11 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public int CartStepsStyleID { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CellBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CellBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor CellTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor CellTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ColBorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ColBorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
         public bool ContainsDigitalProducts { get; set; }
 
@@ -72,9 +72,9 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public bool EnableMinimumTotal { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor HeadBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor HeadBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
 
-        public global::NorroTor.BL.Core.Settings.XMLColor HeadTextColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor HeadTextColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public decimal MinimumTotal { get; set; }
 
@@ -87,15 +87,15 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
 
         public string ReviewEmail { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor RowBorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor RowBorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
         public bool SendEmailNotification { get; set; }
 
         public bool ShowShipmentFields { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TableBorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TableBorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Gray);
 
-        public global::NorroTor.Core.DataTypes.Padding TableBorderRadius { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding TableBorderRadius { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         /// <summary>The groups of taxes the products take; a new cart has one, the default group (the first).</summary>
         public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup> TaxConfigurationGroups { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Settings.ShoppingCart.TaxConfigurationGroup>
