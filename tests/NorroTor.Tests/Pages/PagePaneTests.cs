@@ -153,7 +153,9 @@ namespace NorroTor.Tests.Pages
 
                 InfoProject saved = NorroTor.BL.Project.Storage.ProjectStorage.Load(BLManager.GetInstance().Projects.GetFolder("button"));
                 GridPage home = (GridPage)saved.SiteElements.GetByID(saved.HomePageID);
-                Assert.Equal("Order now", home.Objects.OfType<ObjectButton>().Single().Text);
+                ObjectButton kept = home.Objects.OfType<ObjectButton>().Single();
+                Assert.Equal("Order now", kept.Text);
+                Assert.Equal(new NorroTor.Core.DataTypes.Padding(10, 5, 10, 5), kept.Margin);
                 Assert.Contains(">Order now</a>", WebsiteBuildingEngine.BuildPageHtml(saved, home));
             });
         }

@@ -36,7 +36,9 @@ namespace NorroTor.Core.DataTypes
 
         /// <summary>
         /// The common size of the four sides, or -1 when they differ; setting it sets all four.
+        /// Not saved: read back after the sides, its -1 would overwrite them.
         /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
         public int All
         {
             get
