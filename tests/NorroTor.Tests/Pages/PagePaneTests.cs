@@ -47,44 +47,47 @@ namespace NorroTor.Tests.Pages
         /// <summary>The editor's window on a copy of the example project, left home and closed after the test.</summary>
         private static void WithBakery(string name, Action<PaneManager, InfoProject> test)
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
-            MainForm form = Bootstrapper.Start(new string[0]);
-            BLManager manager = BLManager.GetInstance();
-            string log = Log.FilePath;
-            try
+            PumpedContext.OnUiThread(() =>
             {
-                form.Show();
-                string example = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_NorroTor", "example", "Bakery");
-                string folder = Path.Combine(manager.GlobalSettings.ProjectsFolder, name);
-                Directory.CreateDirectory(folder);
-                foreach (string file in Directory.GetFiles(example))
-                {
-                    File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
-                }
-                manager.LoadProject(new LoadSettings { ProjectName = name });
-                foreach (Control start in form.Controls)
-                {
-                    (start as MagicSiteControl)?.HideStartPage();
-                }
-                Log.FilePath = Path.Combine(folder, "test.log");
-                PaneManager panes = MainForm.GetViewState();
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+                MainForm form = Bootstrapper.Start(new string[0]);
+                BLManager manager = BLManager.GetInstance();
+                string log = Log.FilePath;
                 try
                 {
-                    test(panes, manager.CurrentProject);
+                    form.Show();
+                    string example = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_NorroTor", "example", "Bakery");
+                    string folder = Path.Combine(manager.GlobalSettings.ProjectsFolder, name);
+                    Directory.CreateDirectory(folder);
+                    foreach (string file in Directory.GetFiles(example))
+                    {
+                        File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
+                    }
+                    manager.LoadProject(new LoadSettings { ProjectName = name });
+                    foreach (Control start in form.Controls)
+                    {
+                        (start as MagicSiteControl)?.HideStartPage();
+                    }
+                    Log.FilePath = Path.Combine(folder, "test.log");
+                    PaneManager panes = MainForm.GetViewState();
+                    try
+                    {
+                        test(panes, manager.CurrentProject);
+                    }
+                    finally
+                    {
+                        Run(panes.RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
+                    }
                 }
                 finally
                 {
-                    Run(panes.RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
+                    Log.FilePath = log;
+                    manager.Projects.Close(false);
+                    form.Dispose();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
                 }
-            }
-            finally
-            {
-                Log.FilePath = log;
-                manager.Projects.Close(false);
-                form.Dispose();
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+            });
         }
 
         /// <summary>A new object of the kind put on the page the grid editor shows, as a drop on the grid puts it.</summary>
