@@ -1,14 +1,15 @@
 public sealed partial class LanguageForm
 {
     /// <summary>
-    /// Default asks only for the language's name; Extended also for its code and the path it links
-    /// to. A language that links to an internal page is edited Extended, a video one Default.
+    /// Default asks for the language's name, flag and the page it links to; Extended for its name,
+    /// code and the path it links to. A language that links to an internal page is edited Default,
+    /// a video one (whose list shows the path) Extended.
     /// </summary>
     public enum EditMode
     {
         Default,
         Extended,
-        InternalPage = Extended,
-        YTVideo = Default
+        InternalPage = Default,
+        YTVideo = Extended
     }
 }

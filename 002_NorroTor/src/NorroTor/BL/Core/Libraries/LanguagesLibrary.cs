@@ -141,12 +141,13 @@ namespace NorroTor.BL.Core.Libraries
         }
 
         /// <summary>
-        /// Adds a language; its texts are copied from <paramref name="copyFrom"/> when given.
+        /// Adds a language; its texts are copied from <paramref name="copyFrom"/> when given, the
+        /// language as the languages list names it ("code - name").
         /// </summary>
         public Language Add(string code, string name, string copyFrom = null)
         {
             Language language = new Language { Code = code, Name = name, Fallback = DefaultCode };
-            Language source = copyFrom != null ? this.Get(copyFrom) : null;
+            Language source = copyFrom != null ? this.Get(copyFrom.Split('-')[0].Trim()) : null;
             if (source != null)
             {
                 language.WritingDirection = source.WritingDirection;
