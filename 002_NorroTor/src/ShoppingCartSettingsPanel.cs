@@ -288,13 +288,8 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		this.emailTextLoaded = false;
 		InfoProject project = ProjectProvider.Project;
 		// The cart edit runs as a transaction: Start returns the working copy this panel edits,
-		// and ApplyChanges rolls it back, so only changes committed elsewhere survive leaving the
-		// panel.
+		// CanClose commits it, and ApplyChanges rolls back what was not committed.
 		this.cartTransaction = TransactionFactory.Create<InfoAdvShoppingCart>();
-		// The project's cart is replaced by a fresh InfoAdvShoppingCart before the transaction
-		// starts, so this path always begins from default cart settings rather than the stored
-		// ones.
-		this.GetBusinessManager().CurrentProject.AdvShoppingCart = new InfoAdvShoppingCart();
 		this.shoppingCart = this.cartTransaction.Start(this.GetBusinessManager().CurrentProject.AdvShoppingCart);
 		// The e-mail type column is shown only for the Fastbooking send mode.
 		this.SetColumnVisible(this.emailTypeColumn, (this.shoppingCart.SendMode == InfoAdvShoppingCart.CartDataSendMode.Fastbooking));
@@ -459,6 +454,20 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 			return true;
 		}
 		return false;
+	}
+	
+	/// <summary>
+	/// The working copy is written into the project's cart only when the base pane also agrees to
+	/// close; the rollback in ApplyChanges then has nothing left to undo.
+	/// </summary>
+	public override bool CanClose()
+	{
+		if (!base.CanClose())
+		{
+			return false;
+		}
+		this.cartTransaction.Commit();
+		return true;
 	}
 	
 	public override void Deactivate()
