@@ -1,5 +1,10 @@
 public sealed partial class ImageEditorForm
 {
-    // Built by the designer code (the crop tab's title); its declaration was missing.
-    private SeparatorLabel cropTitleLabel;
+    // The crop tab's title: the designer code builds it under this name, the form's code reads it
+    // as cropGroupLabel.
+    private SeparatorLabel cropTitleLabel
+    {
+        get { return this.cropGroupLabel; }
+        set { this.cropGroupLabel = value; }
+    }
 }

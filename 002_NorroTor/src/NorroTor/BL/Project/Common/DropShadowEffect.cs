@@ -11,6 +11,6 @@ namespace NorroTor.BL.Project.Common
 
         public int OffsetY { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ShadowColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ShadowColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
     }
 }

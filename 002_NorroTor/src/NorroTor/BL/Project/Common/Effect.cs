@@ -5,6 +5,14 @@ namespace NorroTor.BL.Project.Common
 {
     public class Effect : ICloneable
     {
+        /// <summary>An effect of a derived class is the type its class names (DropShadowEffect: DropShadow).</summary>
+        public Effect()
+        {
+            EffectsType type;
+            if (Enum.TryParse(GetType().Name.Replace("Effect", string.Empty), out type))
+                Type = type;
+        }
+
         public bool Enabled { get; set; }
 
         public object Clone()

@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Common
 {
     public class FrameBorderEffect : Effect
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BorderColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public int FrameBorderType { get; set; }
 

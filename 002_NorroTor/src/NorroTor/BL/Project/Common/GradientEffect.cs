@@ -5,7 +5,7 @@ namespace NorroTor.BL.Project.Common
 {
     public class GradientEffect : Effect
     {
-        public global::NorroTor.BL.Core.Settings.XMLColor GradientColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor GradientColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Black);
 
         public int Thickness { get; set; }
     }

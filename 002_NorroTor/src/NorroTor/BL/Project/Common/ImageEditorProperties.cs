@@ -27,7 +27,7 @@ namespace NorroTor.BL.Project.Common
 
         public int CropY { get; set; }
 
-        public Effect Distorsion { get; set; } = new Effect();
+        public global::NorroTor.BL.Project.Common.SkewEffect Distorsion { get; set; } = new global::NorroTor.BL.Project.Common.SkewEffect();
 
         public global::NorroTor.BL.Project.Common.DropShadowEffect DropShadow { get; set; } = new global::NorroTor.BL.Project.Common.DropShadowEffect();
 

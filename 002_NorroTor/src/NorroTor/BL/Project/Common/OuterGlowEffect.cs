@@ -7,6 +7,6 @@ namespace NorroTor.BL.Project.Common
     {
         public int Diffusion { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor GlowColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor GlowColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
     }
 }

@@ -7,6 +7,6 @@ namespace NorroTor.BL.Project.Common
     {
         public int Tolerance { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TransparencyColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TransparencyColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.White);
     }
 }
