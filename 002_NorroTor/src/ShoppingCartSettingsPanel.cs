@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -466,6 +467,8 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		{
 			return false;
 		}
+		this.SaveShipmentsAndPayments();
+		this.shoppingCart.PricesFormat = this.priceFormatSelector.PriceFormat;
 		this.cartTransaction.Commit();
 		return true;
 	}
@@ -554,6 +557,16 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 			paymentItem.Tag = this.shoppingCart.PaymentList[paymentIndex];
 		}
 		this.UpdatePaymentButtons(null, EventArgs.Empty);
+	}
+	
+	/// <summary>
+	/// The shipments and payments as the lists show them (added, edited, copied and removed
+	/// through their dialogs), in the list order, back into the cart being edited.
+	/// </summary>
+	private void SaveShipmentsAndPayments()
+	{
+		this.shoppingCart.ShipmentList = this.shipmentList.Items.Cast<ListViewItem>().Select(item => (ShipmentData)item.Tag).ToList();
+		this.shoppingCart.PaymentList = this.paymentList.Items.Cast<ListViewItem>().Select(item => (AbstractPayment)item.Tag).ToList();
 	}
 	
 	public override void HandleKeyDown(KeyEventArgs e)
