@@ -79,7 +79,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         public decimal MinimumTotal { get; set; }
 
 
-        public global::NorroTor.BL.Project.Common.PriceFormat PricesFormat { get; set; }
+        public global::NorroTor.BL.Project.Common.PriceFormat PricesFormat { get; set; } = new global::NorroTor.BL.Project.Common.PriceFormat();
 
         public bool ProductsAreUsingDynamicAvailability { get; set; }
 
