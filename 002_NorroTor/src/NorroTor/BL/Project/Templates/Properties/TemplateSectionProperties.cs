@@ -7,7 +7,7 @@ namespace NorroTor.BL.Project.Templates.Properties
     {
         public global::NorroTor.BL.Project.Helpers.HVAlignment BackgroundAlignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Helpers.Repeat BackgroundDisposition { get; set; }
 
@@ -33,7 +33,7 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool ExtendToBrowserWidth { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public decimal MinHeight { get; set; }
 
