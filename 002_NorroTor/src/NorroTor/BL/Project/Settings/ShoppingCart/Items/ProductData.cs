@@ -5,6 +5,12 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart.Items
 {
     public class ProductData : ElementData
     {
+        /// <summary>A product is the product element of the cart's tree (a category is the default).</summary>
+        public ProductData()
+        {
+            Type = ShoppingCartElementType.Product;
+        }
+
         public global::System.Collections.Generic.List<string> AllSubOptions { get; set; } = new global::System.Collections.Generic.List<string>();
 
         public int AvailabilityWarningItemsNumber { get; set; }
