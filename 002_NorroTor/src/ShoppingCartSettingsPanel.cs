@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -288,13 +289,8 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		this.emailTextLoaded = false;
 		InfoProject project = ProjectProvider.Project;
 		// The cart edit runs as a transaction: Start returns the working copy this panel edits,
-		// and ApplyChanges rolls it back, so only changes committed elsewhere survive leaving the
-		// panel.
+		// CanClose commits it, and ApplyChanges rolls back what was not committed.
 		this.cartTransaction = TransactionFactory.Create<InfoAdvShoppingCart>();
-		// The project's cart is replaced by a fresh InfoAdvShoppingCart before the transaction
-		// starts, so this path always begins from default cart settings rather than the stored
-		// ones.
-		this.GetBusinessManager().CurrentProject.AdvShoppingCart = new InfoAdvShoppingCart();
 		this.shoppingCart = this.cartTransaction.Start(this.GetBusinessManager().CurrentProject.AdvShoppingCart);
 		// The e-mail type column is shown only for the Fastbooking send mode.
 		this.SetColumnVisible(this.emailTypeColumn, (this.shoppingCart.SendMode == InfoAdvShoppingCart.CartDataSendMode.Fastbooking));
@@ -461,6 +457,22 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 		return false;
 	}
 	
+	/// <summary>
+	/// The working copy is written into the project's cart only when the base pane also agrees to
+	/// close; the rollback in ApplyChanges then has nothing left to undo.
+	/// </summary>
+	public override bool CanClose()
+	{
+		if (!base.CanClose())
+		{
+			return false;
+		}
+		this.SaveShipmentsAndPayments();
+		this.shoppingCart.PricesFormat = this.priceFormatSelector.PriceFormat;
+		this.cartTransaction.Commit();
+		return true;
+	}
+	
 	public override void Deactivate()
 	{
 		try
@@ -545,6 +557,16 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 			paymentItem.Tag = this.shoppingCart.PaymentList[paymentIndex];
 		}
 		this.UpdatePaymentButtons(null, EventArgs.Empty);
+	}
+	
+	/// <summary>
+	/// The shipments and payments as the lists show them (added, edited, copied and removed
+	/// through their dialogs), in the list order, back into the cart being edited.
+	/// </summary>
+	private void SaveShipmentsAndPayments()
+	{
+		this.shoppingCart.ShipmentList = this.shipmentList.Items.Cast<ListViewItem>().Select(item => (ShipmentData)item.Tag).ToList();
+		this.shoppingCart.PaymentList = this.paymentList.Items.Cast<ListViewItem>().Select(item => (AbstractPayment)item.Tag).ToList();
 	}
 	
 	public override void HandleKeyDown(KeyEventArgs e)
