@@ -185,15 +185,16 @@ using Label = NorroTor.Translations.Label;
 					// the nearest ancestor that has one is used.
 					Control invoker = control;
 
+					//Find an invokable item: Mono answers InvokeRequired false for a control
+					//without a handle, so the nearest ancestor with one decides, as on .NET
+					while (invoker.IsHandleCreated == false && invoker.Parent != null)
+					{
+						invoker = invoker.Parent;
+					}
+
 					//If necessary, invokes
 					if (invoker.InvokeRequired)
 					{
-						//Find an invokable item
-						while (invoker.IsHandleCreated == false && invoker.Parent != null)
-						{
-							invoker = invoker.Parent;
-						}
-
 						//Check if we have an invoker handle
 						if (invoker.IsHandleCreated == false)
 						{
@@ -245,15 +246,16 @@ using Label = NorroTor.Translations.Label;
 				{
 					Control invoker = control;
 
+					//Find an invokable item: Mono answers InvokeRequired false for a control
+					//without a handle, so the nearest ancestor with one decides, as on .NET
+					while (invoker.IsHandleCreated == false && invoker.Parent != null)
+					{
+						invoker = invoker.Parent;
+					}
+
 					//If necessary, invokes
 					if (invoker.InvokeRequired)
 					{
-						//Find an invokable item
-						while (invoker.IsHandleCreated == false && invoker.Parent != null)
-						{
-							invoker = invoker.Parent;
-						}
-
 						//Check if we have an invoker handle
 						if (invoker.IsHandleCreated == false)
 						{

@@ -263,7 +263,8 @@ public sealed partial class DynamicFieldControl
     }
 
     /// <summary>
-    /// Which action icon the field shows beside its value.
+    /// Which action icon the field shows beside its value; the folder icon of the FTP pane's folder
+    /// field is the one that asks its owner to edit the value.
     /// </summary>
     public enum IconKind
     {
@@ -275,14 +276,14 @@ public sealed partial class DynamicFieldControl
         Edit,
         Enter,
         Expand,
-        Folder,
         GENERATE,
         NONE,
         Password,
         PasswordPolicy,
         Remove,
         Reset,
-        Search
+        Search,
+        Folder = Edit
     }
 
     /// <summary>
