@@ -185,8 +185,7 @@ using Label = NorroTor.Translations.Label;
 					// the nearest ancestor that has one is used.
 					Control invoker = control;
 
-					//Find an invokable item: Mono answers InvokeRequired false for a control
-					//without a handle, so the nearest ancestor with one decides, as on .NET
+					//Find an invokable item (Mono's InvokeRequired is false for a control without a handle)
 					while (invoker.IsHandleCreated == false && invoker.Parent != null)
 					{
 						invoker = invoker.Parent;
@@ -246,8 +245,7 @@ using Label = NorroTor.Translations.Label;
 				{
 					Control invoker = control;
 
-					//Find an invokable item: Mono answers InvokeRequired false for a control
-					//without a handle, so the nearest ancestor with one decides, as on .NET
+					//Find an invokable item (Mono's InvokeRequired is false for a control without a handle)
 					while (invoker.IsHandleCreated == false && invoker.Parent != null)
 					{
 						invoker = invoker.Parent;
