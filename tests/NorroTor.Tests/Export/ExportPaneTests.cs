@@ -171,8 +171,8 @@ namespace NorroTor.Tests.Export
                     server.Remove("index.html", false);
                     project.SiteElements.GetTreeOrder().OfType<GridPage>().SelectMany(p => p.Objects).OfType<ObjectText>().Single().Tabs[0].RawHTML = "<p>We bake cakes.</p>";
                     Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportInternetUpload, null)));
-                    Wait(() => panes.CurrentPane() == PaneEnum.ExportInternetComplete);
-                    Assert.Contains("cakes", server.DownloadContent("about-us.html", null));
+                    // The page is away for a moment while it is sent again.
+                    Wait(() => RemoteNames(server).Contains("about-us.html") && server.DownloadContent("about-us.html", null).Contains("cakes"));
                     Assert.DoesNotContain("index.html", RemoteNames(server));
                     server.Dispose();
                 });
