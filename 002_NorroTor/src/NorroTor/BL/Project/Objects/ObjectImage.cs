@@ -36,7 +36,7 @@ namespace NorroTor.BL.Project.Objects
 
         public decimal Height { get; set; }
 
-        public global::NorroTor.BL.Project.Common.ImageEditorProperties ImageEditor { get; set; }
+        public global::NorroTor.BL.Project.Common.ImageEditorProperties ImageEditor { get; set; } = new global::NorroTor.BL.Project.Common.ImageEditorProperties();
 
         public string InternetFile { get; set; } = string.Empty;
 
