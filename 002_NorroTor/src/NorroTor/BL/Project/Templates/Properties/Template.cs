@@ -21,7 +21,9 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateDefaults Defaults { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateDefaults();
 
-        public global::NorroTor.BL.Project.Helpers.Fonts.FontsLibrary Fonts { get; set; }
+        /// <summary>The fonts the editor offers; its web fonts are saved in a file of their own, not in the project file.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public global::NorroTor.BL.Project.Helpers.Fonts.FontsLibrary Fonts { get; set; } = new global::NorroTor.BL.Project.Helpers.Fonts.FontsLibrary();
 
         public string ID { get; set; } = string.Empty;
 
