@@ -280,9 +280,9 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 
         if (this.editorKind == EditorKind.File || this.editorKind == EditorKind.Image ||
             this.editorKind == EditorKind.Url || this.editorKind == EditorKind.Email ||
-            this.editorKind == EditorKind.Color || this.editorKind == EditorKind.Gradient ||
-            this.editorKind == EditorKind.Border || this.editorKind == EditorKind.Shadow ||
-            this.editorKind == EditorKind.Margin || this.editorKind == EditorKind.Effect ||
+            this.editorKind == EditorKind.InfoLink || this.editorKind == EditorKind.Page ||
+            this.editorKind == EditorKind.PageList || this.editorKind == EditorKind.Level ||
+            this.editorKind == EditorKind.SiteNode || this.editorKind == EditorKind.Effect ||
             this.editorKind == EditorKind.Style || this.editorKind == EditorKind.Template ||
             (this.editorKind == EditorKind.DropDown && this.dropDownSorted == true) ||
             (this.editorKind == EditorKind.Text && this.iconKind != IconKind.None))
@@ -305,12 +305,12 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 {
                     arrowLabel.Image = ImageResources.GetBitmap064();
                 }
-                else if (this.editorKind == EditorKind.Color)
+                else if (this.editorKind == EditorKind.InfoLink)
                 {
                     arrowLabel.Image = ImageResources.GetBitmap057();
                 }
-                else if (this.editorKind == EditorKind.Gradient || this.editorKind == EditorKind.Border ||
-                    this.editorKind == EditorKind.Shadow || this.editorKind == EditorKind.Margin)
+                else if (this.editorKind == EditorKind.Page || this.editorKind == EditorKind.PageList ||
+                    this.editorKind == EditorKind.Level || this.editorKind == EditorKind.SiteNode)
                 {
                     arrowLabel.Image = ImageResources.GetBitmap070();
                 }
@@ -373,7 +373,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 
         this.UpdateFlagLabel();
 
-        if ((this.editorKind == EditorKind.Link || this.editorKind == EditorKind.Image) && this.UseAccessibility == true)
+        if ((this.editorKind == EditorKind.PictureDropDown || this.editorKind == EditorKind.Image) && this.UseAccessibility == true)
         {
             if (altTextLabel == null)
             {
@@ -409,8 +409,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 
         if (this.editorKind == EditorKind.DropDown || this.editorKind == EditorKind.AutoCompleteText ||
             ((this.editorKind == EditorKind.File || this.editorKind == EditorKind.Image) && string.IsNullOrEmpty(this.folderPath) == false) ||
-            this.editorKind == EditorKind.Link || this.editorKind == EditorKind.Selection ||
-            this.editorKind == EditorKind.Sound || this.editorKind == EditorKind.Page ||
+            this.editorKind == EditorKind.PictureDropDown || this.editorKind == EditorKind.Color ||
+            this.editorKind == EditorKind.Sound || this.editorKind == EditorKind.Animation ||
             this.editorKind == EditorKind.Contact || this.editorKind == EditorKind.Gallery ||
             this.editorKind == EditorKind.Video || this.editorKind == EditorKind.Product ||
             this.editorKind == EditorKind.Anchor || this.editorKind == EditorKind.Font ||
@@ -442,13 +442,13 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         }
 
         if (this.editorKind == EditorKind.DropDown || this.editorKind == EditorKind.File ||
-            this.editorKind == EditorKind.Image || this.editorKind == EditorKind.Link ||
-            this.editorKind == EditorKind.Color || this.editorKind == EditorKind.Gradient ||
-            this.editorKind == EditorKind.Shadow || this.editorKind == EditorKind.Margin ||
+            this.editorKind == EditorKind.Image || this.editorKind == EditorKind.PictureDropDown ||
+            this.editorKind == EditorKind.InfoLink || this.editorKind == EditorKind.Page ||
+            this.editorKind == EditorKind.Level || this.editorKind == EditorKind.SiteNode ||
             this.editorKind == EditorKind.Effect || this.editorKind == EditorKind.Style ||
-            this.editorKind == EditorKind.Page || this.editorKind == EditorKind.Product ||
+            this.editorKind == EditorKind.Animation || this.editorKind == EditorKind.Product ||
             this.editorKind == EditorKind.Anchor || this.editorKind == EditorKind.Template ||
-            this.editorKind == EditorKind.Font || this.editorKind == EditorKind.Border)
+            this.editorKind == EditorKind.Font || this.editorKind == EditorKind.PageList)
         {
             if (valueLabel == null)
             {
@@ -506,8 +506,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         }
 
         if ((this.editorKind == EditorKind.DropDown && this.imageList != null) ||
-            this.editorKind == EditorKind.Selection || this.editorKind == EditorKind.Sound ||
-            this.editorKind == EditorKind.Page || this.editorKind == EditorKind.Contact ||
+            this.editorKind == EditorKind.Color || this.editorKind == EditorKind.Sound ||
+            this.editorKind == EditorKind.Animation || this.editorKind == EditorKind.Contact ||
             this.editorKind == EditorKind.Gallery || this.editorKind == EditorKind.Video ||
             this.editorKind == EditorKind.Product || this.editorKind == EditorKind.Anchor ||
             this.editorKind == EditorKind.Custom)
@@ -519,13 +519,13 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 actionLabel2.BackColor = actionBackColor;
                 actionLabel2.AutoSize = false;
 
-                // Kinds not listed here, such as Selection, Custom or an image-list DropDown, get
+                // Kinds not listed here, such as Color, Custom or an image-list DropDown, get
                 // the label with no image.
                 if (this.editorKind == EditorKind.Sound)
                 {
                     actionLabel2.Image = ImageResources.GetBitmap049();
                 }
-                else if (this.editorKind == EditorKind.Page || this.editorKind == EditorKind.Anchor)
+                else if (this.editorKind == EditorKind.Animation || this.editorKind == EditorKind.Anchor)
                 {
                     actionLabel2.Image = ImageResources.GetBitmap060();
                 }

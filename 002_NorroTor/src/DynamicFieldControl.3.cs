@@ -50,7 +50,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 						case SourceKind.Url:
 							valueLabel.Text = UrlPath;
 							break;
-						case SourceKind.Relative:
+						case SourceKind.Embed:
 							valueLabel.Text = RelativePath;
 							break;
 					}
@@ -322,7 +322,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 				}
 				break;
 			}
-			case EditorKind.Image:
+			case EditorKind.Color:
 			{
 				bool flag36 = actionLabel2 == null;
 				if (!flag36)

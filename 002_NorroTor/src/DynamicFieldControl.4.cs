@@ -358,7 +358,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 					}
 				}
 				break;
-			case EditorKind.DropDown:
+			case EditorKind.PictureDropDown:
 				{
 					if (actionLabel != null && valueLabel != null)
 					{
@@ -705,7 +705,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 	private bool HasSourceValue()
 	{
 		return (editorKind == EditorKind.Source && (SelectedSource != null || (!string.IsNullOrEmpty(UrlPath) && UrlPath != StringResolver.GetString(1998634067) && UrlPath != StringResolver.GetString(1998669851)) || !string.IsNullOrEmpty(RelativePath)))
-				|| (editorKind == EditorKind.DropDown && DropDownIndex >= 0);
+				|| (editorKind == EditorKind.PictureDropDown && DropDownIndex >= 0);
 	}
 
 	private void HandleLabelMouseEnter(object sender, EventArgs e)

@@ -126,7 +126,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                         {
                             UrlPath = _dialog.GetMediaUrls();
                             RelativePath = string.Empty;
-                            FileSelection = SourceKind.File;
+                            FileSelection = SourceKind.Url;
                         }
                     }
                     else if (!string.IsNullOrEmpty(_dialog.GetVideoServiceUrl()))
@@ -208,7 +208,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         }
 
         // Accessibility
-        if (editorKind == EditorKind.Image || editorKind == EditorKind.Media)
+        if (editorKind == EditorKind.PictureDropDown || editorKind == EditorKind.Media)
         {
             if (sender.Equals(altTextLabel))
             {
@@ -221,7 +221,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 
                 // Image fields may not have built their thumbnail list yet. It is loaded here
                 // because the fallback source name below is read from the list keys.
-                if (editorKind == EditorKind.Image && imageList == null)
+                if (editorKind == EditorKind.PictureDropDown && imageList == null)
                 {
                     LoadImages();
                 }
@@ -254,7 +254,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 {
                     _sSource = StringResolver.GetString(1998660471);
                 }
-                else if (editorKind == EditorKind.Image)
+                else if (editorKind == EditorKind.PictureDropDown)
                 {
                     // This relies on DropDownIndex pointing at a valid thumbnail. An index of -1,
                     // or a list that failed to load, throws here.
@@ -319,7 +319,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         else
         {
             // Image carousel
-            if ((editorKind == EditorKind.File || editorKind == EditorKind.Media) && !string.IsNullOrEmpty(folderPath) || editorKind == EditorKind.Image)
+            if ((editorKind == EditorKind.File || editorKind == EditorKind.Media) && !string.IsNullOrEmpty(folderPath) || editorKind == EditorKind.PictureDropDown)
             {
                 if (sender.Equals(actionLabel) || sender.Equals(valueLabel))
                 {
@@ -873,8 +873,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                     }
                 }
 
-                // Color
-                if (editorKind == EditorKind.Color)
+                // Border colours
+                if (editorKind == EditorKind.BorderColors)
                 {
                     if (sender.Equals(actionLabel) || sender.Equals(actionLabel2))
                     {
@@ -884,8 +884,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                     }
                 }
 
-                // Border
-                if (editorKind == EditorKind.Border)
+                // Color
+                if (editorKind == EditorKind.Color)
                 {
                     if (sender.Equals(actionLabel2) || sender.Equals(actionLabel))
                     {
@@ -896,7 +896,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                             () =>
                             {
                                 // When this control itself sits in a drop-down form, that parent
-                                // form is set back to normal behaviour once the border popup has
+                                // form is set back to normal behaviour once the colour popup has
                                 // been handled.
                                 DropDownForm _pParent = ParentForm as DropDownForm;
 
@@ -1051,7 +1051,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             }
 
             // Image fields use their own filter; other kinds list files with a fixed pattern.
-            _xZv = Directory.GetFiles(_wTd, editorKind == EditorKind.Image ? fileFilter : StringResolver.GetString(1999411170));
+            _xZv = Directory.GetFiles(_wTd, editorKind == EditorKind.PictureDropDown ? fileFilter : StringResolver.GetString(1999411170));
         }
         catch
         {

@@ -38,13 +38,13 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 			RawText = autoCompleteItems[(int)value];
 			return;
 		}
-		if (editorKind == EditorKind.Image || editorKind == EditorKind.IconImage)
+		if (editorKind == EditorKind.File || editorKind == EditorKind.IconImage)
 		{
 			if (imageList != null)
 			{
-				// Plain images store the list key as a file path. Icon images wrap the key in a
+				// File fields store the list key as a file path. Image fields wrap the key in a
 				// Source and raise the source flag, and both keep the picked index.
-				if (editorKind == EditorKind.Image)
+				if (editorKind == EditorKind.File)
 				{
 					FilePath = imageList.Images.Keys[(int)value];
 					DropDownIndex = (int)value;
@@ -88,7 +88,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 			// (1, 2, 3, 4) becomes (3, 4, 1, 2), so both pairs of sides swap.
 			Spacing = ((!isRightToLeft) ? padding2 : new NorroTor.Core.DataTypes.Padding(padding2.Right, padding2.Bottom, padding2.Left, padding2.Top));
 		}
-		else if (editorKind == EditorKind.Shadow)
+		else if (editorKind == EditorKind.BorderColors)
 		{
 			XMLColor[] array = (XMLColor[])value;
 			// In right-to-left layout the first two colours swap places and the last two keep
@@ -101,7 +101,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 				array[3]
 			});
 		}
-		else if (editorKind == EditorKind.Gradient)
+		else if (editorKind == EditorKind.Color)
 		{
 			FillColor = (XMLColor)value;
 		}
