@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -24,8 +25,8 @@ namespace NorroTor.Tests.Export
         }
 
         /// <summary>
-        /// The kinds as the export panes and the FTP settings set them: what a pane puts in shows
-        /// in the box, and what is typed there is the value the pane reads back.
+        /// The kinds as the export panes, the FTP settings and the button pane set them: what a pane
+        /// puts in shows in the box, and what is typed there is the value the pane reads back.
         /// </summary>
         [Fact]
         public void EachKindTakesWhatThePaneSetsAndWhatIsTyped()
@@ -42,20 +43,27 @@ namespace NorroTor.Tests.Export
                     DynamicFieldControl folder = Field(form, DynamicFieldControl.EditorKind.FolderPath);
                     DynamicFieldControl zip = Field(form, DynamicFieldControl.EditorKind.File);
                     DynamicFieldControl port = Field(form, DynamicFieldControl.EditorKind.Numeric);
+                    DynamicFieldControl colour = Field(form, DynamicFieldControl.EditorKind.Color);
+                    DynamicFieldControl link = Field(form, DynamicFieldControl.EditorKind.Link);
                     port.MaximumValue = 65535;
-                    host.Text = "Host";
+                    host.Text = link.Text = "Host";
                     form.Show();
                     Application.DoEvents();
     
                     host.RawText = "ftp.example";
                     folder.FilePath = "/tmp/site/";
                     zip.FilePath = "/tmp/out/site.zip";
+                    colour.FillColor = new NorroTor.BL.Core.Settings.XMLColor(Color.Red);
+                    link.LinkTarget = new NorroTor.BL.Project.Common.InfoLink.InfoLinkPage { PageID = 7 };
                     Assert.Equal("ftp.example", host.Controls.OfType<TextBox>().Single().Text);
                     // The caption stands beside the box, as the field's default layout puts it.
                     Assert.True(host.Controls.OfType<Label>().Single(l => l.Text == "Host").Right <= host.Controls.OfType<TextBox>().Single().Left);
                     Assert.Equal("/tmp/site/", folder.Controls.OfType<TextBox>().Single().Text);
                     Assert.Equal("/tmp/out/site.zip", zip.FilePath);
                     Assert.Contains(zip.Controls.OfType<Label>(), l => l.Text == "site.zip");
+                    // The colour fills its swatch; the link's page stands beside its caption.
+                    Assert.Contains(colour.Controls.OfType<Label>(), l => l.Image is Bitmap b && b.GetPixel(2, 2).ToArgb() == Color.Red.ToArgb());
+                    Assert.True(link.Controls.OfType<Label>().Single(l => l.Text == "#7").Left >= link.Controls.OfType<Label>().Single(l => l.Text == "Host").Right);
     
                     Type(address, "http://127.0.0.1/");
                     Type(host, "127.0.0.1");

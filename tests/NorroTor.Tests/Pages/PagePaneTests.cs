@@ -164,6 +164,38 @@ namespace NorroTor.Tests.Pages
         }
 
         [Fact]
+        public void TheImagePaneTakesAPictureThroughItsBrowseButtonAndTheExportedPageShowsIt()
+        {
+            WithBakery("image", (panes, project) =>
+            {
+                string picture = Path.Combine(Path.GetTempPath(), "norrotor-cake.png");
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
+                {
+                    bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+                }
+                DynamicFieldControl picker = Field<DynamicFieldControl>(Open(panes, Drop(panes, PageObjectType.Image), PaneEnum.ObjectImage), "_imagePicker");
+                // The file browser the browse button opens gets the picture, as its own browse button puts it.
+                using (System.Windows.Forms.Timer choose = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    choose.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<FileBrowserForm>().ToList().ForEach(b => { Field<List<string>>(b, "results").Add(picture); b.DialogResult = DialogResult.OK; });
+                    choose.Start();
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Label>(picker, "arrowLabel"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                }
+                Confirm(panes, PaneEnum.CreatePages);
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                InfoProject saved = NorroTor.BL.Project.Storage.ProjectStorage.Load(BLManager.GetInstance().Projects.GetFolder("image"));
+                GridPage home = (GridPage)saved.SiteElements.GetByID(saved.HomePageID);
+                ObjectImage kept = home.Objects.OfType<ObjectImage>().Single();
+                Assert.Equal(OriginType.Local, kept.Source);
+                Assert.StartsWith(BLManager.GetInstance().Projects.GetFolder("image"), kept.LocalFile.RealPath);
+                Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(kept.LocalFile.RealPath));
+                Assert.Contains("<img src=\"files/" + Path.GetFileName(kept.LocalFile.RealPath) + "\"", WebsiteBuildingEngine.BuildPageHtml(saved, home));
+            });
+        }
+
+        [Fact]
         public void TheCellFormatRevealEffectAndCustomCssPanesChangeTheSelectedObject()
         {
             WithBakery("format", (panes, project) =>
