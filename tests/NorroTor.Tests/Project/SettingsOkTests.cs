@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using NorroTor.BL;
 using NorroTor.BL.Core;
 using NorroTor.BL.Project.Settings.Analytics;
@@ -50,6 +51,37 @@ namespace NorroTor.Tests.Project
             Assert.Equal("<meta name=\"shop\">", saved.CustomCodes.BeforeClosedHEAD);
             Assert.True(saved.AdvSeo.EnableAnalytics);
             Assert.Equal("G-12345", saved.AdvSeo.Analytics.TrackingId);
+        }
+
+        /// <summary>A new project's cart: New product in a category, a name and a price, OK, as the cart pane adds it.</summary>
+        [Fact]
+        public void ANewCartsProductTakesItsTaxGroupAndIsSaved()
+        {
+            // As the program's start does before any image is made.
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            var cart = project.AdvShoppingCart;
+            var category = cart.AddCategory("Breads", null, 0);
+            // The form's first-time tip has been seen.
+            BLManager.GetInstance().GlobalSettings.ShownInfoTip.Add(StringResolver.GetString(1999315562));
+            PumpedContext.OnUiThread(() =>
+            {
+                using (ProductEditForm form = ProductEditForm.CreateNew(cart, category.ID))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Field<DynamicFieldControl>(form, "nameField").RawText = "Sourdough loaf";
+                    Field<DynamicFieldControl>(form, "defaultPriceField").NumericValue = 4.5m;
+                    typeof(ProductEditForm).GetMethod("OnSaveClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.NotEqual(DialogResult.Abort, form.DialogResult);
+                    cart.AddProduct(form.GetProduct());
+                }
+            });
+            ProjectStorage.Save(project, folder);
+
+            var product = ProjectStorage.Load(folder).AdvShoppingCart.GetProductByNameCode("Sourdough loaf");
+            Assert.Equal(cart.TaxConfigurationGroups[0].ID, product.TaxConfigurationGroup);
+            Assert.Equal(4.5m, product.Price);
+            Assert.Equal(category.ID, product.Category);
         }
     }
 }
