@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
-using System.Windows.Forms;
 using NorroTor.BL;
 using NorroTor.BL.Core;
 using NorroTor.BL.Core.Helpers.Transactions;
@@ -22,9 +20,6 @@ namespace NorroTor.Tests.Templates
 
         public TemplateFacadeTests()
         {
-            // Mono would give each new control a context of the thread that first used WinForms.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
             project.RebuildModel();
             BLManager.GetInstance().CurrentProject = project;
         }
@@ -32,7 +27,6 @@ namespace NorroTor.Tests.Templates
         public void Dispose()
         {
             BLManager.GetInstance().CurrentProject = null;
-            WindowsFormsSynchronizationContext.AutoInstall = true;
             if (Directory.Exists(folder))
                 Directory.Delete(folder, true);
         }
