@@ -130,6 +130,11 @@ namespace NorroTor.Tests.Pages
             WithBakery("objects", (panes, project) =>
             {
                 List<string> failed = new List<string>();
+                // The product list's button picture folder is a hidden name, so its pane warns that
+                // the folder is missing: answered with OK, as a user would.
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<MessageDialog2>().Where(m => m.Modal).ToList().ForEach(m => m.DialogResult = DialogResult.OK);
+                answer.Start();
                 // The blog post list's pane asks for a post before it closes; the menu's preview
                 // names its sample buttons by texts that have no translation here (all equal).
                 foreach (PageObjectType type in new[] { PageObjectType.Text, PageObjectType.Image, PageObjectType.Table, PageObjectType.Animation, PageObjectType.ContentSlider, PageObjectType.Multimedia, PageObjectType.Button, PageObjectType.Gallery, PageObjectType.Form, PageObjectType.HTMLCode, PageObjectType.ProductList, PageObjectType.Guestbook, PageObjectType.DynamicContent, PageObjectType.Search, PageObjectType.Title, PageObjectType.Portfolio })
@@ -139,6 +144,7 @@ namespace NorroTor.Tests.Pages
                     failed.AddRange(LoggedFailures().Select(l => type + ": " + l));
                     File.Delete(Log.FilePath);
                 }
+                answer.Dispose();
                 Assert.Empty(failed);
             });
         }
