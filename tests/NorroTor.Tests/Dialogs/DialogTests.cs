@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using NorroTor.BL;
+using NorroTor.BL.Core;
+using NorroTor.BL.Core.Libraries;
+using NorroTor.BL.Core.Libraries.Projects;
+using NorroTor.BL.Project.Common;
+using NorroTor.BL.Project.Settings.AccessManagement;
+using NorroTor.BL.Project.Settings.ShoppingCart;
+using NorroTor.BL.Project.Settings.ShoppingCart.Items;
+using NorroTor.BL.Project.Storage;
+using NorroTor.UI;
+using Xunit;
+
+namespace NorroTor.Tests.Dialogs
+{
+    /// <summary>
+    /// The editor's own dialogs, shown modally as the program shows them, with a project open;
+    /// their message boxes are answered as a user would.
+    /// </summary>
+    [Collection("BLManager")]
+    public class DialogTests
+    {
+        private readonly List<string> messages = new List<string>();
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private Queue<Action<Form>> pending;
+
+        private static T Run<T>(Task<T> task)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!task.IsCompleted && DateTime.Now < end)
+            {
+                PumpedContext.Pump();
+                Thread.Sleep(20);
+            }
+            return task.Result;
+        }
+
+        /// <summary>The editor started as Program.Main does, showing a project as after the start page opened it.</summary>
+        private static void WithProject(Action<InfoProject> test)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+            MainForm form = Bootstrapper.Start(new string[0]);
+            try
+            {
+                form.Show();
+                PumpedContext.Pump();
+                BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "dialogs", ForceLoad = true });
+                foreach (Control start in form.Controls)
+                {
+                    (start as MagicSiteControl)?.HideStartPage();
+                }
+                test(BLManager.GetInstance().CurrentProject);
+            }
+            finally
+            {
+                Run(MainForm.GetViewState().RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
+                BLManager.GetInstance().Projects.Close(false);
+                form.Dispose();
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>
+        /// Runs <paramref name="open"/> and hands each modal window it shows, in turn, to the next
+        /// of <paramref name="answers"/>; a message box is noted and closed with OK.
+        /// </summary>
+        private void Answering(Action open, params Action<Form>[] answers)
+        {
+            // The windows a nested call's action opens go to its answers, whichever timer sees them.
+            Queue<Action<Form>> outer = this.pending;
+            Queue<Action<Form>> queue = this.pending = new Queue<Action<Form>>(answers);
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                    if (shown == null)
+                        return;
+                    seen.Add(shown);
+                    // Answered after the tick, so the timer goes on ticking in the windows it opens.
+                    Action<Form> answer = shown is MessageDialog2 ? (f => { messages.Add(((MessageDialog2)f).GetMessage()); f.DialogResult = DialogResult.OK; }) : this.pending.Dequeue();
+                    shown.BeginInvoke(new Action(() => answer(shown)));
+                };
+                timer.Start();
+                open();
+            }
+            this.pending = outer;
+            Assert.Empty(queue);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Click(object owner, string button)
+        {
+            Field<Button>(owner, button).PerformClick();
+        }
+
+        [Fact]
+        public void ALanguageAddedInTheManagerCopiesTheSelectedLanguagesTextsAndAnIdWithoutNameIsRefused()
+        {
+            WithProject(project =>
+            {
+                LanguagesLibrary languages = BLManager.GetInstance().Languages;
+                languages.Get("EN").SetLocalization("Cart.Title", "Your cart");
+                using (LanguageManagerForm manager = new LanguageManagerForm())
+                {
+                    manager.AddSelectedCode("EN");
+                    Answering(() => manager.ShowDialog(), dialog =>
+                    {
+                        CheckedListBox list = Field<CheckedListBox>(dialog, "lstLanguages");
+                        list.SelectedIndex = list.Items.IndexOf("EN - English");
+                        ToolStripButton add = Field<ToolStripButton>(dialog, "btAdd");
+                        Answering(add.PerformClick, input => Type(input, "German"));
+                        Answering(add.PerformClick, input => Type(input, "DE - Deutsch"));
+                        dialog.DialogResult = DialogResult.OK;
+                    });
+                }
+
+                Assert.Single(messages);
+                Assert.Equal("Your cart", languages.Get("DE").Localizations.Single(l => l.Key == "Cart.Title").Value);
+                Assert.DoesNotContain(languages.Languages, l => l.Code == "GERMAN");
+            });
+        }
+
+        private static void Type(Form input, string text)
+        {
+            input.Controls.OfType<TextBox>().Single().Text = text;
+            input.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+        }
+
+        /// <summary>
+        /// Shows <paramref name="form"/> as a dialog; <paramref name="fill"/> fills it and presses
+        /// its OK. Under Mono a refused OK closes the dialog (Abort) once its message is answered.
+        /// </summary>
+        private DialogResult Show(Form form, Action<Form> fill)
+        {
+            DialogResult result = DialogResult.None;
+            Answering(() => result = form.ShowDialog(), fill);
+            form.Dispose();
+            return result;
+        }
+
+        private static void Set(Form dialog, string field, string text)
+        {
+            Field<DynamicFieldControl>(dialog, field).RawText = text;
+        }
+
+        [Fact]
+        public void AGeneralSettingChangedAndConfirmedIsKeptInSettingsJson()
+        {
+            WithProject(project =>
+            {
+                BLManager manager = BLManager.GetInstance();
+                manager.GlobalSettings.CheckForUpdate = true;
+                Assert.Equal(DialogResult.OK, Show(new GeneralSettingsForm(), dialog =>
+                {
+                    Field<ActionLabel>(dialog, "checkForUpdates").Checked = false;
+                    Click(dialog, "okButton");
+                }));
+                manager.SaveSettings();
+
+                Assert.False(NorroTor.BL.Core.Settings.GeneralSettings.Load(NorroTor.BL.Core.Settings.GeneralSettings.GetDefaultPath()).CheckForUpdate);
+                Assert.Empty(messages);
+            });
+        }
+
+        [Fact]
+        public void AVideoWelcomePagesLanguageNeedsItsCodeAndPath()
+        {
+            WithProject(project =>
+            {
+                LanguageForm form = new LanguageForm(LanguageForm.EditMode.YTVideo);
+                form.SetLanguage(new NorroTor.BL.Project.Settings.WebsiteLanguage());
+                Assert.Equal(DialogResult.Abort, Show(form, dialog => { Set(dialog, "nameField", "Deutsch"); Click(dialog, "okButton"); }));
+                Assert.Single(messages);
+
+                form = new LanguageForm(LanguageForm.EditMode.YTVideo);
+                form.SetLanguage(new NorroTor.BL.Project.Settings.WebsiteLanguage());
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    Set(dialog, "nameField", "Deutsch");
+                    Set(dialog, "languageCodeField", "de");
+                    Set(dialog, "linkPathField", "de/");
+                    Click(dialog, "okButton");
+                }));
+                Assert.Equal("de/", form.GetLanguage().LinkPath);
+            });
+        }
+
+        [Fact]
+        public void ATaxGroupWithoutNameIsRefusedAndANamedOneKept()
+        {
+            WithProject(project =>
+            {
+                List<TaxConfigurationGroup> groups = new List<TaxConfigurationGroup> { new TaxConfigurationGroup { ID = "g1", Configurations = { new TaxConfiguration() } } };
+                TaxConfigurationForm form = new TaxConfigurationForm();
+                form.SetGroups(groups);
+                Assert.Equal(DialogResult.Abort, Show(form, dialog => Click(dialog, "cuteButton2")));
+                Assert.Single(messages);
+
+                form = new TaxConfigurationForm();
+                form.SetGroups(groups);
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    Set(dialog, "simpleTextbox1", "VAT");
+                    Field<DynamicFieldControl>(dialog, "simpleTextboxWPH2").NumericValue = 22m;
+                    Click(dialog, "cuteButton2");
+                }));
+                Assert.Equal("VAT", groups.Single().Configurations.Single().Name);
+                Assert.Equal(22m, groups.Single().Configurations.Single().Value);
+            });
+        }
+
+        [Fact]
+        public void AUserWithAWrongEmailIsRefused()
+        {
+            WithProject(project =>
+            {
+                InfoAdvAccessManagement access = project.AdvAccessManagement;
+                string password = project.AdvPrivacySecurity.PasswordPolicy.GeneratePasswordPolicy();
+                foreach (string email in new[] { "anna.example.org", "anna@example.org" })
+                {
+                    UserEditDialog form = new UserEditDialog(new AccessManagementUser(null, access.GetRoots().First().ID), access);
+                    DialogResult result = Show(form, dialog =>
+                    {
+                        Set(dialog, "otbUserName", email);
+                        Set(dialog, "otbPassword", password);
+                        Click(dialog, "obtnSave");
+                    });
+                    Assert.Equal(email.Contains("@") ? DialogResult.OK : DialogResult.Abort, result);
+                }
+                Assert.Single(messages);
+            });
+        }
+
+        [Fact]
+        public void AProductAddedInTheCartPaneReachesTheProjectFileWhenThePaneIsConfirmed()
+        {
+            WithProject(project =>
+            {
+                project.AdvShoppingCart.AddCategory("Breads", null, 0);
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                PaneHostControl cart = (PaneHostControl)panes.ActivePane();
+                DevComponents.AdvTree.AdvTree products = Field<DevComponents.AdvTree.AdvTree>(cart, "productTree");
+                products.SelectedNode = products.Nodes[0];
+                Answering(() => Click(cart, "duplicateButton"), dialog =>
+                {
+                    Set(dialog, "nameField", "Sourdough loaf");
+                    Field<DynamicFieldControl>(dialog, "defaultPriceField").NumericValue = 4.5m;
+                    Click(dialog, "imageAddCheck");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                ProductData product = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.GetProductByNameCode("Sourdough loaf");
+                Assert.Equal(4.5m, product.Price);
+            });
+        }
+
+        [Fact]
+        public void ACropDrawnInTheImageEditorIsKeptInTheImagesProperties()
+        {
+            WithProject(project =>
+            {
+                string png = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dialogs-800x600.png");
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(800, 600))
+                {
+                    bitmap.Save(png);
+                }
+                ImageEditorProperties properties = new ImageEditorProperties();
+                ImageEditorForm form = new ImageEditorForm();
+                form.SetSource(project.Sources.GetSourceByRef(project.Sources.CreateSourceContainer(png).SourceId));
+                form.SetEditorProperties(properties);
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    Control canvas = Field<Control>(dialog, "cropCanvas");
+                    System.Drawing.Rectangle image = Field<System.Drawing.Rectangle>(dialog, "imageBounds");
+                    Mouse(canvas, "OnMouseDown", image.X + 10, image.Y + 10);
+                    Mouse(canvas, "OnMouseMove", image.X + 110, image.Y + 60);
+                    Mouse(canvas, "OnMouseUp", image.X + 110, image.Y + 60);
+                    Click(dialog, "okButton");
+                }));
+
+                Assert.True(properties.CropWidth > properties.CropHeight && properties.CropHeight > 0);
+            });
+        }
+
+        private static void Mouse(Control control, string handler, int x, int y)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+    }
+}
