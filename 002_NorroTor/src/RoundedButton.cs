@@ -623,6 +623,39 @@ public sealed class RoundedButton : Button
 		base.OnMouseUp(e);
 	}
 
+	/// <summary>
+	/// The dialogs' OK handlers refuse a wrong input by setting Abort, which their FormClosing
+	/// cancels. Mono closes a modal form as soon as the button sets its result, before those
+	/// handlers run, so they run first here and the button's result is set only when none refused.
+	/// </summary>
+	protected override void OnClick(EventArgs e)
+	{
+		Form form = FindForm();
+		DialogResult result = DialogResult;
+		if (form == null || !form.Modal || result == DialogResult.None)
+		{
+			base.OnClick(e);
+			return;
+		}
+		bool refused = false;
+		FormClosingEventHandler watch = (sender, closing) => refused |= closing.Cancel;
+		form.FormClosing += watch;
+		DialogResult = DialogResult.None;
+		try
+		{
+			base.OnClick(e);
+		}
+		finally
+		{
+			DialogResult = result;
+			form.FormClosing -= watch;
+		}
+		if (!refused && !form.IsDisposed && form.DialogResult == DialogResult.None)
+		{
+			form.DialogResult = result;
+		}
+	}
+
 	protected override void OnEnabledChanged(EventArgs e)
 	{
 		Invalidate();
