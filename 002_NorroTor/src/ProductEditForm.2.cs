@@ -58,7 +58,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
 
                 if (!string.IsNullOrEmpty(text))
                 {
-                    ((ObjectRichTextTab)(descriptionTabs.SelectedTab.ItemData as ObjectTextTab)).Title = text;
+                    (descriptionTabs.SelectedTab.ItemData as ObjectTextTab).Title = text;
                     descriptionTabs.SelectedTab.Text = text;
                 }
             }
@@ -744,8 +744,8 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
             var texttab = descriptionTabs.Tabs[i].ItemData as ObjectTextTab;
             if (texttab != null)
             {
-                ((ObjectRichTextTab)texttab).Title = descriptionTabs.Tabs[i]?.Text ?? string.Empty;
-                ((ObjectRichTextTab)texttab).Position = i;
+                texttab.Title = descriptionTabs.Tabs[i]?.Text ?? string.Empty;
+                texttab.Position = i;
             }
         }
 
