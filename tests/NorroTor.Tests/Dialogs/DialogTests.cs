@@ -140,7 +140,7 @@ namespace NorroTor.Tests.Dialogs
 
         /// <summary>
         /// Shows <paramref name="form"/> as a dialog; <paramref name="fill"/> fills it and presses
-        /// its OK. Under Mono a refused OK closes the dialog (Abort) once its message is answered.
+        /// its OK.
         /// </summary>
         private DialogResult Show(Form form, Action<Form> fill)
         {
@@ -181,18 +181,15 @@ namespace NorroTor.Tests.Dialogs
             {
                 LanguageForm form = new LanguageForm(LanguageForm.EditMode.YTVideo);
                 form.SetLanguage(new NorroTor.BL.Project.Settings.WebsiteLanguage());
-                Assert.Equal(DialogResult.Abort, Show(form, dialog => { Set(dialog, "nameField", "Deutsch"); Click(dialog, "okButton"); }));
-                Assert.Single(messages);
-
-                form = new LanguageForm(LanguageForm.EditMode.YTVideo);
-                form.SetLanguage(new NorroTor.BL.Project.Settings.WebsiteLanguage());
                 Assert.Equal(DialogResult.OK, Show(form, dialog =>
                 {
                     Set(dialog, "nameField", "Deutsch");
+                    Click(dialog, "okButton");
                     Set(dialog, "languageCodeField", "de");
                     Set(dialog, "linkPathField", "de/");
                     Click(dialog, "okButton");
                 }));
+                Assert.Single(messages);
                 Assert.Equal("de/", form.GetLanguage().LinkPath);
             });
         }
@@ -205,17 +202,14 @@ namespace NorroTor.Tests.Dialogs
                 List<TaxConfigurationGroup> groups = new List<TaxConfigurationGroup> { new TaxConfigurationGroup { ID = "g1", Configurations = { new TaxConfiguration() } } };
                 TaxConfigurationForm form = new TaxConfigurationForm();
                 form.SetGroups(groups);
-                Assert.Equal(DialogResult.Abort, Show(form, dialog => Click(dialog, "cuteButton2")));
-                Assert.Single(messages);
-
-                form = new TaxConfigurationForm();
-                form.SetGroups(groups);
                 Assert.Equal(DialogResult.OK, Show(form, dialog =>
                 {
+                    Click(dialog, "cuteButton2");
                     Set(dialog, "simpleTextbox1", "VAT");
                     Field<DynamicFieldControl>(dialog, "simpleTextboxWPH2").NumericValue = 22m;
                     Click(dialog, "cuteButton2");
                 }));
+                Assert.Single(messages);
                 Assert.Equal("VAT", groups.Single().Configurations.Single().Name);
                 Assert.Equal(22m, groups.Single().Configurations.Single().Value);
             });
@@ -227,19 +221,17 @@ namespace NorroTor.Tests.Dialogs
             WithProject(project =>
             {
                 InfoAdvAccessManagement access = project.AdvAccessManagement;
-                string password = project.AdvPrivacySecurity.PasswordPolicy.GeneratePasswordPolicy();
-                foreach (string email in new[] { "anna.example.org", "anna@example.org" })
+                UserEditDialog form = new UserEditDialog(new AccessManagementUser(null, access.GetRoots().First().ID), access);
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
                 {
-                    UserEditDialog form = new UserEditDialog(new AccessManagementUser(null, access.GetRoots().First().ID), access);
-                    DialogResult result = Show(form, dialog =>
-                    {
-                        Set(dialog, "otbUserName", email);
-                        Set(dialog, "otbPassword", password);
-                        Click(dialog, "obtnSave");
-                    });
-                    Assert.Equal(email.Contains("@") ? DialogResult.OK : DialogResult.Abort, result);
-                }
+                    Set(dialog, "otbUserName", "anna.example.org");
+                    Set(dialog, "otbPassword", project.AdvPrivacySecurity.PasswordPolicy.GeneratePasswordPolicy());
+                    Click(dialog, "obtnSave");
+                    Set(dialog, "otbUserName", "anna@example.org");
+                    Click(dialog, "obtnSave");
+                }));
                 Assert.Single(messages);
+                Assert.Equal("anna@example.org", ((AccessManagementUser)typeof(UserEditDialog).GetMethod("GetUser", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null)).Email);
             });
         }
 
@@ -289,7 +281,7 @@ namespace NorroTor.Tests.Dialogs
                     Mouse(canvas, "OnMouseDown", image.X + 10, image.Y + 10);
                     Mouse(canvas, "OnMouseMove", image.X + 110, image.Y + 60);
                     Mouse(canvas, "OnMouseUp", image.X + 110, image.Y + 60);
-                    Click(dialog, "okButton");
+                    Click(dialog, "applyButton");
                 }));
 
                 Assert.True(properties.CropWidth > properties.CropHeight && properties.CropHeight > 0);
