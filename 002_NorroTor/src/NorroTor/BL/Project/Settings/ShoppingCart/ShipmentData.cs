@@ -67,7 +67,7 @@ namespace NorroTor.BL.Project.Settings.ShoppingCart
         }
 
 
-        public global::NorroTor.BL.Project.Settings.ShoppingCart.ShipmentTrackingType TrackingType { get; set; }
+        public global::NorroTor.BL.Project.Settings.ShoppingCart.ShipmentTrackingType TrackingType { get; set; } = global::NorroTor.BL.Project.Settings.ShoppingCart.ShipmentTrackingType.None;
 
         /// <summary>The shipment's picture (e.g. the carrier's logo).</summary>
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer Image { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
