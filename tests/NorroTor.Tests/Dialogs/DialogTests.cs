@@ -236,7 +236,7 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
-        public void AProductAddedInTheCartPaneReachesTheProjectFileWhenThePaneIsConfirmed()
+        public void AProductAndAShipmentAddedInTheCartPaneReachTheProjectFileWhenThePaneIsConfirmed()
         {
             WithProject(project =>
             {
@@ -252,11 +252,18 @@ namespace NorroTor.Tests.Dialogs
                     Field<DynamicFieldControl>(dialog, "defaultPriceField").NumericValue = 4.5m;
                     Click(dialog, "imageAddCheck");
                 });
+                Field<ImageButton>(cart, "moveCouponButton").Checked = true;
+                Answering(() => Click(cart, "editPaymentButton"), dialog =>
+                {
+                    Set(dialog, "tbName", "Courier");
+                    Click(dialog, "buttonOk");
+                });
                 Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
                 BLManager.GetInstance().Projects.Save();
 
-                ProductData product = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.GetProductByNameCode("Sourdough loaf");
-                Assert.Equal(4.5m, product.Price);
+                InfoAdvShoppingCart saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart;
+                Assert.Equal(4.5m, saved.GetProductByNameCode("Sourdough loaf").Price);
+                Assert.Equal("Courier", saved.ShipmentList.Single().Name);
             });
         }
 
