@@ -44,27 +44,30 @@ namespace NorroTor.Tests.Dialogs
         /// <summary>The editor started as Program.Main does, showing a project as after the start page opened it.</summary>
         private static void WithProject(Action<InfoProject> test)
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new PumpedContext());
-            MainForm form = Bootstrapper.Start(new string[0]);
-            try
+            PumpedContext.OnUiThread(() =>
             {
-                form.Show();
-                PumpedContext.Pump();
-                BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "dialogs", ForceLoad = true });
-                foreach (Control start in form.Controls)
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+                MainForm form = Bootstrapper.Start(new string[0]);
+                try
                 {
-                    (start as MagicSiteControl)?.HideStartPage();
+                    form.Show();
+                    PumpedContext.Pump();
+                    BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "dialogs", ForceLoad = true });
+                    foreach (Control start in form.Controls)
+                    {
+                        (start as MagicSiteControl)?.HideStartPage();
+                    }
+                    test(BLManager.GetInstance().CurrentProject);
                 }
-                test(BLManager.GetInstance().CurrentProject);
-            }
-            finally
-            {
-                Run(MainForm.GetViewState().RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
-                BLManager.GetInstance().Projects.Close(false);
-                form.Dispose();
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+                finally
+                {
+                    Run(MainForm.GetViewState().RunBusyAsync(() => Task.FromResult(true), () => Task.FromResult(0)));
+                    BLManager.GetInstance().Projects.Close(false);
+                    form.Dispose();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
+                }
+            });
         }
 
         /// <summary>
@@ -189,7 +192,8 @@ namespace NorroTor.Tests.Dialogs
                     Set(dialog, "linkPathField", "de/");
                     Click(dialog, "okButton");
                 }));
-                Assert.Single(messages);
+                // Its flag pictures' folder is a hidden name: the field's warning that it is missing is the other message.
+                Assert.Single(messages, m => !m.StartsWith(NorroTor.Core.Helpers.Application.StartupPath));
                 Assert.Equal("de/", form.GetLanguage().LinkPath);
             });
         }
