@@ -11,6 +11,9 @@ using NorroTor.BL.Core;
 using NorroTor.BL.Core.Libraries;
 using NorroTor.BL.Core.Libraries.Projects;
 using NorroTor.BL.Project.Common;
+using NorroTor.BL.Project.Common.Responsive.BreakPoints;
+using NorroTor.BL.Project.Objects;
+using NorroTor.BL.Project.Templates;
 using NorroTor.BL.Project.Storage;
 using NorroTor.UI;
 using Xunit;
@@ -141,6 +144,30 @@ namespace NorroTor.Tests.Dialogs
                     Click(dialog, "okButton");
                 });
                 Assert.Null(properties.Alt);
+            });
+        }
+
+        [Fact]
+        public void AnObjectHiddenAtABreakPointIsListedAndTickedVisibleOnlyInTheDialogsCopy()
+        {
+            WithProject(project =>
+            {
+                BreakPointCollection breakPoints = new BreakPointCollection();
+                BreakPoint desktop = breakPoints.Desktop;
+                TemplateObjectsCollection objects = new TemplateObjectsCollection();
+                objects.Add(TemplateObject.Create(new ObjectImage(), new System.Drawing.Point(0, 0), new System.Drawing.Size(40, 20), breakPoints));
+                objects.Add(TemplateObject.Create(new ObjectImage(), new System.Drawing.Point(50, 0), new System.Drawing.Size(40, 20), breakPoints));
+                objects[1].Positions[desktop].Visible = false;
+                HiddenObjectsDialog form = new HiddenObjectsDialog(desktop, objects);
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    ListView list = Field<ListView>(dialog, "objectsListView");
+                    Assert.Single(list.Items);
+                    list.Items[0].Checked = true;
+                    Click(dialog, "okButton");
+                }));
+                Assert.True(form.GetTemplateObjects()[1].Positions[desktop].Visible);
+                Assert.False(objects[1].Positions[desktop].Visible);
             });
         }
 
