@@ -176,7 +176,8 @@ namespace NorroTor.Tests.Dialogs
         {
             WithProject(project =>
             {
-                string ttf = Directory.GetFiles("/usr/share/fonts/truetype/dejavu", "DejaVuSans.ttf").Single();
+                // Any font of the system (fontconfig, which libgdiplus needs, brings one).
+                string ttf = Directory.GetFiles("/usr/share/fonts", "*.ttf", SearchOption.AllDirectories).First();
                 FontSettingsForm form = new FontSettingsForm();
                 Assert.Equal(DialogResult.OK, Show(form, dialog =>
                 {
@@ -187,7 +188,7 @@ namespace NorroTor.Tests.Dialogs
                     Click(dialog, "okButton");
                 }));
                 Assert.Single(messages);
-                Assert.Equal("DejaVu Sans", form.GetFontData().FontFamilyName);
+                Assert.NotEmpty(form.GetFontData().FontFamilyName);
                 Assert.Equal(ttf, form.GetFontData().TTFPaths[form.GetFontStyle()]);
             });
         }
