@@ -53,6 +53,29 @@ namespace NorroTor.Tests.Project
             Assert.Equal("G-12345", saved.AdvSeo.Analytics.TrackingId);
         }
 
+        [Fact]
+        public void WelcomePageOpensOnANewProjectAndItsOkKeepsTheBackgroundColour()
+        {
+            // As the program's start does before any image is made.
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            PumpedContext.OnUiThread(() =>
+            {
+                using (var pane = new AdvWelcomePageEditor())
+                {
+                    pane.MoveNext();
+                    pane.Activate();
+                    pane.MovePrevious();
+                    Field<DynamicFieldControl>(pane, "backgroundColorField").FillColor = new NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Orange);
+                    // A change ticks "show the welcome page", which then needs its content: kept hidden here.
+                    Field<ActionLabel>(pane, "showWelcomePageCheck").Checked = false;
+                    Assert.True(pane.CanClose());
+                }
+            });
+            ProjectStorage.Save(project, folder);
+
+            Assert.Equal(System.Drawing.Color.Orange.ToArgb(), ProjectStorage.Load(folder).AdvWelcomePage.PageBackgroundColor.ToColor().ToArgb());
+        }
+
         /// <summary>A new project's cart: New product in a category, a name and a price, OK, as the cart pane adds it.</summary>
         [Fact]
         public void ANewCartsProductTakesItsTaxGroupAndIsSaved()

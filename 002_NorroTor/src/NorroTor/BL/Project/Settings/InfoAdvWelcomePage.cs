@@ -7,7 +7,10 @@ namespace NorroTor.BL.Project.Settings
     {
         public global::NorroTor.BL.Project.Common.AccessibilityProperties AnimationAccessibilityProps { get; set; }
 
-        public global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint DefaultResolution { get; set; }
+        private global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint defaultResolution;
+
+        /// <summary>The resolution whose visitors go to the home page: the desktop one until another is chosen.</summary>
+        public global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint DefaultResolution { get => defaultResolution ?? Resolutions.Desktop; set => defaultResolution = value; }
 
         public string HTML { get; set; } = string.Empty;
 
@@ -21,7 +24,7 @@ namespace NorroTor.BL.Project.Settings
 
         public global::NorroTor.BL.Project.Helpers.HVAlignment PageBackgroundAlignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PageBackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PageBackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
         public global::NorroTor.BL.Project.Helpers.Repeat PageBackgroundRepeat { get; set; }
 
