@@ -87,21 +87,19 @@ namespace NorroTor.BL.Project.Common
         public FrameEffect Frame { get; set; } = new FrameEffect();
 
         /// <summary>
-        /// The image turned and flipped as set ('orient'), then cut to the crop rectangle; the
-        /// rectangle is in the original image's pixels, divided by 'scale' for a smaller copy.
+        /// The image turned (Orientation in degrees) and flipped as set, then, when 'crop', cut to
+        /// the crop rectangle (the editor's crop canvas shows it whole); the rectangle is in the
+        /// original image's pixels, divided by 'scale' for a smaller copy.
         /// </summary>
-        public MagickImage ApplyCrop(MagickImage image, bool orient, float scale)
+        public MagickImage ApplyCrop(MagickImage image, bool crop, float scale)
         {
-            if (orient)
-            {
-                if (FlipHorizontal)
-                    image.Flop();
-                if (FlipVertical)
-                    image.Flip();
-                if (Orientation % 4 != 0)
-                    image.Rotate(90 * (Orientation % 4));
-            }
-            if (CropWidth > 0 && CropHeight > 0)
+            if (FlipHorizontal)
+                image.Flop();
+            if (FlipVertical)
+                image.Flip();
+            if (Orientation % 360 != 0)
+                image.Rotate(Orientation);
+            if (crop && CropWidth > 0 && CropHeight > 0)
             {
                 float s = scale <= 0 ? 1f : scale;
                 var geometry = new MagickGeometry((int)(CropX / s), (int)(CropY / s), (uint)Math.Max(1, CropWidth / s), (uint)Math.Max(1, CropHeight / s));
