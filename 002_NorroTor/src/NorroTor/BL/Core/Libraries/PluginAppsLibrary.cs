@@ -128,7 +128,7 @@ namespace NorroTor.BL.Core.Libraries
         /// </summary>
         public List<AppDescriptor> GetPayApps(string category)
         {
-            return this.installed.Where(a => a.Price > 0).ToList();
+            return this.GetAll(category).Where(a => a.Price > 0).ToList();
         }
 
         /// <summary>
@@ -184,24 +184,30 @@ namespace NorroTor.BL.Core.Libraries
             return Path.Combine(this.folder, uuid ?? string.Empty);
         }
 
+        /// <summary>
+        /// The categories (group names) of the installed apps.
+        /// </summary>
         public List<string> GetAllCategories()
         {
-            return new List<string>();
+            return this.installed.SelectMany(a => a.GroupNames).Distinct().ToList();
         }
 
         public List<string> GetLicencedCategories(bool onlyVisible)
         {
-            return new List<string>();
+            return this.GetLicencedApps(string.Empty, onlyVisible).SelectMany(a => a.GroupNames).Distinct().ToList();
         }
 
+        /// <summary>
+        /// The installed apps of a category; every one for an empty category.
+        /// </summary>
         public List<AppDescriptor> GetAll(string category)
         {
-            return this.installed.ToList();
+            return this.installed.Where(a => string.IsNullOrEmpty(category) || a.GroupNames.Contains(category)).ToList();
         }
 
         public List<AppDescriptor> GetLicencedApps(string category, bool onlyVisible)
         {
-            return this.installed.Where(a => this.IsAppLicenced(a.UUID)).ToList();
+            return this.GetAll(category).Where(a => this.IsAppLicenced(a.UUID) && (!onlyVisible || a.Active)).ToList();
         }
 
         /// <summary>

@@ -2,9 +2,10 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors
 {
     public enum PluginAppsGrouping
     {
-        ApplicationType,
-        ByAlphabet,
         ByCategories,
-        None,
+        ByAlphabet,
+        // The apps dialog's names: grouped by type (category), or by date order (by letter).
+        ApplicationType = ByCategories,
+        None = ByAlphabet,
     }
 }

@@ -2,17 +2,19 @@ namespace NorroTor.BL.Project.Common.PluginApps.Descriptors
 {
     public enum SpecialCategory
     {
-        All,
         AllApplications,
         ById,
         EmphasizedApps,
-        ExtendContent,
-        Installed,
         LicensedApps,
-        News,
         Other,
         PaidApps,
         Themes,
         UsedApps,
+        // The apps dialog's names for the list's categories: a store category, the news, the
+        // installed apps and the apps a project uses unbought.
+        All = ById,
+        News = EmphasizedApps,
+        Installed = LicensedApps,
+        ExtendContent = UsedApps,
     }
 }
