@@ -75,7 +75,11 @@ namespace NorroTor.BL.Project.Common
 
         public global::NorroTor.BL.Project.Common.TransparencyEffect Transparency { get; set; } = new global::NorroTor.BL.Project.Common.TransparencyEffect();
 
-        public bool IsEnabled { get; set; }
+        /// <summary>Whether the image is edited: cropped, turned, flipped or given an effect.</summary>
+        public bool IsEnabled
+        {
+            get { return CropWidth > 0 && CropHeight > 0 || Orientation % 360 != 0 || FlipHorizontal || FlipVertical || System.Linq.Enumerable.Any(GetType().GetProperties(), p => typeof(Effect).IsAssignableFrom(p.PropertyType) && ((Effect)p.GetValue(this)).Enabled); }
+        }
 
         /// <summary>A picture laid over the image (bottom right by default).</summary>
         public FrameEffect Watermark { get; set; } = new FrameEffect();
