@@ -201,12 +201,11 @@ namespace NorroTor.Tests.Dialogs
             WithBakery("tools-apps", project =>
             {
                 PluginAppsLibrary library = BLManager.GetInstance().PluginApps;
-                string folder = Path.Combine(BLManager.AppData, "PluginApps");
                 string[] apps = { "Opening hours:0:Info", "Map:0:Info", "Order form:12:Shop" };
                 foreach (string[] app in apps.Select(a => a.Split(':')))
                 {
-                    Directory.CreateDirectory(Path.Combine(folder, app[0]));
-                    File.WriteAllText(Path.Combine(folder, app[0], PluginAppsLibrary.DescriptorFileName), "{\"UUID\":\"" + app[0] + "\",\"Name\":\"" + app[0] + "\",\"Price\":" + app[1] + ",\"GroupNames\":[\"" + app[2] + "\"],\"Active\":true,\"Public\":true,\"Trusted\":true}");
+                    Directory.CreateDirectory(library.GetAppPath(app[0]));
+                    File.WriteAllText(Path.Combine(library.GetAppPath(app[0]), PluginAppsLibrary.DescriptorFileName), "{\"UUID\":\"" + app[0] + "\",\"Name\":\"" + app[0] + "\",\"Price\":" + app[1] + ",\"GroupNames\":[\"" + app[2] + "\"],\"Active\":true,\"Public\":true,\"Trusted\":true}");
                 }
                 library.VerboseLoad();
                 try
@@ -233,7 +232,7 @@ namespace NorroTor.Tests.Dialogs
                 }
                 finally
                 {
-                    Directory.Delete(folder, true);
+                    apps.ToList().ForEach(a => Directory.Delete(library.GetAppPath(a.Split(':')[0]), true));
                     library.VerboseLoad();
                 }
             });

@@ -21,5 +21,11 @@ namespace NorroTor.BL.Project.Common
         }
 
         public global::NorroTor.BL.Project.Common.EffectsType Type { get; set; }
+
+        /// <summary>The effect's name, as the image editor's lists and titles show it.</summary>
+        public override string ToString()
+        {
+            return Type.ToString();
+        }
     }
 }
