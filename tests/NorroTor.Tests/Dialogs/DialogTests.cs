@@ -271,6 +271,58 @@ namespace NorroTor.Tests.Dialogs
             });
         }
 
+        /// <summary>Runs the handler that a field's click raises (its editRequested).</summary>
+        private static void Raise(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void Pick(Form dialog, string list, int count)
+        {
+            ListView view = Field<ListView>(dialog, list);
+            for (int i = 0; i < count; i++)
+            {
+                view.Items[i].Selected = true;
+            }
+            Click(dialog, "addButton");
+        }
+
+        [Fact]
+        public void ACouponWithoutCodeIsRefusedAndACouponAndAPaymentForTwoCountriesReachTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                PaneHostControl cart = (PaneHostControl)panes.ActivePane();
+                Answering(() => Raise(cart, "OnAddPaymentClick"), dialog =>
+                {
+                    Click(dialog, "okButton");
+                    Set(dialog, "nameField", "Bank transfer");
+                    Field<ActionLabel>(dialog, "countriesCheck").Checked = true;
+                    Answering(() => Raise(dialog, "OnCountriesSelect"), countries => { Pick(countries, "availableListView", 2); Click(countries, "okButton"); });
+                    Click(dialog, "okButton");
+                });
+                Answering(() => Raise(cart, "OnEditCouponsClick"), dialog =>
+                {
+                    Click(dialog, "addButton");
+                    Field<RadioLabel>(dialog, "codeConditionRadio").Checked = true;
+                    Set(dialog, "codeField", "");
+                    Click(dialog, "okButton");
+                    Set(dialog, "codeField", "BREAD10");
+                    Click(dialog, "okButton");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                InfoAdvShoppingCart saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart;
+                // The payment's picture folder is a hidden name: its missing folder warning is the third message.
+                Assert.Equal(2, messages.Count(m => !m.StartsWith(NorroTor.Core.Helpers.Application.StartupPath)));
+                Assert.Equal("BREAD10", saved.CouponList.Single().Code);
+                Assert.Equal(2, saved.PaymentList.Single(p => p.Name == "Bank transfer").AvailableCountries.Count);
+            });
+        }
+
         [Fact]
         public void ACropDrawnInTheImageEditorIsKeptInTheImagesProperties()
         {
