@@ -324,6 +324,34 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void AShipmentsPriceForTwoCountriesReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                PaneHostControl cart = (PaneHostControl)panes.ActivePane();
+                Answering(() => Raise(cart, "OnAddShipmentClick"), dialog =>
+                {
+                    Set(dialog, "tbName", "Courier");
+                    Field<ActionLabel>(dialog, "cbEnableAdditionalCountryPrices").Checked = true;
+                    Answering(() => Raise(dialog, "btnNewCountryPrice_Click"), prices =>
+                    {
+                        Pick(prices, "availableListView", 2);
+                        Click(prices, "okButton");
+                    });
+                    Click(dialog, "buttonOk");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                ShipmentData saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.ShipmentList.Single();
+                Assert.True(saved.EnableAdditionalCountryPrices);
+                Assert.Equal(2, saved.AdditionalCountryPrices.Prices.Count);
+            });
+        }
+
+        [Fact]
         public void ACropDrawnInTheImageEditorIsKeptInTheImagesProperties()
         {
             WithProject(project =>
