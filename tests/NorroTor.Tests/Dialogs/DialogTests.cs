@@ -352,6 +352,34 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void APriceFormatChosenInItsDialogReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                DynamicFieldControl field = Field<DynamicFieldControl>(panes.ActivePane(), "priceFormatSelector");
+                // As the price format field's button opens it.
+                PriceFormatDialog form = new PriceFormatDialog();
+                form.SetSampleFormat("EUR");
+                form.SetPriceFormat((PriceFormat)field.PriceFormat.Clone());
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    Field<DynamicFieldControl>(dialog, "groupSeparatorField").DropDownIndex = 2;
+                    Field<ActionLabel>(dialog, "currencyRightCheck").Checked = true;
+                    Click(dialog, "okButton");
+                }));
+                field.PriceFormat = form.GetPriceFormat();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                PriceFormat saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.PricesFormat;
+                Assert.Equal(2, saved.GroupSeparatorIndex);
+                Assert.True(saved.CurrencyToRight);
+            });
+        }
+
+        [Fact]
         public void ACropDrawnInTheImageEditorIsKeptInTheImagesProperties()
         {
             WithProject(project =>
