@@ -380,6 +380,30 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void APostWithoutTitleIsRefusedAndATitledOneReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedBlog, null));
+                PaneHostControl blog = (PaneHostControl)panes.ActivePane();
+                Answering(() => Raise(blog, "OnBlogPostCreateClick"), dialog =>
+                {
+                    Set(dialog, "_titleControl", "");
+                    Click(dialog, "_okButton");
+                    Set(dialog, "_titleControl", "Spring breads");
+                    Set(dialog, "_slugControl", "spring-breads");
+                    Click(dialog, "_okButton");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                Assert.Single(messages);
+                Assert.Equal("Spring breads", ProjectStorage.Load(project.Files.Folder).AdvBlog.BlogEntries.Single().Title);
+            });
+        }
+
+        [Fact]
         public void ACropDrawnInTheImageEditorIsKeptInTheImagesProperties()
         {
             WithProject(project =>
