@@ -404,6 +404,29 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void ANewsItemWithoutTitleOrPageIsRefusedAndACompleteOneReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                // The settings step hides the RSS feed's button; the pane is reached directly.
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedRSSFeed, null)));
+                Answering(() => Raise(panes.ActivePane(), "CreateButton_Click"), dialog =>
+                {
+                    Click(dialog, "_applyButton");
+                    Set(dialog, "_txtTitle", "Fresh rye on Fridays");
+                    Field<DynamicFieldControl>(dialog, "_cbbPage").PageId = project.HomePageID;
+                    Click(dialog, "_applyButton");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                Assert.Single(messages);
+                Assert.Equal("Fresh rye on Fridays", ((NorroTor.BL.Project.Settings.RSSFeed.RSSFeedData)ProjectStorage.Load(project.Files.Folder).AdvRSSFeed.NewsList.Single()).Title);
+            });
+        }
+
+        [Fact]
         public void ACropDrawnInTheImageEditorIsKeptInTheImagesProperties()
         {
             WithProject(project =>
