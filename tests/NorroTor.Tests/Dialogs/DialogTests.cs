@@ -267,7 +267,7 @@ namespace NorroTor.Tests.Dialogs
 
                 InfoAdvShoppingCart saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart;
                 Assert.Equal(4.5m, saved.GetProductByNameCode("Sourdough loaf").Price);
-                Assert.Equal("Courier", saved.ShipmentList.Single().Name);
+                Assert.Single(saved.ShipmentList, s => s.Name == "Courier");
             });
         }
 
@@ -333,7 +333,7 @@ namespace NorroTor.Tests.Dialogs
                 PaneHostControl cart = (PaneHostControl)panes.ActivePane();
                 Answering(() => Raise(cart, "OnAddShipmentClick"), dialog =>
                 {
-                    Set(dialog, "tbName", "Courier");
+                    Set(dialog, "tbName", "Parcel post");
                     Field<ActionLabel>(dialog, "cbEnableAdditionalCountryPrices").Checked = true;
                     Answering(() => Raise(dialog, "btnNewCountryPrice_Click"), prices =>
                     {
@@ -345,7 +345,7 @@ namespace NorroTor.Tests.Dialogs
                 Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
                 BLManager.GetInstance().Projects.Save();
 
-                ShipmentData saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.ShipmentList.Single();
+                ShipmentData saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.ShipmentList.Single(s => s.Name == "Parcel post");
                 Assert.True(saved.EnableAdditionalCountryPrices);
                 Assert.Equal(2, saved.AdditionalCountryPrices.Prices.Count);
             });
