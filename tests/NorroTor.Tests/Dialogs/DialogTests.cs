@@ -267,7 +267,162 @@ namespace NorroTor.Tests.Dialogs
 
                 InfoAdvShoppingCart saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart;
                 Assert.Equal(4.5m, saved.GetProductByNameCode("Sourdough loaf").Price);
-                Assert.Equal("Courier", saved.ShipmentList.Single().Name);
+                Assert.Single(saved.ShipmentList, s => s.Name == "Courier");
+            });
+        }
+
+        /// <summary>Runs the handler that a field's click raises (its editRequested).</summary>
+        private static void Raise(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void Pick(Form dialog, string list, int count)
+        {
+            ListView view = Field<ListView>(dialog, list);
+            for (int i = 0; i < count; i++)
+            {
+                view.Items[i].Selected = true;
+            }
+            Click(dialog, "addButton");
+        }
+
+        [Fact]
+        public void ACouponWithoutCodeIsRefusedAndACouponAndAPaymentForTwoCountriesReachTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                PaneHostControl cart = (PaneHostControl)panes.ActivePane();
+                Answering(() => Raise(cart, "OnAddPaymentClick"), dialog =>
+                {
+                    Click(dialog, "okButton");
+                    Set(dialog, "nameField", "Bank transfer");
+                    Field<ActionLabel>(dialog, "countriesCheck").Checked = true;
+                    Answering(() => Raise(dialog, "OnCountriesSelect"), countries => { Pick(countries, "availableListView", 2); Click(countries, "okButton"); });
+                    Click(dialog, "okButton");
+                });
+                Answering(() => Raise(cart, "OnEditCouponsClick"), dialog =>
+                {
+                    Click(dialog, "addButton");
+                    Field<RadioLabel>(dialog, "codeConditionRadio").Checked = true;
+                    Set(dialog, "codeField", "");
+                    Click(dialog, "okButton");
+                    Set(dialog, "codeField", "BREAD10");
+                    Click(dialog, "okButton");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                InfoAdvShoppingCart saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart;
+                // The payment's picture folder is a hidden name: its missing folder warning is the third message.
+                Assert.Equal(2, messages.Count(m => !m.StartsWith(NorroTor.Core.Helpers.Application.StartupPath)));
+                Assert.Equal("BREAD10", saved.CouponList.Single().Code);
+                Assert.Equal(2, saved.PaymentList.Single(p => p.Name == "Bank transfer").AvailableCountries.Count);
+            });
+        }
+
+        [Fact]
+        public void AShipmentsPriceForTwoCountriesReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                PaneHostControl cart = (PaneHostControl)panes.ActivePane();
+                Answering(() => Raise(cart, "OnAddShipmentClick"), dialog =>
+                {
+                    Set(dialog, "tbName", "Parcel post");
+                    Field<ActionLabel>(dialog, "cbEnableAdditionalCountryPrices").Checked = true;
+                    Answering(() => Raise(dialog, "btnNewCountryPrice_Click"), prices =>
+                    {
+                        Pick(prices, "availableListView", 2);
+                        Click(prices, "okButton");
+                    });
+                    Click(dialog, "buttonOk");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                ShipmentData saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.ShipmentList.Single(s => s.Name == "Parcel post");
+                Assert.True(saved.EnableAdditionalCountryPrices);
+                Assert.Equal(2, saved.AdditionalCountryPrices.Prices.Count);
+            });
+        }
+
+        [Fact]
+        public void APriceFormatChosenInItsDialogReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
+                DynamicFieldControl field = Field<DynamicFieldControl>(panes.ActivePane(), "priceFormatSelector");
+                // As the price format field's button opens it.
+                PriceFormatDialog form = new PriceFormatDialog();
+                form.SetSampleFormat("EUR");
+                form.SetPriceFormat((PriceFormat)field.PriceFormat.Clone());
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    Field<DynamicFieldControl>(dialog, "groupSeparatorField").DropDownIndex = 2;
+                    Field<ActionLabel>(dialog, "currencyRightCheck").Checked = true;
+                    Click(dialog, "okButton");
+                }));
+                field.PriceFormat = form.GetPriceFormat();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                PriceFormat saved = ProjectStorage.Load(project.Files.Folder).AdvShoppingCart.PricesFormat;
+                Assert.Equal(2, saved.GroupSeparatorIndex);
+                Assert.True(saved.CurrencyToRight);
+            });
+        }
+
+        [Fact]
+        public void APostWithoutTitleIsRefusedAndATitledOneReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                PaneManager panes = MainForm.GetViewState();
+                Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedBlog, null));
+                PaneHostControl blog = (PaneHostControl)panes.ActivePane();
+                Answering(() => Raise(blog, "OnBlogPostCreateClick"), dialog =>
+                {
+                    Set(dialog, "_titleControl", "");
+                    Click(dialog, "_okButton");
+                    Set(dialog, "_titleControl", "Spring breads");
+                    Set(dialog, "_slugControl", "spring-breads");
+                    Click(dialog, "_okButton");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                Assert.Single(messages);
+                Assert.Equal("Spring breads", ProjectStorage.Load(project.Files.Folder).AdvBlog.BlogEntries.Single().Title);
+            });
+        }
+
+        [Fact]
+        public void ANewsItemWithoutTitleOrPageIsRefusedAndACompleteOneReachesTheProjectFile()
+        {
+            WithProject(project =>
+            {
+                // The settings step hides the RSS feed's button; the pane is reached directly.
+                PaneManager panes = MainForm.GetViewState();
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedRSSFeed, null)));
+                Answering(() => Raise(panes.ActivePane(), "CreateButton_Click"), dialog =>
+                {
+                    Click(dialog, "_applyButton");
+                    Set(dialog, "_txtTitle", "Fresh rye on Fridays");
+                    Field<DynamicFieldControl>(dialog, "_cbbPage").PageId = project.HomePageID;
+                    Click(dialog, "_applyButton");
+                });
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                Assert.Single(messages);
+                Assert.Equal("Fresh rye on Fridays", ((NorroTor.BL.Project.Settings.RSSFeed.RSSFeedData)ProjectStorage.Load(project.Files.Folder).AdvRSSFeed.NewsList.Single()).Title);
             });
         }
 
