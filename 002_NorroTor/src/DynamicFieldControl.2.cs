@@ -285,7 +285,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             this.editorKind == EditorKind.SiteNode || this.editorKind == EditorKind.Effect ||
             this.editorKind == EditorKind.Style || this.editorKind == EditorKind.Template ||
             (this.editorKind == EditorKind.DropDown && this.dropDownSorted == true) ||
-            (this.editorKind == EditorKind.Text && this.iconKind != IconKind.None))
+            (this.editorKind == EditorKind.Text && this.iconKind != IconKind.None) ||
+            this.editorKind == EditorKind.PriceFormat || this.editorKind == EditorKind.CustomDialog)
         {
             if (arrowLabel == null)
             {
@@ -322,7 +323,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 {
                     arrowLabel.Image = ImageResources.GetBitmap074();
                 }
-                else if (this.editorKind == EditorKind.Template)
+                else if (this.editorKind == EditorKind.Template || this.editorKind == EditorKind.PriceFormat || this.editorKind == EditorKind.CustomDialog)
                 {
                     arrowLabel.Image = ImageResources.GetBitmap074();
                 }
@@ -448,7 +449,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             this.editorKind == EditorKind.Effect || this.editorKind == EditorKind.Style ||
             this.editorKind == EditorKind.Animation || this.editorKind == EditorKind.Product ||
             this.editorKind == EditorKind.Anchor || this.editorKind == EditorKind.Template ||
-            this.editorKind == EditorKind.Font || this.editorKind == EditorKind.PageList)
+            this.editorKind == EditorKind.Font || this.editorKind == EditorKind.PageList ||
+            this.editorKind == EditorKind.PriceFormat || this.editorKind == EditorKind.CustomDialog)
         {
             if (valueLabel == null)
             {

@@ -348,6 +348,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 			case EditorKind.Language:
 			case EditorKind.Template:
 			case EditorKind.Effect:
+			case EditorKind.PriceFormat:
+			case EditorKind.CustomDialog:
 				{
 					if (arrowLabel != null && valueLabel != null)
 					{

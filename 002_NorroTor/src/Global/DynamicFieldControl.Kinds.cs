@@ -32,7 +32,6 @@ public sealed partial class DynamicFieldControl
         Contact,
         ContentAlignment,
         CornerAlignment,
-        Custom,
         CustomDialog,
         CustomShadow,
         DATE,
@@ -42,7 +41,6 @@ public sealed partial class DynamicFieldControl
         Default,
         Definition,
         DefinitionPadding,
-        DialogSelector,
         Dimension,
         Dimensions,
         DropDown,
@@ -133,7 +131,6 @@ public sealed partial class DynamicFieldControl
         maskedTextBox,
         padding,
         position,
-        priceFormat,
         shadow,
         time,
         transition,
@@ -234,7 +231,10 @@ public sealed partial class DynamicFieldControl
         Interface = Level,
         ProductInfoPage = SiteNode,
         SITENODE = SiteNode,
-        Category = SiteNode
+        Category = SiteNode,
+        Custom = CustomDialog,
+        DialogSelector = CustomDialog,
+        priceFormat = PriceFormat
     }
 
     /// <summary>

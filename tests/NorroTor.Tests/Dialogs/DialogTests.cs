@@ -300,10 +300,12 @@ namespace NorroTor.Tests.Dialogs
                     Click(dialog, "okButton");
                     Set(dialog, "nameField", "Bank transfer");
                     Field<ActionLabel>(dialog, "countriesCheck").Checked = true;
-                    Answering(() => Raise(dialog, "OnCountriesSelect"), countries => { Pick(countries, "availableListView", 2); Click(countries, "okButton"); });
+                    Answering(() => ClickButton(dialog, "countriesField"), countries => { Pick(countries, "availableListView", 2); Click(countries, "okButton"); });
                     Click(dialog, "okButton");
                 });
-                Answering(() => Raise(cart, "OnEditCouponsClick"), dialog =>
+                // The coupons field is on the pane's Settings tab.
+                Field<ImageButton>(cart, "removeCouponButton").Checked = true;
+                Answering(() => ClickButton(cart, "couponsSummary"), dialog =>
                 {
                     Click(dialog, "addButton");
                     Field<RadioLabel>(dialog, "codeConditionRadio").Checked = true;
@@ -358,18 +360,13 @@ namespace NorroTor.Tests.Dialogs
             {
                 PaneManager panes = MainForm.GetViewState();
                 Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.AdvancedShoppingCart, null)));
-                DynamicFieldControl field = Field<DynamicFieldControl>(panes.ActivePane(), "priceFormatSelector");
-                // As the price format field's button opens it.
-                PriceFormatDialog form = new PriceFormatDialog();
-                form.SetSampleFormat("EUR");
-                form.SetPriceFormat((PriceFormat)field.PriceFormat.Clone());
-                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                Field<ImageButton>(panes.ActivePane(), "removeCouponButton").Checked = true;
+                Answering(() => ClickButton(panes.ActivePane(), "priceFormatSelector"), dialog =>
                 {
                     Field<DynamicFieldControl>(dialog, "groupSeparatorField").DropDownIndex = 2;
                     Field<ActionLabel>(dialog, "currencyRightCheck").Checked = true;
                     Click(dialog, "okButton");
-                }));
-                field.PriceFormat = form.GetPriceFormat();
+                });
                 Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)));
                 BLManager.GetInstance().Projects.Save();
 
@@ -452,6 +449,13 @@ namespace NorroTor.Tests.Dialogs
 
                 Assert.True(properties.CropWidth > properties.CropHeight && properties.CropHeight > 0);
             });
+        }
+
+        /// <summary>Clicks the button a field shows beside its value.</summary>
+        private static void ClickButton(object owner, string field)
+        {
+            PumpedContext.Pump();
+            Mouse(Field<Label>(Field<DynamicFieldControl>(owner, field), "arrowLabel"), "OnMouseClick", 2, 2);
         }
 
         private static void Mouse(Control control, string handler, int x, int y)
