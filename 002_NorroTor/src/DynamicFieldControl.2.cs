@@ -414,7 +414,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             this.editorKind == EditorKind.Contact || this.editorKind == EditorKind.Gallery ||
             this.editorKind == EditorKind.Video || this.editorKind == EditorKind.Product ||
             this.editorKind == EditorKind.Anchor || this.editorKind == EditorKind.Font ||
-            this.editorKind == EditorKind.Custom)
+            this.editorKind == EditorKind.BorderColors)
         {
             if (actionLabel == null)
             {
@@ -510,7 +510,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             this.editorKind == EditorKind.Animation || this.editorKind == EditorKind.Contact ||
             this.editorKind == EditorKind.Gallery || this.editorKind == EditorKind.Video ||
             this.editorKind == EditorKind.Product || this.editorKind == EditorKind.Anchor ||
-            this.editorKind == EditorKind.Custom)
+            this.editorKind == EditorKind.BorderColors)
         {
             if (actionLabel2 == null)
             {
@@ -519,7 +519,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 actionLabel2.BackColor = actionBackColor;
                 actionLabel2.AutoSize = false;
 
-                // Kinds not listed here, such as Color, Custom or an image-list DropDown, get
+                // Kinds not listed here, such as Color, BorderColors or an image-list DropDown, get
                 // the label with no image.
                 if (this.editorKind == EditorKind.Sound)
                 {

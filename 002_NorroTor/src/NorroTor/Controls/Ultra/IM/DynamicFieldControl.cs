@@ -325,7 +325,7 @@
             }
             set
             {
-                if (editorKind != EditorKind.DropDown && editorKind != EditorKind.ComboBox)
+                if (editorKind != EditorKind.DropDown && editorKind != EditorKind.ComboBox && editorKind != EditorKind.PictureDropDown)
                 {
                     return;
                 }
