@@ -1,0 +1,97 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using NorroTor.BL;
+using NorroTor.BL.Core;
+using NorroTor.BL.Core.Settings;
+using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Templates.Properties;
+using Xunit;
+using Kind = DynamicFieldControl.EditorKind;
+
+namespace NorroTor.Tests.Templates
+{
+    [Collection("BLManager")]
+    public class TemplatePaneFieldTests : IDisposable
+    {
+        private readonly InfoProject project = InfoProject.CreateNew("Site", "Home");
+
+        public TemplatePaneFieldTests()
+        {
+            project.RebuildModel();
+            BLManager.GetInstance().CurrentProject = project;
+        }
+
+        public void Dispose()
+        {
+            BLManager.GetInstance().CurrentProject = null;
+        }
+
+        private static DynamicFieldControl Field(Form form, Kind kind)
+        {
+            var field = new DynamicFieldControl { InputKind = kind };
+            form.Controls.Add(field);
+            return field;
+        }
+
+        /// <summary>
+        /// The default styles pane's alignment, line colours and margin fields, of the kinds its
+        /// designer gives them: each shows its editor and keeps the value the pane sets and reads.
+        /// </summary>
+        [Fact]
+        public void TheDefaultStylesFieldsShowTheirEditorsAndKeepTheirValues()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                NorroTor.Core.Helpers.MagickNativeLoader.Load();
+                using (Form form = new Form())
+                {
+                    DynamicFieldControl alignment = Field(form, Kind.TextAlign);
+                    DynamicFieldControl lines = Field(form, Kind.Border);
+                    DynamicFieldControl margin = Field(form, Kind.HorizontalMargin);
+                    form.Show();
+                    Application.DoEvents();
+
+                    alignment.Alignment = Alignment.Right;
+                    lines.BorderColors = new[] { new XMLColor(Color.Red), new XMLColor(Color.Green), new XMLColor(Color.Blue), new XMLColor(Color.Black) };
+                    margin.NumericValue = 12;
+
+                    // Left, centre and right buttons (justify hidden); the right one lit.
+                    Assert.Equal(3, alignment.Controls.OfType<Label>().Count(l => l.Visible && l.Cursor == Cursors.Hand));
+                    Assert.Equal(Alignment.Right, alignment.Alignment);
+                    // The colours' swatch and the button that opens their editor.
+                    Assert.Equal(2, lines.Controls.OfType<Label>().Count(l => l.Bounds.Width > 0 && l.Left > 0));
+                    Assert.Equal(Color.Blue.ToArgb(), lines.BorderColors[2].ToColor().ToArgb());
+                    Assert.Single(margin.Controls.OfType<TextBox>());
+                    Assert.Equal(12m, margin.NumericValue);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The show box pane confirmed as loaded: its buttons style (a picture drop-down's index)
+        /// and its border widths come back unchanged, not as index -1 and zero.
+        /// </summary>
+        [Fact]
+        public void TheShowBoxPaneConfirmsItsButtonsStyleAndBorderWidths()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                ShowBoxStyle showBox = project.Model.ShowBox;
+                showBox.Border.Width.Left = 3;
+                var type = showBox.CommonButtonsStyle.Type;
+                using (var pane = new TemplateShowBoxPane())
+                {
+                    pane.Activate();
+                    pane.MoveNext();
+                    pane.MovePrevious();
+                    Assert.True(pane.CanClose());
+                }
+
+                Assert.Equal(type, project.Model.ShowBox.CommonButtonsStyle.Type);
+                Assert.Equal(3, project.Model.ShowBox.Border.Width.Left);
+            });
+        }
+    }
+}
