@@ -6,6 +6,7 @@ using NorroTor.BL;
 using NorroTor.BL.Core;
 using NorroTor.BL.Core.Settings;
 using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Templates;
 using NorroTor.BL.Project.Templates.Properties;
 using Xunit;
 using Kind = DynamicFieldControl.EditorKind;
@@ -92,6 +93,23 @@ namespace NorroTor.Tests.Templates
                 Assert.Equal(type, project.Model.ShowBox.CommonButtonsStyle.Type);
                 Assert.Equal(3, project.Model.ShowBox.Border.Width.Left);
             });
+        }
+
+        /// <summary>
+        /// The graphics editor's selection, as it takes a placed object and lets it go again: its
+        /// place at each break point is the object's, so a click beside it finds nothing there.
+        /// </summary>
+        [Fact]
+        public void ASelectionTakesThePlaceOfTheObjectsItIsGiven()
+        {
+            var placed = TemplateObject.Create(new NorroTor.BL.Project.Objects.ObjectText(), new Point(10, 10), new Size(20, 20), project.BreakPoints);
+            var selection = new TemplateObjectSelection();
+            selection.Add(new TemplateObjectSelection(placed));
+
+            Assert.False(selection.Empty);
+            Assert.Equal(new Rectangle(10, 10, 20, 20), new Rectangle(selection.Positions[project.BreakPoints.Mobile].Position, selection.Positions[project.BreakPoints.Mobile].Size));
+            selection.Remove(new TemplateObjectSelection(placed));
+            Assert.True(selection.Empty);
         }
     }
 }

@@ -20,7 +20,14 @@ namespace NorroTor.BL.Project.Templates
             if (objects == null)
                 return;
             AddRange(objects);
-            foreach (var templateObject in objects)
+            UpdatePositions();
+        }
+
+        /// <summary>Takes, at each break point, the rectangle around the objects again as the selection's place.</summary>
+        private void UpdatePositions()
+        {
+            Positions.Clear();
+            foreach (var templateObject in this)
             {
                 foreach (var pair in templateObject.Positions)
                 {
@@ -59,6 +66,7 @@ namespace NorroTor.BL.Project.Templates
                 if (!Contains(templateObject))
                     Add(templateObject);
             }
+            UpdatePositions();
         }
 
         /// <summary>Takes the objects of the other selection out of this one.</summary>
@@ -66,6 +74,7 @@ namespace NorroTor.BL.Project.Templates
         {
             foreach (var templateObject in other)
                 Remove(templateObject);
+            UpdatePositions();
         }
 
         public bool CanArrangeObjects { get; set; }
@@ -82,7 +91,7 @@ namespace NorroTor.BL.Project.Templates
 
         public bool ContainsEmptyObjects { get; set; }
 
-        public bool Empty { get; set; }
+        public bool Empty => Count == 0;
 
         public global::NorroTor.BL.States.State<TemplateObjectSelection> GetState()
         {
