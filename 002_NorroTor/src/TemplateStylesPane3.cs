@@ -1759,7 +1759,7 @@ public sealed class TemplateStylesPane3 : TemplateStylesFacadeLoader
 		this.borderWidthField.DefaultWidth = 0;
 		this.borderWidthField.FontLabelText = null;
 		((System.Windows.Forms.Control)this.borderWidthField).Font = new System.Drawing.Font(StringResolver.GetString(1998642436), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.borderWidthField.InputKind = DynamicFieldControl.EditorKind.Number;
+		this.borderWidthField.InputKind = DynamicFieldControl.EditorKind.BorderWidths;
 		this.borderWidthField.DropDownItems = ((System.Collections.Generic.List<string>)(resources.GetObject(StringResolver.GetString(1999210777))));
 		this.borderWidthField.Location = new System.Drawing.Point(232, 177);
 		this.borderWidthField.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);

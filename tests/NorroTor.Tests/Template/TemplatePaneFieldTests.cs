@@ -37,7 +37,7 @@ namespace NorroTor.Tests.Templates
         }
 
         /// <summary>
-        /// The default styles pane's alignment, line colours and margin fields, of the kinds its
+        /// The default styles pane's alignment, line colours, margin, radius and padding fields, of the kinds its
         /// designer gives them: each shows its editor and keeps the value the pane sets and reads.
         /// </summary>
         [Fact]
@@ -51,12 +51,16 @@ namespace NorroTor.Tests.Templates
                     DynamicFieldControl alignment = Field(form, Kind.TextAlign);
                     DynamicFieldControl lines = Field(form, Kind.Border);
                     DynamicFieldControl margin = Field(form, Kind.HorizontalMargin);
+                    DynamicFieldControl radius = Field(form, Kind.Radius);
+                    DynamicFieldControl padding = Field(form, Kind.Padding);
                     form.Show();
                     Application.DoEvents();
 
                     alignment.Alignment = Alignment.Right;
                     lines.BorderColors = new[] { new XMLColor(Color.Red), new XMLColor(Color.Green), new XMLColor(Color.Blue), new XMLColor(Color.Black) };
                     margin.NumericValue = 12;
+                    radius.SetBorderRadius(new NorroTor.BL.Project.Common.QuadBorderRadius { TopLeft = 4 });
+                    padding.MarginLocation = new Point(6, 2);
 
                     // Left, centre and right buttons (justify hidden); the right one lit.
                     Assert.Equal(3, alignment.Controls.OfType<Label>().Count(l => l.Visible && l.Cursor == Cursors.Hand));
@@ -66,6 +70,8 @@ namespace NorroTor.Tests.Templates
                     Assert.Equal(Color.Blue.ToArgb(), lines.BorderColors[2].ToColor().ToArgb());
                     Assert.Single(margin.Controls.OfType<TextBox>());
                     Assert.Equal(12m, margin.NumericValue);
+                    Assert.Equal(4, radius.GetBorderRadius(null).TopLeft);
+                    Assert.Equal(new Point(6, 2), padding.MarginLocation);
                 }
             });
         }

@@ -8,25 +8,25 @@ namespace NorroTor.BL.Project.Templates.Properties
     {
         public global::NorroTor.BL.Project.Templates.Properties.LinkDecoration ActiveLinkDecoration { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonBackColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor ButtonForeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor ButtonForeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.Core.DataTypes.Padding ButtonPadding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding ButtonPadding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public string DateFormat { get; set; } = string.Empty;
 
         public string DateFormatExt { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldBackColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FieldForeColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FieldForeColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
         public bool FieldInnerShadow { get; set; }
 
-        public global::NorroTor.Core.DataTypes.Padding FieldPadding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding FieldPadding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor FocusOutlineColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor FocusOutlineColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
         public bool FocusOutlineVisible { get; set; }
 
@@ -40,25 +40,25 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public bool PathIsVisible { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PathLineBottomColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PathLineBottomColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PathLineLeftColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PathLineLeftColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PathLineRightColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PathLineRightColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor PathLineTopColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor PathLineTopColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
         public int TitleHorizontalMargin { get; set; }
 
         public bool TitleIsVisible { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineBottomColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineBottomColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineLeftColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineLeftColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineRightColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineRightColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
-        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineTopColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor TitleLineTopColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor();
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle TitleStyle { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
 
