@@ -37,7 +37,7 @@ namespace NorroTor.Tests.Templates
         }
 
         /// <summary>
-        /// The default styles pane's alignment, line colours, margin, radius and padding fields, of the kinds its
+        /// The default styles pane's alignment, line colours, margin, radius, padding and date format fields, of the kinds its
         /// designer gives them: each shows its editor and keeps the value the pane sets and reads.
         /// </summary>
         [Fact]
@@ -53,6 +53,7 @@ namespace NorroTor.Tests.Templates
                     DynamicFieldControl margin = Field(form, Kind.HorizontalMargin);
                     DynamicFieldControl radius = Field(form, Kind.Radius);
                     DynamicFieldControl padding = Field(form, Kind.Padding);
+                    DynamicFieldControl date = Field(form, Kind.Mask);
                     form.Show();
                     Application.DoEvents();
 
@@ -61,6 +62,7 @@ namespace NorroTor.Tests.Templates
                     margin.NumericValue = 12;
                     radius.SetBorderRadius(new NorroTor.BL.Project.Common.QuadBorderRadius { TopLeft = 4 });
                     padding.MarginLocation = new Point(6, 2);
+                    date.RawText = "dd.mm.yyyy";
 
                     // Left, centre and right buttons (justify hidden); the right one lit.
                     Assert.Equal(3, alignment.Controls.OfType<Label>().Count(l => l.Visible && l.Cursor == Cursors.Hand));
@@ -72,6 +74,7 @@ namespace NorroTor.Tests.Templates
                     Assert.Equal(12m, margin.NumericValue);
                     Assert.Equal(4, radius.GetBorderRadius(null).TopLeft);
                     Assert.Equal(new Point(6, 2), padding.MarginLocation);
+                    Assert.Equal("dd.mm.yyyy", date.Controls.OfType<TextBox>().Single().Text);
                 }
             });
         }
