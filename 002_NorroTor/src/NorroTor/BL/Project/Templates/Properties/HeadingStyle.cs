@@ -11,6 +11,6 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle Styles { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.TemplateTextStyle();
 
-        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Margins { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
     }
 }

@@ -78,7 +78,8 @@ namespace NorroTor.BL.Project.Templates.Properties
 
         public global::NorroTor.BL.Project.Templates.Properties.LinkStyle VisitedLink { get; set; } = new global::NorroTor.BL.Project.Templates.Properties.LinkStyle();
 
-        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Templates.Properties.HeadingStyle> HeadingsStyles { get; set; } = new global::System.Collections.Generic.List<global::NorroTor.BL.Project.Templates.Properties.HeadingStyle>();
+        /// <summary>The styles of the six heading levels, H1 to H6 in order (the default styles pane's headings 1 to 6).</summary>
+        public global::System.Collections.Generic.List<global::NorroTor.BL.Project.Templates.Properties.HeadingStyle> HeadingsStyles { get; set; } = global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.Select(global::System.Linq.Enumerable.Range((int)global::NorroTor.BL.Project.Helpers.HtmlHeading.H1, 6), level => new global::NorroTor.BL.Project.Templates.Properties.HeadingStyle { Type = (global::NorroTor.BL.Project.Helpers.HtmlHeading)level }));
 
         /// <summary>The mouse cursor shown over links.</summary>
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer ActiveLinkCursor { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
