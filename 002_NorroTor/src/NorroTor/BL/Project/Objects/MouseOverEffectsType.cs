@@ -2,6 +2,7 @@ namespace NorroTor.BL.Project.Objects
 {
     public enum MouseOverEffectsType
     {
+        None,
         ColoredBorder,
         Glow,
         Image,

@@ -21,16 +21,13 @@ namespace NorroTor.BL.Core.Helpers.Transactions
         }
 
         /// <summary>
-        /// Starts the transaction on <paramref name="entity"/> and returns the working copy to edit.
+        /// Starts the transaction on <paramref name="entity"/> and returns the working copy to edit
+        /// (none for no entity: a pane deactivated before its first load starts one so).
         /// </summary>
         public T Start(T entity)
         {
-            if (entity == null)
-            {
-                throw new ArgumentNullException(nameof(entity));
-            }
             this.original = entity;
-            this.copy = (T)entity.Clone();
+            this.copy = (T)entity?.Clone();
             return this.copy;
         }
 
