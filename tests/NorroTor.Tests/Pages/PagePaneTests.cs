@@ -27,7 +27,7 @@ namespace NorroTor.Tests.Pages
     [Collection("BLManager")]
     public class PagePaneTests
     {
-        private static T Run<T>(Task<T> task)
+        internal static T Run<T>(Task<T> task)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
             while (!task.IsCompleted && DateTime.Now < end)
@@ -39,13 +39,13 @@ namespace NorroTor.Tests.Pages
             return task.Result;
         }
 
-        private static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         /// <summary>The editor's window on a copy of the example project, left home and closed after the test.</summary>
-        private static void WithBakery(string name, Action<PaneManager, InfoProject> test)
+        internal static void WithBakery(string name, Action<PaneManager, InfoProject> test)
         {
             PumpedContext.OnUiThread(() =>
             {
@@ -91,7 +91,7 @@ namespace NorroTor.Tests.Pages
         }
 
         /// <summary>A new object of the kind put on the page the grid editor shows, as a drop on the grid puts it.</summary>
-        private static InfoObject Drop(PaneManager panes, PageObjectType type)
+        internal static InfoObject Drop(PaneManager panes, PageObjectType type)
         {
             if (panes.CurrentPane() != PaneEnum.CreatePages)
             {
@@ -101,7 +101,7 @@ namespace NorroTor.Tests.Pages
         }
 
         /// <summary>Makes the object the selected one and opens the pane, as the editor does.</summary>
-        private static PaneHostControl Open(PaneManager panes, InfoObject infoObject, PaneEnum pane)
+        internal static PaneHostControl Open(PaneManager panes, InfoObject infoObject, PaneEnum pane)
         {
             ProjectProvider.Project.SetCurrentObject(infoObject);
             Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, pane, PaneEnum.CreatePages)), pane.ToString());
@@ -109,7 +109,7 @@ namespace NorroTor.Tests.Pages
             return (PaneHostControl)panes.ActivePane();
         }
 
-        private static void Confirm(PaneManager panes, PaneEnum back)
+        internal static void Confirm(PaneManager panes, PaneEnum back)
         {
             PaneEnum pane = panes.CurrentPane();
             Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Confirm, PaneEnum.Default, null)), pane + " refused to close");
@@ -117,7 +117,7 @@ namespace NorroTor.Tests.Pages
         }
 
         /// <summary>The failures the panes logged (a failed load or close is only logged), but the preview toggle's known one.</summary>
-        private static List<string> LoggedFailures()
+        internal static List<string> LoggedFailures()
         {
             return File.Exists(Log.FilePath)
                 ? File.ReadAllLines(Log.FilePath).Where(l => l.Contains("EX_PRO_INVOKE_FAILED") && !l.Contains("1998634482")).ToList()

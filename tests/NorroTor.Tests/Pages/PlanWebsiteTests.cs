@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorroTor.BL;
+using NorroTor.BL.Core;
+using NorroTor.BL.Core.FileCreation;
+using NorroTor.BL.Project.Common.InfoLink;
+using NorroTor.BL.Project.Helpers;
+using NorroTor.BL.Project.Interfaces;
+using NorroTor.BL.Project.Objects;
+using NorroTor.BL.Project.SiteElements;
+using NorroTor.UI;
+using Xunit;
+using static NorroTor.Tests.Pages.PagePaneTests;
+
+namespace NorroTor.Tests.Pages
+{
+    /// <summary>
+    /// Create pages: the image's pane, the page's margins, section format and responsive panes on
+    /// the selected object; Plan website: the site map's moves and deletes.
+    /// </summary>
+    [Collection("BLManager")]
+    public class PlanWebsiteTests
+    {
+        [Fact]
+        public void TheImagePaneTheMarginsAndTheSectionFormatPanesKeepTheirEdits()
+        {
+            WithBakery("imageedits", (panes, project) =>
+            {
+                ObjectImage image = (ObjectImage)Drop(panes, PageObjectType.Image);
+                PaneHostControl pane = Open(panes, image, PaneEnum.ObjectImage);
+                Field<DynamicFieldControl>(pane, "_cbDisplay").DropDownIndex = 1;
+                Field<DynamicFieldControl>(pane, "_tbTitolo").RawText = "Apple pie";
+                Field<DynamicFieldControl>(pane, "_cbMouseOver").DropDownIndex = (int)MouseOverEffectsType.Zoom;
+                Confirm(panes, PaneEnum.CreatePages);
+                Assert.Equal(MouseOverEffectsType.Zoom, image.MouseOver.Type);
+                // The first entry of the mouse-over list is no effect.
+                Field<DynamicFieldControl>(Open(panes, image, PaneEnum.ObjectImage), "_cbMouseOver").DropDownIndex = 0;
+                Confirm(panes, PaneEnum.CreatePages);
+                Assert.Null(image.MouseOver);
+
+                // The margins pane's fields are pixel and alignment kinds whose values the field
+                // doesn't take yet: it loads and confirms.
+                Open(panes, image, PaneEnum.PageCellMargin);
+                Confirm(panes, PaneEnum.CreatePages);
+
+                // The section format pane's picture lists warn that their folder (a hidden name) is
+                // missing: answered with OK, as a user would.
+                using (Timer answer = new Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) => Application.OpenForms.OfType<MessageDialog2>().Where(m => m.Modal).ToList().ForEach(m => m.DialogResult = DialogResult.OK);
+                    answer.Start();
+                    pane = Open(panes, image, PaneEnum.PageSectionFormatSettings);
+                }
+                Field<DynamicFieldControl>(pane, "solidColorControl").FillColor = new NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Orange);
+                Confirm(panes, PaneEnum.CreatePages);
+
+                Open(panes, image, PaneEnum.PageResponsiveSettings);
+                Confirm(panes, PaneEnum.CreatePages);
+                Assert.Empty(LoggedFailures());
+
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                BLManager.GetInstance().Projects.Save();
+                InfoProject saved = NorroTor.BL.Project.Storage.ProjectStorage.Load(BLManager.GetInstance().Projects.GetFolder("imageedits"));
+                GridPage home = (GridPage)saved.SiteElements.GetByID(saved.HomePageID);
+                ObjectImage kept = home.Objects.OfType<ObjectImage>().Single();
+                Assert.Equal(1, (int)kept.Display);
+                Assert.Equal("Apple pie", kept.SitemapTitle);
+                Assert.Equal(System.Drawing.Color.Orange.ToArgb(), ((NorroTor.BL.Project.SectionFormats.Backgrounds.ColorSectionFormatBackground)home.SectionFormats[0].Background).Color.ToColor().ToArgb());
+            });
+        }
+
+        private static void Click(object tree, string handler, int nodeID)
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            tree.GetType().GetMethod("SelectNode", flags, null, new[] { typeof(int) }, null).Invoke(tree, new object[] { nodeID });
+            tree.GetType().GetMethod(handler, flags).Invoke(tree, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void TheSiteMapMovesAPageUpIntoTheLevelAboveAndDeletesItButNotTheHomePage()
+        {
+            WithBakery("sitemap", (panes, project) =>
+            {
+                ISiteElement map = project.SiteElements.GetByID(InfoPage.GetMapNode());
+                InfoLevel level = project.CreateNewLevel(map, "Cakes");
+                level.Position = 1;
+                project.SiteElements.Add(level);
+                GridPage page = project.CreateNewGridPage(map, "Pies");
+                page.Position = 2;
+                project.SiteElements.Add(page);
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                object tree = panes.ActivePane();
+
+                Click(tree, "buttonMoveUp_Click", page.NodeID);
+                Assert.Equal(level.NodeID, page.ParentID);
+
+                using (Timer answer = new Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) => Application.OpenForms.OfType<MessageDialog2>().Where(m => m.Modal).ToList().ForEach(m => m.DialogResult = DialogResult.Yes);
+                    answer.Start();
+                    Click(tree, "buttonDelete_Click", page.NodeID);
+                    Click(tree, "buttonDelete_Click", project.HomePageID);
+                }
+                Assert.Null(project.SiteElements.GetByID(page.NodeID));
+                Assert.NotNull(project.SiteElements.GetByID(project.HomePageID));
+            });
+        }
+    }
+}
