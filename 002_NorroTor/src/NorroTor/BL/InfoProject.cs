@@ -31,7 +31,7 @@ namespace NorroTor.BL
             SiteElements = new SiteElementsCollection();
         }
 
-        /// <summary>Makes the site map every new project starts with: the map level with the home page, and the special pages level.</summary>
+        /// <summary>Makes the site map every new project starts with: the map level with the home page, and the special pages level; its template has properties per break point.</summary>
         public static InfoProject CreateNew(string name, string homePageLabel)
         {
             var project = new InfoProject { ProjectName = name, WebsiteTitle = name };
@@ -44,6 +44,7 @@ namespace NorroTor.BL
             project.SiteElements.Add(home);
             project.SelectedPageID = home.NodeID;
             project.SelectedSiteElementID = home.NodeID;
+            project.RebuildModel();
             return project;
         }
 
