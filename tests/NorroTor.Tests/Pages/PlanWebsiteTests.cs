@@ -107,5 +107,22 @@ namespace NorroTor.Tests.Pages
                 Assert.NotNull(project.SiteElements.GetByID(project.HomePageID));
             });
         }
+
+        [Fact]
+        public void PagePropertiesOpenOnTheHomePageOfABrandNewProject()
+        {
+            WithBakery("beforenew", (panes, project) =>
+            {
+                BLManager.GetInstance().LoadProject(new NorroTor.BL.Core.Libraries.Projects.LoadSettings { ProjectName = "brandnew" });
+                InfoProject fresh = BLManager.GetInstance().CurrentProject;
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                fresh.SelectedPageID = fresh.SelectedSiteElementID = fresh.HomePageID;
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PageProperties, PaneEnum.PlanWebsite)));
+                Field<DynamicFieldControl>(panes.ActivePane(), "descriptionField").RawText = "New";
+                Confirm(panes, PaneEnum.PlanWebsite);
+                Assert.Equal("New", fresh.SelectedPage.Properties.Description);
+                Assert.Empty(LoggedFailures());
+            });
+        }
     }
 }
