@@ -124,5 +124,28 @@ namespace NorroTor.Tests.Pages
                 Assert.Empty(LoggedFailures());
             });
         }
+
+        [Fact]
+        public void TheButtonLinksToAnotherPageInTheProjectFileAndTheExportedPage()
+        {
+            WithBakery("buttonlink", (panes, project) =>
+            {
+                GridPage pies = project.CreateNewGridPage(project.SiteElements.GetByID(InfoPage.GetMapNode()), "Pies");
+                pies.Position = 1;
+                project.SiteElements.Add(pies);
+                InfoObject button = Drop(panes, PageObjectType.Button);
+                PaneHostControl pane = Open(panes, button, PaneEnum.ObjectButton);
+                Field<DynamicFieldControl>(pane, "mText").RawText = "Pies";
+                Field<DynamicFieldControl>(pane, "mLink").LinkTarget = new InfoLinkPage { PageID = pies.NodeID };
+                Confirm(panes, PaneEnum.CreatePages);
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                BLManager.GetInstance().Projects.Save();
+
+                InfoProject saved = NorroTor.BL.Project.Storage.ProjectStorage.Load(BLManager.GetInstance().Projects.GetFolder("buttonlink"));
+                GridPage home = (GridPage)saved.SiteElements.GetByID(saved.HomePageID);
+                Assert.Equal(pies.NodeID, ((InfoLinkPage)home.Objects.OfType<ObjectButton>().Single().Link).PageID);
+                Assert.Contains(" href=\"" + pies.HTMLFilename + "\"", WebsiteBuildingEngine.BuildPageHtml(saved, home));
+            });
+        }
     }
 }
