@@ -147,5 +147,22 @@ namespace NorroTor.Tests.Pages
                 Assert.Contains(" href=\"" + pies.HTMLFilename + "\"", WebsiteBuildingEngine.BuildPageHtml(saved, home));
             });
         }
+
+        [Fact]
+        public void TheLevelPaneKeepsItsChoiceForTheSelectedLevel()
+        {
+            WithBakery("levelpane", (panes, project) =>
+            {
+                InfoLevel level = project.CreateNewLevel(project.SiteElements.GetByID(InfoPage.GetMapNode()), "Cakes");
+                project.SiteElements.Add(level);
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                project.SelectedSiteElementID = level.NodeID;
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.LevelProperties, PaneEnum.PlanWebsite)));
+                Field<CheckBox>(panes.ActivePane(), "hideSubMenuCheck").Checked = true;
+                Confirm(panes, PaneEnum.PlanWebsite);
+                Assert.True(level.HideSubMenu);
+                Assert.Empty(LoggedFailures());
+            });
+        }
     }
 }
