@@ -579,6 +579,10 @@ public sealed partial class GridPageEditor : PaneHostControl
 
 	private void OpenCellMarginPane(object sender, EventArgs e)
 	{
+		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		{
+			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
+		}
 		RaisePaneRequested(PaneEnum.PageCellMargin);
 	}
 
