@@ -164,5 +164,28 @@ namespace NorroTor.Tests.Pages
                 Assert.Empty(LoggedFailures());
             });
         }
+
+        [Fact]
+        public void TheGridsMarginsButtonOpensTheMarginsPaneOnTheObjectSelectedInTheGrid()
+        {
+            WithBakery("margins", (panes, project) =>
+            {
+                InfoObject image = Drop(panes, PageObjectType.Image);
+                object grid = panes.ActivePane();
+                System.Reflection.FieldInfo field = grid.GetType().GetField("selection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                object selection = field.GetValue(grid);
+                selection.GetType().GetField("Index").SetValue(selection, Field<GridPageCreationFacade>(grid, "PageFacade").Objects.IndexOf(image));
+                field.SetValue(grid, selection);
+
+                grid.GetType().GetMethod("OpenCellMarginPane", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { null, EventArgs.Empty });
+                for (DateTime end = DateTime.Now.AddSeconds(30); panes.CurrentPane() != PaneEnum.PageCellMargin && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                {
+                    PumpedContext.Pump();
+                }
+                Confirm(panes, PaneEnum.CreatePages);
+                Assert.Same(image, ((GridPage)project.SelectedPage).SelectedObject);
+                Assert.Empty(LoggedFailures());
+            });
+        }
     }
 }
