@@ -415,7 +415,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             this.editorKind == EditorKind.Contact || this.editorKind == EditorKind.Gallery ||
             this.editorKind == EditorKind.Video || this.editorKind == EditorKind.Product ||
             this.editorKind == EditorKind.Anchor || this.editorKind == EditorKind.Font ||
-            this.editorKind == EditorKind.BorderColors)
+            this.editorKind == EditorKind.BorderColors ||
+            this.editorKind == EditorKind.Spacing || this.editorKind == EditorKind.BorderRadius)
         {
             if (actionLabel == null)
             {
@@ -450,7 +451,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
             this.editorKind == EditorKind.Animation || this.editorKind == EditorKind.Product ||
             this.editorKind == EditorKind.Anchor || this.editorKind == EditorKind.Template ||
             this.editorKind == EditorKind.Font || this.editorKind == EditorKind.PageList ||
-            this.editorKind == EditorKind.PriceFormat || this.editorKind == EditorKind.CustomDialog)
+            this.editorKind == EditorKind.PriceFormat || this.editorKind == EditorKind.CustomDialog ||
+            this.editorKind == EditorKind.Spacing || this.editorKind == EditorKind.BorderRadius)
         {
             if (valueLabel == null)
             {

@@ -361,6 +361,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 				}
 				break;
 			case EditorKind.PictureDropDown:
+			case EditorKind.Spacing:
+			case EditorKind.BorderRadius:
 				{
 					if (actionLabel != null && valueLabel != null)
 					{

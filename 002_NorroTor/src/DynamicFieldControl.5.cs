@@ -853,7 +853,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 }
 
                 // Spacing
-                if (editorKind == EditorKind.Padding || editorKind == EditorKind.Margin || editorKind == EditorKind.Radius)
+                if (editorKind == EditorKind.Padding || editorKind == EditorKind.Margin || editorKind == EditorKind.Radius || editorKind == EditorKind.Spacing)
                 {
                     if (sender.Equals(actionLabel) || sender.Equals(valueLabel) || sender.Equals(actionLabel2))
                     {

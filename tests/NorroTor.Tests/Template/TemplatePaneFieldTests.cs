@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorroTor.BL;
 using NorroTor.BL.Core;
@@ -77,6 +78,51 @@ namespace NorroTor.Tests.Templates
                     Assert.Equal("dd.mm.yyyy", date.Controls.OfType<TextBox>().Single().Text);
                 }
             });
+        }
+
+        /// <summary>
+        /// A spacing field (the tooltip's padding) and a radius field (the default styles' corners):
+        /// each keeps the value its pane sets, shows it beside the button that opens its editor, and
+        /// the value picked in that editor is the field's.
+        /// </summary>
+        [Fact]
+        public void TheSpacingAndRadiusFieldsOpenTheirEditorsAndKeepWhatIsPicked()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                using (Form form = new Form())
+                {
+                    DynamicFieldControl spacing = Field(form, Kind.Spacing);
+                    DynamicFieldControl radius = Field(form, Kind.Radius);
+                    form.Show();
+                    Application.DoEvents();
+                    spacing.Spacing = new NorroTor.Core.DataTypes.Padding(1, 2, 3, 4);
+                    radius.SetBorderRadius(new NorroTor.BL.Project.Common.QuadBorderRadius { TopLeft = 4 });
+
+                    string separator = StringResolver.GetString(1998649138);
+                    Assert.Equal(string.Join(separator, "1", "3", "2", "4"), Label(spacing, "valueLabel")?.Text);
+                    Assert.Equal(4, radius.GetBorderRadius(null).TopLeft);
+                    Pick(spacing, new NorroTor.Core.DataTypes.Padding(5, 6, 7, 8));
+                    Pick(radius, new NorroTor.Core.DataTypes.Padding(9, 0, 0, 0));
+
+                    Assert.Equal(8, spacing.Spacing.Bottom);
+                    Assert.Equal(9, radius.GetBorderRadius(null).TopLeft);
+                }
+            });
+        }
+
+        private static Label Label(DynamicFieldControl field, string name)
+        {
+            return (Label)typeof(DynamicFieldControl).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(field);
+        }
+
+        /// <summary>Clicks the field's button and hands the editor it opens a value, as a change there does.</summary>
+        private static void Pick(DynamicFieldControl field, object value)
+        {
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Label(field, "actionLabel"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+            DropDownForm popup = Application.OpenForms.OfType<DropDownForm>().Single(f => f.Visible);
+            ((StateChangedHandler)typeof(DropDownForm).GetField("valueHandler", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(popup))(popup, value);
+            popup.Hide();
         }
 
         /// <summary>
