@@ -58,7 +58,6 @@ public sealed partial class DynamicFieldControl
         Language,
         Level,
         List,
-        ManualCombobox,
         Margin,
         NUMERICAPERSPECPOSITION,
         Numeric,
@@ -234,7 +233,8 @@ public sealed partial class DynamicFieldControl
         BoxPadding = Spacing,
         BorderWidths = Spacing,
         DefinitionPadding = BorderRadius,
-        Location = Margin
+        Location = Margin,
+        ManualCombobox = ComboBox
     }
 
     /// <summary>

@@ -45,6 +45,7 @@ namespace NorroTor.Tests.Export
                     DynamicFieldControl port = Field(form, DynamicFieldControl.EditorKind.Numeric);
                     DynamicFieldControl colour = Field(form, DynamicFieldControl.EditorKind.Color);
                     DynamicFieldControl link = Field(form, DynamicFieldControl.EditorKind.Link);
+                    DynamicFieldControl placement = Field(form, DynamicFieldControl.EditorKind.ManualCombobox);
                     port.MaximumValue = 65535;
                     host.Text = link.Text = "Host";
                     form.Show();
@@ -55,6 +56,10 @@ namespace NorroTor.Tests.Export
                     zip.FilePath = "/tmp/out/site.zip";
                     colour.FillColor = new NorroTor.BL.Core.Settings.XMLColor(Color.Red);
                     link.LinkTarget = new NorroTor.BL.Project.Common.InfoLink.InfoLinkPage { PageID = 7 };
+                    // The separator pane's picture placement, as it fills and sets it.
+                    placement.DropDownItems.AddRange(new[] { "Left", "Right" });
+                    placement.DropDownIndex = 1;
+                    Assert.Equal(1, placement.DropDownIndex);
                     Assert.Equal("ftp.example", host.Controls.OfType<TextBox>().Single().Text);
                     // The caption stands beside the box, as the field's default layout puts it.
                     Assert.True(host.Controls.OfType<Label>().Single(l => l.Text == "Host").Right <= host.Controls.OfType<TextBox>().Single().Left);
