@@ -27,11 +27,11 @@ namespace NorroTor.BL.Project.Settings.Seo
 
         public global::NorroTor.Core.Helpers.ImageOptimizer.OptimizationLevel ImageOptimizationLevel { get; set; }
 
-        public global::NorroTor.BL.Project.Settings.Seo.LocalBusinessData LocalBusiness { get; set; }
+        public global::NorroTor.BL.Project.Settings.Seo.LocalBusinessData LocalBusiness { get; set; } = new global::NorroTor.BL.Project.Settings.Seo.LocalBusinessData();
 
         public bool MinifyContent { get; set; }
 
-        public global::NorroTor.BL.Project.Settings.Seo.TitleTagFormat TitleTagFormat { get; set; }
+        public global::NorroTor.BL.Project.Settings.Seo.TitleTagFormat TitleTagFormat { get; set; } = new global::NorroTor.BL.Project.Settings.Seo.TitleTagFormat();
 
         public object Clone()
         {
