@@ -137,8 +137,8 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 		// The control's Width is fixed to caption plus value width for fixed-width kinds. The
 		// switch must keep the same grouping as the width branches above, or bounds.Width and
 		// Width disagree.
-		// A field that fills its cell (Dock Fill) takes the width its parent gives it.
-		if (Dock != DockStyle.Fill)
+		// A field that fills its cell (Dock Fill) or its width (Dock Top) takes the width its parent gives it.
+		if (Dock != DockStyle.Fill && Dock != DockStyle.Top)
 		switch (editorKind)
 		{
 			case EditorKind.Spinner:
