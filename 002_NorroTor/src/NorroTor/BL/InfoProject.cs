@@ -527,29 +527,40 @@ namespace NorroTor.BL
             return GetFacade(new InfoProjectCustomCodeFacade { Project = this });
         }
 
-        /// <summary>Takes over the settings changed through a facade.</summary>
+        /// <summary>Takes over the settings of a facade; the project is modified only when one of them differs.</summary>
         public void Update(InfoProjectGeneralSettingsFacade facade)
         {
+            bool changed = Differs(facade, GetGeneralSettingsFacade());
             ProjectCloner.CopyMatchingProperties(facade, this);
-            IsModified = true;
+            IsModified |= changed;
         }
 
         public void Update(InfoProjectInternetExportFacade facade)
         {
+            bool changed = Differs(facade, GetInternetExportFacade());
             ProjectCloner.CopyMatchingProperties(facade, this);
-            IsModified = true;
+            IsModified |= changed;
         }
 
         public void Update(InfoProjectLocalExportFacade facade)
         {
+            bool changed = Differs(facade, GetLocalExportFacade());
             ProjectCloner.CopyMatchingProperties(facade, this);
-            IsModified = true;
+            IsModified |= changed;
         }
 
         public void Update(InfoProjectCustomCodeFacade facade)
         {
+            bool changed = Differs(facade, GetCustomCodeFacade());
             ProjectCloner.CopyMatchingProperties(facade, this);
-            IsModified = true;
+            IsModified |= changed;
+        }
+
+        /// <summary>Whether a facade holds other values than the project's own (as the project file writes them).</summary>
+        private static bool Differs(object facade, object current)
+        {
+            var settings = NorroTor.BL.Project.Storage.ProjectStorage.CreateSettings();
+            return JsonConvert.SerializeObject(facade, settings) != JsonConvert.SerializeObject(current, settings);
         }
 
         /// <summary>A facade holding a copy of the project's settings of the same names.</summary>
