@@ -9,15 +9,15 @@ namespace NorroTor.BL.Project.Objects
 
         public string Description { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Project.Helpers.Transition Effect { get; set; }
+        public global::NorroTor.BL.Project.Helpers.Transition Effect { get; set; } = new global::NorroTor.BL.Project.Helpers.Transition();
 
         public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer FilePath { get; set; }
 
-        public global::NorroTor.BL.Project.Common.ImageEditorProperties ImageEditor { get; set; }
+        public global::NorroTor.BL.Project.Common.ImageEditorProperties ImageEditor { get; set; } = new global::NorroTor.BL.Project.Common.ImageEditorProperties();
 
         public bool IsSVG { get; set; }
 
-        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; }
+        public global::NorroTor.BL.Project.Common.InfoLink.InfoLink Link { get; set; } = new global::NorroTor.BL.Project.Common.InfoLink.InfoLinkNone();
 
         public string PreviewExtension { get; set; } = string.Empty;
 
