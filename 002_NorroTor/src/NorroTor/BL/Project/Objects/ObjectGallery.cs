@@ -4,7 +4,7 @@ using NorroTor.BL.Project.Helpers;
 
 namespace NorroTor.BL.Project.Objects
 {
-    public class ObjectGallery : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectGallery>
+    public class ObjectGallery : InfoObject, global::NorroTor.Core.Interfaces.IUpdatable<ObjectGallery>, global::NorroTor.BL.Core.FileCreation.IHtmlContent
     {
         public override void Accept(NorroTor.BL.Project.Interfaces.Visitor.IObjectVisitor visitor)
         {
@@ -88,6 +88,20 @@ namespace NorroTor.BL.Project.Objects
         public ObjectGalleryItem NewItem()
         {
             return new ObjectGalleryItem { ID = IdGenerator.Next(1, int.MaxValue), FilePath = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer() };
+        }
+
+        /// <summary>The gallery's pictures, the project's files (published in the site's files folder), in the gallery's order.</summary>
+        public string GetHtml()
+        {
+            var html = new global::System.Text.StringBuilder();
+            foreach (ObjectGalleryItem item in Items)
+            {
+                if (item.SourceType != ObjectGalleryItemSourceEnum.Image || item.FilePath.IsEmpty)
+                    continue;
+                string src = global::NorroTor.BL.Core.FileCreation.WebsiteBuildingEngine.FilesFolderName + "/" + System.IO.Path.GetFileName(item.FilePath.RealPath ?? item.FilePath.FileName);
+                html.Append("<img src=\"" + System.Net.WebUtility.HtmlEncode(src) + "\" alt=\"" + System.Net.WebUtility.HtmlEncode(item.Description ?? string.Empty) + "\" style=\"max-width: 100%;\">");
+            }
+            return html.ToString();
         }
 
         /// <summary>The size of the gallery's picture area for the given width: MaxDimensions scaled to it when keepRatio, else its height.</summary>
