@@ -373,6 +373,7 @@ public sealed class SiteTreeEditor : PaneHostControl {
       }
       if (isWebArt)
          GetBusinessManager().SetTopPage(_ip.SelectedPageID, artUrl);
+      GetBusinessManager().WBE.StartThreads();
 
       // Leftover files are deleted only after regeneration, so a name that a page still uses after
       // a rename is kept.

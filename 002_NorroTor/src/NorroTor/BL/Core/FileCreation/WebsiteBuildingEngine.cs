@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using NorroTor.BL.Core.FileCreation.Sources;
 using NorroTor.BL.Core.Helpers;
+using NorroTor.BL.Project.Files;
 using NorroTor.BL.Project.Objects;
 using NorroTor.BL.Project.SiteElements;
 
@@ -139,10 +140,15 @@ namespace NorroTor.BL.Core.FileCreation
         }
 
         /// <summary>
-        /// Starts the thread that writes the queued pages (it ends when the queue is empty).
+        /// Queues the pages whose files are marked to be written (pages added or renamed since)
+        /// and starts the thread that writes the queued pages (it ends when the queue is empty).
         /// </summary>
         public void StartThreads()
         {
+            foreach (FileGenerator generator in this.Project?.Files.Pending.Where(g => g.PageID >= 0) ?? Enumerable.Empty<FileGenerator>())
+            {
+                this.AddPage(generator.PageID);
+            }
             lock (this.sync)
             {
                 if (this.worker != null && this.worker.IsAlive)
@@ -204,6 +210,10 @@ namespace NorroTor.BL.Core.FileCreation
                     try
                     {
                         string path = this.WritePage(project, page, this.OutputFolder);
+                        foreach (FileGenerator generator in project.Files.Generators.Where(g => g.PageID == pageId))
+                        {
+                            generator.NeedsUpdate = false;
+                        }
                         this.WriteStyle(project, this.OutputFolder);
                         this.manager.RaiseFileUpdated(Path.GetFileName(path));
                         this.manager.RaisePageUpdated(page);
