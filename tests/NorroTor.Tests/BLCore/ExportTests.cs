@@ -100,6 +100,29 @@ namespace NorroTor.Tests.BLCore
         }
 
         [Fact]
+        public async Task APageAddedAfterThePreviewStartedIsServedWithItsTitle()
+        {
+            InfoProject project = InfoProject.CreateNew("Site", "Home");
+            WebsiteBuildingEngine engine = BLManager.GetInstance().WBE;
+            BLManager.GetInstance().CurrentProject = project;
+            engine.AddAllPages();
+            engine.StartThreads();
+            engine.WaitThreads();
+            GridPage added = project.CreateNewGridPage(project.SiteElements.MenuNode, "Fresh rolls");
+            project.SiteElements.Add(added);
+
+            // As the site map after a change, then the preview when asked for.
+            project.CreatePagesFiles();
+            engine.StartThreads();
+            engine.WaitThreads();
+
+            using (HttpClient client = new HttpClient())
+            {
+                Assert.Contains("<title>Fresh rolls", await client.GetStringAsync(WebServer.SiteUrl(added.HTMLFilename)));
+            }
+        }
+
+        [Fact]
         public async Task AConnectionTestAgainstAClosedPortFailsAtItsConnectingStep()
         {
             InfoFTPSettings settings = new InfoFTPSettings { Host = "127.0.0.1", Port = FreePort(), Username = "user", Password = "pass" };
