@@ -448,6 +448,10 @@ public sealed class ExportDiskPane : LocalExportFacadeProvider
 			// Exported flag and date are set only when the copy reported no error.
 			GetValue().ExportedToDisk = true;
 			GetValue().ExportedToDiskDate = DateTime.Now;
+			// The folder and the mark are the project's once the export is done, as the values
+			// saved when it was confirmed; the pane stays open on a new copy.
+			base.CanClose();
+			base.Activate();
 		}
 		else
 		{
