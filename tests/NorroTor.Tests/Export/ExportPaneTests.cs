@@ -129,6 +129,38 @@ namespace NorroTor.Tests.Export
             }
         }
 
+        /// <summary>
+        /// The folder of a disk export and its mark are the project's once it is done: saved, read
+        /// again and offered by the pane when it opens next time.
+        /// </summary>
+        [Fact]
+        public void TheDiskPanesFolderAndExportMarkAreSavedWithTheProjectAndOfferedNextTime()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                string folder = Path.Combine(Path.GetTempPath(), "disk_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+                WithEditor(panes =>
+                {
+                    Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportDisk, null)));
+                    Control pane = (Control)panes.ActivePane();
+                    All(pane).OfType<DynamicFieldControl>().Single(f => f.InputKind == DynamicFieldControl.EditorKind.FolderPath).Controls.OfType<TextBox>().Single().Text = folder;
+                    MarqueeProgressBar progress = All(pane).OfType<MarqueeProgressBar>().Single();
+                    // As the Next button.
+                    Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Next, PaneEnum.Default, null));
+                    Wait(() => File.Exists(Path.Combine(folder, "index.html")) && !progress.Visible);
+
+                    BLManager.GetInstance().Projects.Save();
+                    BLManager.GetInstance().Projects.Close(false);
+                    BLManager.GetInstance().LoadProject(new LoadSettings { ProjectName = "ftp" });
+                    Assert.True(BLManager.GetInstance().CurrentProject.ExportedToDisk);
+                    Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.Export, null)));
+                    Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.ExportDisk, null)));
+                    // The pane adds its separator, a hidden string, to the folder it offers.
+                    Assert.StartsWith(folder, All((Control)panes.ActivePane()).OfType<DynamicFieldControl>().Single(f => f.InputKind == DynamicFieldControl.EditorKind.FolderPath).FilePath);
+                });
+            });
+        }
+
         private static T Run<T>(Task<T> task)
         {
             Wait(() => task.IsCompleted);
