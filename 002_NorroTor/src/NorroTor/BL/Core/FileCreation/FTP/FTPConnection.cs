@@ -310,6 +310,16 @@ namespace NorroTor.BL.Core.FileCreation.FTP
                     stepChanged?.Invoke(ConnectionTestStep._4_AnalyzingStructure, null);
                     if (!string.IsNullOrEmpty(GetFolder(ftpSettings)))
                     {
+                        // A missing folder is reported under the message the upload pane asks
+                        // about; its retry (onlyFileControlTest) creates the folder.
+                        if (!ftp.DirectoryExists(GetFolder(ftpSettings)))
+                        {
+                            if (!onlyFileControlTest)
+                            {
+                                throw new DirectoryNotFoundException(StringResolver.GetString(1998669099));
+                            }
+                            this.CreateDirectories(GetFolder(ftpSettings));
+                        }
                         ftp.ChangeDirectory(GetFolder(ftpSettings));
                     }
                     ftp.GetList();
