@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -10,6 +11,7 @@ using NorroTor.BL.Core.Helpers;
 using NorroTor.BL.Project.Files;
 using NorroTor.BL.Project.Objects;
 using NorroTor.BL.Project.SiteElements;
+using NorroTor.BL.Project.Templates.Properties;
 
 namespace NorroTor.BL.Core.FileCreation
 {
@@ -288,15 +290,39 @@ namespace NorroTor.BL.Core.FileCreation
             return written;
         }
 
+        /// <summary>
+        /// Writes the style sheet: the template's default styles (body text and headings, links)
+        /// and its sections' background colours (those of the widest break point).
+        /// </summary>
         private string WriteStyle(InfoProject project, string folder)
         {
             string path = Path.Combine(folder, StyleFileName);
             string direction = project.WebsiteContentDirectionRTL ? "rtl" : "ltr";
-            File.WriteAllText(path, "body { margin: 0; font-family: sans-serif; direction: " + direction + "; }\n"
-                + "nav ul { list-style: none; margin: 0; padding: 0; }\n"
+            TemplateDefaults defaults = project.Model.Defaults;
+            TemplateProperties sections = project.Model.DynamicProperties.Values.LastOrDefault() ?? new TemplateProperties();
+            StringBuilder css = new StringBuilder();
+            css.Append("body { margin: 0; direction: " + direction + "; background-color: " + sections.Body.BackgroundColor.ToCSS() + "; " + TextStyle(defaults.BodyStyle, defaults.BodyStyle.TextFont.ActualFontFamily) + " }\n");
+            css.Append("nav { background-color: " + sections.Header.BackgroundColor.ToCSS() + "; }\n");
+            css.Append("main { background-color: " + sections.Content.BackgroundColor.ToCSS() + "; }\n");
+            foreach (HeadingStyle heading in defaults.HeadingsStyles)
+            {
+                // A heading that keeps the default font is shown in the body text's family.
+                string family = heading.Styles.TextFont.UseDefault ? defaults.BodyStyle.TextFont.ActualFontFamily : heading.Styles.TextFont.ActualFontFamily;
+                css.Append(heading.Type.ToString().ToLowerInvariant() + " { " + TextStyle(heading.Styles, family) + " }\n");
+            }
+            css.Append("a { color: " + defaults.ActiveLink.TextColor.ToCSS() + "; }\n");
+            css.Append("a:visited { color: " + (defaults.VisitedUseActiveLinkSettings ? defaults.ActiveLink : defaults.VisitedLink).TextColor.ToCSS() + "; }\n");
+            css.Append("a:hover { color: " + (defaults.HoverUseActiveLinkSettings ? defaults.ActiveLink : defaults.HoverLink).TextColor.ToCSS() + "; }\n");
+            css.Append("nav ul { list-style: none; margin: 0; padding: 0; }\n"
                 + "nav li { display: inline-block; margin: 0 8px; }\n"
-                + ".object { margin: 8px; }\n", Encoding.UTF8);
+                + ".object { margin: 8px; }\n");
+            File.WriteAllText(path, css.ToString(), Encoding.UTF8);
             return path;
+        }
+
+        private static string TextStyle(TemplateTextStyle style, string family)
+        {
+            return "font-family: '" + family + "'; font-size: " + style.TextFont.Size.ToString(CultureInfo.InvariantCulture) + "pt; color: " + style.TextColor.ToCSS() + ";";
         }
 
         /// <summary>
