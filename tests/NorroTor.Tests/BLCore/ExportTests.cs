@@ -88,6 +88,21 @@ namespace NorroTor.Tests.BLCore
         }
 
         [Fact]
+        public void TheStyleSheetHoldsTheTemplatesTextColourAndHeadingSize()
+        {
+            string folder = NewTempFolder();
+            InfoProject project = TwoPageProject();
+            project.Model.Defaults.BodyStyle.TextColor = new NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.FromArgb(0x12, 0x34, 0x56));
+            project.Model.Defaults.HeadingsStyles[1].Styles.TextFont.Size = 21;
+
+            BLManager.GetInstance().WBE.GenerateSite(project, folder);
+
+            string css = File.ReadAllText(Path.Combine(folder, WebsiteBuildingEngine.StyleFileName));
+            Assert.Matches(@"body \{[^}]*color: #123456;", css);
+            Assert.Matches(@"h2 \{[^}]*font-size: 21pt;", css);
+        }
+
+        [Fact]
         public async Task APageIsFetchedFromThePreviewServer()
         {
             File.WriteAllText(Path.Combine(WebServer.DocumentRoot, "fetched.html"), "<p>preview</p>");
