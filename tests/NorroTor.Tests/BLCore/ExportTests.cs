@@ -88,6 +88,21 @@ namespace NorroTor.Tests.BLCore
         }
 
         [Fact]
+        public void TheStyleSheetHoldsTheTemplatesTextColourAndHeadingSize()
+        {
+            string folder = NewTempFolder();
+            InfoProject project = TwoPageProject();
+            project.Model.Defaults.BodyStyle.TextColor = new NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.FromArgb(0x12, 0x34, 0x56));
+            project.Model.Defaults.HeadingsStyles[1].Styles.TextFont.Size = 21;
+
+            BLManager.GetInstance().WBE.GenerateSite(project, folder);
+
+            string css = File.ReadAllText(Path.Combine(folder, WebsiteBuildingEngine.StyleFileName));
+            Assert.Matches(@"body \{[^}]*color: #123456;", css);
+            Assert.Matches(@"h2 \{[^}]*font-size: 21pt;", css);
+        }
+
+        [Fact]
         public async Task APageIsFetchedFromThePreviewServer()
         {
             File.WriteAllText(Path.Combine(WebServer.DocumentRoot, "fetched.html"), "<p>preview</p>");
@@ -96,6 +111,29 @@ namespace NorroTor.Tests.BLCore
             {
                 Assert.Equal("<p>preview</p>", await client.GetStringAsync(WebServer.SiteUrl("fetched.html")));
                 Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync(WebServer.SiteUrl("../outside.html"))).StatusCode);
+            }
+        }
+
+        [Fact]
+        public async Task APageAddedAfterThePreviewStartedIsServedWithItsTitle()
+        {
+            InfoProject project = InfoProject.CreateNew("Site", "Home");
+            WebsiteBuildingEngine engine = BLManager.GetInstance().WBE;
+            BLManager.GetInstance().CurrentProject = project;
+            engine.AddAllPages();
+            engine.StartThreads();
+            engine.WaitThreads();
+            GridPage added = project.CreateNewGridPage(project.SiteElements.MenuNode, "Fresh rolls");
+            project.SiteElements.Add(added);
+
+            // As the site map after a change, then the preview when asked for.
+            project.CreatePagesFiles();
+            engine.StartThreads();
+            engine.WaitThreads();
+
+            using (HttpClient client = new HttpClient())
+            {
+                Assert.Contains("<title>Fresh rolls", await client.GetStringAsync(WebServer.SiteUrl(added.HTMLFilename)));
             }
         }
 
