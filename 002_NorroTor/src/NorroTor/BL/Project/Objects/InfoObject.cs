@@ -116,10 +116,10 @@ namespace NorroTor.BL.Project.Objects
             get { return true; }
         }
 
-        /// <summary>The size in cells a new object of this kind takes.</summary>
+        /// <summary>The size in pixels a new object of this kind takes in the template.</summary>
         public virtual System.Drawing.Size InitialSize
         {
-            get { return new System.Drawing.Size(1, 1); }
+            get { return new System.Drawing.Size(100, 100); }
         }
 
         /// <summary>Called when the object is put into a page (parentPageID) or taken out of it (null).</summary>
