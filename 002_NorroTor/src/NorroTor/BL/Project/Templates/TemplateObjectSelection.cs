@@ -26,16 +26,16 @@ namespace NorroTor.BL.Project.Templates
         /// <summary>Takes, at each break point, the rectangle around the objects again as the selection's place.</summary>
         private void UpdatePositions()
         {
-            Positions.Clear();
+            positions = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement>();
             foreach (var templateObject in this)
             {
                 foreach (var pair in templateObject.Positions)
                 {
                     var rectangle = new global::System.Drawing.Rectangle(pair.Value.Position, pair.Value.Size);
                     TemplateObjectPlacement placement;
-                    if (Positions.TryGetValue(pair.Key, out placement))
+                    if (positions.TryGetValue(pair.Key, out placement))
                         rectangle = global::System.Drawing.Rectangle.Union(rectangle, new global::System.Drawing.Rectangle(placement.Position, placement.Size));
-                    Positions[pair.Key] = new TemplateObjectPlacement { Position = rectangle.Location, Size = rectangle.Size, Visible = true, ZIndex = Math.Max(pair.Value.ZIndex, placement?.ZIndex ?? 0) };
+                    positions[pair.Key] = new TemplateObjectPlacement { Position = rectangle.Location, Size = rectangle.Size, Visible = true, ZIndex = Math.Max(pair.Value.ZIndex, placement?.ZIndex ?? 0) };
                 }
             }
         }
@@ -77,15 +77,15 @@ namespace NorroTor.BL.Project.Templates
             UpdatePositions();
         }
 
-        public bool CanArrangeObjects { get; set; }
+        public bool CanArrangeObjects => Count > 1;
 
-        public bool CanDistributeObjects { get; set; }
+        public bool CanDistributeObjects => Count > 2;
 
-        public bool CanEditObjects { get; set; }
+        public bool CanEditObjects => Count == 1;
 
-        public bool CanResize { get; set; }
+        public bool CanResize => Count > 0;
 
-        public bool CanShowPreview { get; set; }
+        public bool CanShowPreview => Count == 1;
 
         public bool Confirmed { get; set; }
 
@@ -103,7 +103,14 @@ namespace NorroTor.BL.Project.Templates
             return global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.DeepClone(this);
         }
 
-        public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement> Positions { get; set; } = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement>();
+        private global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement> positions = new global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement>();
+
+        /// <summary>At each break point, the rectangle around the objects where they are now (an action moves or resizes them through a copy of the selection).</summary>
+        public global::System.Collections.Generic.Dictionary<global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint, global::NorroTor.BL.Project.Templates.TemplateObjectPlacement> Positions
+        {
+            get { UpdatePositions(); return positions; }
+            set { positions = value; }
+        }
 
         /// <summary>The rectangle around the selected objects at the break point.</summary>
         private global::System.Drawing.Rectangle GetBounds(global::NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint breakPoint)
