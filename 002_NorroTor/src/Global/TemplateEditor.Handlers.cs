@@ -375,7 +375,8 @@ public sealed partial class TemplateEditor
     }
 
     /// <summary>
-    /// Puts the eight handles around the selection (hidden while nothing resizable is selected).
+    /// Puts the eight handles around the selection (hidden while nothing resizable is selected;
+    /// during a resize the handle being dragged stays, as it holds the mouse until its MouseUp).
     /// </summary>
     private void UpdateResizeHandles(TemplateObjectSelection target)
     {
@@ -389,7 +390,7 @@ public sealed partial class TemplateEditor
             {
                 continue;
             }
-            handle.Visible = show;
+            handle.Visible = show || isResizing && handle.Capture;
             if (!show)
             {
                 continue;
