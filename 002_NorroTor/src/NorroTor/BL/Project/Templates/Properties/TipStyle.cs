@@ -7,7 +7,7 @@ namespace NorroTor.BL.Project.Templates.Properties
     {
         public global::NorroTor.BL.Project.Common.ShadowFormat DropShadow { get; set; } = new global::NorroTor.BL.Project.Common.ShadowFormat();
 
-        public global::NorroTor.Core.DataTypes.Padding Padding { get; set; }
+        public global::NorroTor.Core.DataTypes.Padding Padding { get; set; } = new global::NorroTor.Core.DataTypes.Padding();
 
         public global::NorroTor.BL.Project.Helpers.HVAlignment TipPosition { get; set; }
 
