@@ -7,7 +7,7 @@ namespace NorroTor.BL.Project.Templates.Properties
     {
         public global::NorroTor.BL.Project.Helpers.HVAlignment BackgroundAlignment { get; set; }
 
-        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; }
+        public global::NorroTor.BL.Core.Settings.XMLColor BackgroundColor { get; set; } = new global::NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Transparent);
 
         public global::NorroTor.BL.Project.Helpers.Repeat BackgroundDisposition { get; set; }
 
