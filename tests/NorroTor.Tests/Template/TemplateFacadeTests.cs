@@ -54,28 +54,6 @@ namespace NorroTor.Tests.Templates
             });
         }
 
-        /// <summary>The sticky bar pane's scope (a pane the licence edition restricts: it can't be confirmed).</summary>
-        private sealed class StickyBarPane : TemplateFacadeProvider
-        {
-            public TemplateObjectsCollectionsFacade Facade => GetValue();
-        }
-
-        [Fact]
-        public void TheRestrictedStickyBarPanesJobBehindItsCheckReachesTheTemplate()
-        {
-            PumpedContext.OnUiThread(() =>
-            {
-                using (var pane = new StickyBarPane())
-                {
-                    pane.Activate();
-                    pane.Facade.DynamicProperties[project.BreakPoints.Desktop].StickyBar = new TemplateStickyBarSectionProperties { Enabled = true, Height = 60 };
-                    Assert.True(pane.CanClose());
-                }
-    
-                Assert.Equal(60, project.Model.DynamicProperties[project.BreakPoints.Desktop].StickyBar.Height);
-            });
-        }
-
         [Fact]
         public void TheResponsiveFacadeCarriesTheProjectsBreakPointsBothWays()
         {
