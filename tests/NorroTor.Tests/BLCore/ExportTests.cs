@@ -138,6 +138,29 @@ namespace NorroTor.Tests.BLCore
         }
 
         [Fact]
+        public async Task ThePreviewOfAPageHoldingAPictureServesThePicture()
+        {
+            InfoProject project = InfoProject.CreateNew("Site", "Home");
+            WebsiteBuildingEngine engine = BLManager.GetInstance().WBE;
+            BLManager.GetInstance().CurrentProject = project;
+            string picture = Path.Combine(NewTempFolder(), "loaf.png");
+            File.WriteAllBytes(picture, new byte[] { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3 });
+            ObjectImage image = new ObjectImage { Source = OriginType.Local };
+            image.LocalFile.FilePath = picture;
+            GridPage home = (GridPage)project.SiteElements.GetByID(InfoPage.GetHomeNodeID());
+            home.GetCreationFacade().AddObject(0, image, 0);
+
+            engine.AddPage(home.NodeID, true, true);
+            engine.WaitThreads();
+
+            string src = System.Text.RegularExpressions.Regex.Match(File.ReadAllText(Path.Combine(WebServer.DocumentRoot, home.HTMLFilename)), "<img src=\"(files/[^\"]+)\"").Groups[1].Value;
+            using (HttpClient client = new HttpClient())
+            {
+                Assert.Equal(File.ReadAllBytes(picture), await client.GetByteArrayAsync(WebServer.SiteUrl(src)));
+            }
+        }
+
+        [Fact]
         public async Task AConnectionTestAgainstAClosedPortFailsAtItsConnectingStep()
         {
             InfoFTPSettings settings = new InfoFTPSettings { Host = "127.0.0.1", Port = FreePort(), Username = "user", Password = "pass" };

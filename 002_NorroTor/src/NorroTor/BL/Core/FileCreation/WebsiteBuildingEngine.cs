@@ -212,6 +212,10 @@ namespace NorroTor.BL.Core.FileCreation
                     try
                     {
                         string path = this.WritePage(project, page, this.OutputFolder);
+                        foreach (SourceContainer container in NorroTor.BL.Project.Storage.Helpers.SourceContainerWalker.FindAll(page).Where(c => !c.IsEmpty))
+                        {
+                            this.CopySource(container.Source, this.OutputFolder);
+                        }
                         foreach (FileGenerator generator in project.Files.Generators.Where(g => g.PageID == pageId))
                         {
                             generator.NeedsUpdate = false;
@@ -278,16 +282,31 @@ namespace NorroTor.BL.Core.FileCreation
                 {
                     return written;
                 }
-                if (!string.IsNullOrEmpty(source.RealPath) && File.Exists(source.RealPath))
+                string target = this.CopySource(source, folder);
+                if (target != null)
                 {
-                    string target = Path.Combine(folder, FilesFolderName, Path.GetFileName(source.RealPath));
-                    Directory.CreateDirectory(Path.GetDirectoryName(target));
-                    File.Copy(source.RealPath, target, true);
                     written.Add(target);
                 }
                 progress?.Invoke(++step, count);
             }
             return written;
+        }
+
+        /// <summary>
+        /// Copies the file of <paramref name="source"/> into the files folder of
+        /// <paramref name="folder"/>, where the pages refer to it; returns its path (null when the
+        /// source has no file).
+        /// </summary>
+        private string CopySource(Source source, string folder)
+        {
+            if (source == null || string.IsNullOrEmpty(source.RealPath) || !File.Exists(source.RealPath))
+            {
+                return null;
+            }
+            string target = Path.Combine(folder, FilesFolderName, Path.GetFileName(source.RealPath));
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(source.RealPath, target, true);
+            return target;
         }
 
         /// <summary>

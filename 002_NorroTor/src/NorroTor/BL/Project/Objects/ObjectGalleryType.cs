@@ -3,11 +3,11 @@ namespace NorroTor.BL.Project.Objects
     public enum ObjectGalleryType
     {
         Basic,
-        Filmstrip,
-        Gallery3D,
-        Gallery3DLightbox,
-        Grid,
-        Lightbox,
         Slide,
+        Filmstrip,
+        Grid,
+        Gallery3D,
+        Lightbox,
+        Gallery3DLightbox,
     }
 }
