@@ -145,12 +145,19 @@ namespace NorroTor.Tests.BLCore
             BLManager.GetInstance().CurrentProject = project;
             string picture = Path.Combine(NewTempFolder(), "loaf.png");
             File.WriteAllBytes(picture, new byte[] { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3 });
+            GridPage home = (GridPage)project.SiteElements.GetByID(InfoPage.GetHomeNodeID());
+            engine.AddAllPages();
+            engine.StartThreads();
+            engine.WaitThreads();
+
+            // As the page editor: the picture is added to a copy of the grid, taken over when the
+            // preview is asked for.
             ObjectImage image = new ObjectImage { Source = OriginType.Local };
             image.LocalFile.FilePath = picture;
-            GridPage home = (GridPage)project.SiteElements.GetByID(InfoPage.GetHomeNodeID());
-            home.GetCreationFacade().AddObject(0, image, 0);
-
-            engine.AddPage(home.NodeID, true, true);
+            NorroTor.BL.Core.Helpers.Transactions.Transaction<GridPageCreationFacade> edit = NorroTor.BL.Core.Helpers.Transactions.TransactionFactory.Create<GridPageCreationFacade>();
+            edit.Start(home.GetCreationFacade()).AddObject(0, image, 0);
+            edit.Commit();
+            engine.StartThreads();
             engine.WaitThreads();
 
             string src = System.Text.RegularExpressions.Regex.Match(File.ReadAllText(Path.Combine(WebServer.DocumentRoot, home.HTMLFilename)), "<img src=\"(files/[^\"]+)\"").Groups[1].Value;

@@ -89,7 +89,7 @@ namespace NorroTor.BL.Project.SiteElements
             return new GridPageCreationFacade(this);
         }
 
-        /// <summary>Takes over the grid the editor changed.</summary>
+        /// <summary>Takes over the grid the editor changed; the page's file is to be written again.</summary>
         public void Update(GridPageCreationFacade facade)
         {
             Sections = facade.Sections;
@@ -97,6 +97,7 @@ namespace NorroTor.BL.Project.SiteElements
             ObjectsOrderToCheck = facade.ObjectsOrderToCheck;
             foreach (var o in Objects)
                 o.OnParentSet(NodeID);
+            NorroTor.BL.Core.Providers.ProjectProvider.Project?.Files.Generate(new NorroTor.BL.Project.Files.FileGenerator(Filename, false), true, NodeID);
         }
 
         /// <summary>Makes the columns of every section share the twelve units again where they no longer do.</summary>
