@@ -993,17 +993,32 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 						breakPoint2.Width = num;
 						try
 						{
-							// A failure in Remove is ignored, so the add below still runs.
+							// A failure in Remove ends the edit, leaving the breakpoint and its link as they were.
 							this.welcomePage.Resolutions.Remove(breakPoint);
 						}
 						catch
 						{
+							return;
 						}
+						string oldLink = null;
 						if (this.welcomePage.ResolutionsLinks.ContainsKey(breakPoint))
 						{
+							oldLink = this.welcomePage.ResolutionsLinks[breakPoint];
 							this.welcomePage.ResolutionsLinks.Remove(breakPoint);
 						}
-						this.welcomePage.Resolutions.Add(breakPoint2);
+						try
+						{
+							this.welcomePage.Resolutions.Add(breakPoint2);
+						}
+						catch (DuplicateBreakPointWidthException)
+						{
+							this.welcomePage.Resolutions.Add(breakPoint);
+							if (oldLink != null)
+							{
+								this.welcomePage.ResolutionsLinks.Add(breakPoint, oldLink);
+							}
+							throw;
+						}
 						if (this.welcomePage.DefaultResolution.Equals(breakPoint))
 						{
 							this.welcomePage.DefaultResolution = breakPoint2;
