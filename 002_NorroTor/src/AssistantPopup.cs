@@ -610,7 +610,7 @@ public sealed class AssistantPopup : Form
 		else
 		{
 			// The shared text button sends Article when the caller offers it, and Text otherwise.
-			if (!this.creationTypes.Contains(CreationRequestType.Article))
+			if (this.creationTypes == null || !this.creationTypes.Contains(CreationRequestType.Article))
 			{
 				return CreationRequestType.Text;
 			}
