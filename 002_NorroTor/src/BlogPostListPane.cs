@@ -329,7 +329,7 @@ public sealed class BlogPostListPane : BlogPostListEditor
 		Boolean noPosts = GetBusinessManager().CurrentProject.AdvBlog.BlogEntries.Count == 0;
 		if (noPosts)
 		{
-			postsListView.Clear();
+			postsListView.Items.Clear();
 		}
 		noBlogEntriesLabel.Visible = noPosts;
 		postsListView.Enabled = !noPosts;
