@@ -80,6 +80,7 @@ public sealed class BlogSettingsPane
     private DynamicFieldControl brdBorderRadius;
     private DynamicFieldControl clrBorderColor;
     private SeparatorLabel lblAppearance;
+    private bool itemsAdded;
 
     public BlogSettingsPane()
     {
@@ -96,35 +97,43 @@ public sealed class BlogSettingsPane
     public override void MoveNext()
     {
         base.MoveNext();
-        // Items are added here, not in the constructor, so every call appends another copy of each
-        // list; the stored indices assume each list holds exactly its own items.
+        // Items are added here, not in the constructor, on the first call only; the stored indices
+        // assume each list holds exactly its own items.
         SetIsDraft(true);
-        articleTypeImages.Images.Add(ImageResources.GetBitmap036());
-        articleTypeImages.Images.Add(ImageResources.GetBitmap038());
-        articleTypeImages.Images.Add(ImageResources.GetBitmap034());
-        cmbArticleType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999214619)));
-        cmbArticleType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999214802)));
-        cmbArticleType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999214734)));
-        cmbCommentsType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773057)));
-        cmbCommentsType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773101)));
-        cmbCommentsType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773016)));
-        cmbCommentsStyle.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773185)));
-        cmbCommentsStyle.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773232)));
-        cmbCommentsStyle.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773147)));
-        cmbAdminApproval.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773180)));
-        cmbAdminApproval.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772834)));
-        cmbCommentsOrder.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772742)));
-        cmbCommentsOrder.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772768)));
-        cmbCommentsMode.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998665127)));
-        cmbCommentsMode.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998697481)));
+        var firstRun = !itemsAdded;
+        itemsAdded = true;
+        if (firstRun)
+        {
+            articleTypeImages.Images.Add(ImageResources.GetBitmap036());
+            articleTypeImages.Images.Add(ImageResources.GetBitmap038());
+            articleTypeImages.Images.Add(ImageResources.GetBitmap034());
+            cmbArticleType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999214619)));
+            cmbArticleType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999214802)));
+            cmbArticleType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999214734)));
+            cmbCommentsType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773057)));
+            cmbCommentsType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773101)));
+            cmbCommentsType.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773016)));
+            cmbCommentsStyle.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773185)));
+            cmbCommentsStyle.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773232)));
+            cmbCommentsStyle.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773147)));
+            cmbAdminApproval.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998773180)));
+            cmbAdminApproval.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772834)));
+            cmbCommentsOrder.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772742)));
+            cmbCommentsOrder.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772768)));
+            cmbCommentsMode.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998665127)));
+            cmbCommentsMode.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998697481)));
+        }
         cmbStarsStyle.PictureKey = Application.StartupPath + StringResolver.GetString(1998772931);
         // The storage-mode drop-down is hidden and the subfolder field takes its exact place, so
         // cmbCommentsMode_Changed computes positions from the subfolder field alone.
         cmbCommentsMode.Visible = lblWsx5Comments.Visible = false;
         txtFileSubfolder.Location = cmbCommentsMode.Location;
         txtFileSubfolder.Width = cmbCommentsMode.Width;
-        cmbFacebookColor.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772945)));
-        cmbFacebookColor.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772968)));
+        if (firstRun)
+        {
+            cmbFacebookColor.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772945)));
+            cmbFacebookColor.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998772968)));
+        }
         lnkFacebookInfo.Text = ControlLocalizer.Translate(StringResolver.GetString(1998772866));
         // Every drop-down starts on its first entry so a fresh pane has a valid selection before
         // MovePrevious loads stored values over it.
