@@ -296,7 +296,13 @@ public sealed class BreakPointRuler : Label
             }
         }
 
+        g.Dispose();
+        Image oldImage = Image;
         Image = b;
+        if (oldImage != null)
+        {
+            oldImage.Dispose();
+        }
         // The Text is cleared so that only the rendered image shows.
         Text = string.Empty;
     }
