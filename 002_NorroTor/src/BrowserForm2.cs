@@ -101,6 +101,7 @@ public sealed class BrowserForm2 : Form
 		catch
 		{
 		}
+		browser = null;
 	}
 
 	protected override void Dispose(bool disposing)
