@@ -572,7 +572,9 @@ internal sealed class CardRenderer
 
                 if (badgeSize.Width > 0 && badgeSize.Height > 0)
                 {
-                    badge = new Bitmap(badge, badgeSize);
+                    Image sourceBadge = badge;
+                    badge = new Bitmap(sourceBadge, badgeSize);
+                    sourceBadge.Dispose();
 
                     // Calculate alignment
                     Point badgeLocation = Point.Empty;
@@ -598,6 +600,8 @@ internal sealed class CardRenderer
 
                     graphics.DrawImage(badge, badgeLocation);
                 }
+
+                badge.Dispose();
             }
         }
 
@@ -1256,7 +1260,10 @@ internal sealed class CardRenderer
         Bitmap logo;
         try
         {
-            logo = new Bitmap(logoImageField.SelectedSource.RealPath);
+            using (Bitmap source = new Bitmap(logoImageField.SelectedSource.RealPath))
+            {
+                logo = new Bitmap(source);
+            }
         }
         catch
         {
