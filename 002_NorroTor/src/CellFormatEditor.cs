@@ -946,7 +946,10 @@ public sealed class CellFormatEditor : PaneHostControl
 			GetControlValues(skipPreviewCreationCheck);
 		Image i = GetCellFormatImage(_facade.Format, _bgImagePath, _topImagePath, false, Path.GetExtension(_facade.Format.Image.FileName), Path.GetExtension(_facade.Format.TopImage.FileName));
 		// The PictureBox gets a clone, and the render is disposed right away.
+		Image previous = pb_Preview.Image;
 		pb_Preview.Image = (Image)i.Clone();
+		if (previous != null)
+			previous.Dispose();
 		i.Dispose();
 	}
 
