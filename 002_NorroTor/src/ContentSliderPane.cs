@@ -1555,13 +1555,17 @@ public sealed class ContentSliderPane : ContentSliderObjectControl, IAiRequestPr
     }
 
     /// <summary>
-    /// The browser is disposed whenever navigation away from the pane is requested, before the base
-    /// class decides.
+    /// The browser is disposed when navigation away from the pane is requested and the base class
+    /// allows it.
     /// </summary>
     public override bool ValidateRequest(PaneManager.PaneNavigation navigation)
     {
-        this.browser.Dispose();
-        return base.ValidateRequest(navigation);
+        bool allowed = base.ValidateRequest(navigation);
+        if (allowed)
+        {
+            this.browser.Dispose();
+        }
+        return allowed;
     }
 
     /// <summary>
