@@ -12,6 +12,8 @@ public sealed class CouponEditorForm : Form
 
 	private bool isUpdatingFields;
 
+	private bool couponsLoaded;
+
 	private int newCouponCounter;
 
 	private CouponDataComparer comparer = new CouponDataComparer();
@@ -140,12 +142,13 @@ public sealed class CouponEditorForm : Form
 	private void RefreshCouponList()
 	{
 		List<CouponData> list = new List<CouponData>();
-		// On the first call the list view is empty, so rows are built from the coupon list passed
+		// On the first call rows are built from the coupon list passed
 		// in; afterwards the list view itself holds the working copy, and coupons is only
 		// rewritten when OK succeeds.
-		if (this.couponListView.Items.Count == 0)
+		if (!this.couponsLoaded)
 		{
 			list.AddRange((IEnumerable<CouponData>)this.coupons);
+			this.couponsLoaded = true;
 		}
 		else
 		{
