@@ -647,10 +647,11 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         }
         else
         {
-            // This branch also runs for non-Font kinds whenever BoldButton is set, and it adds a
-            // Click subscription on each pass.
+            // This branch also runs for non-Font kinds whenever BoldButton is set, and it keeps a
+            // single Click subscription across passes.
             if (this.BoldButton != null)
             {
+                this.BoldButton.Click -= this.HandleFontToggle;
                 this.BoldButton.Click += this.HandleFontToggle;
             }
 
@@ -683,6 +684,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         {
             if (this.ItalicButton != null)
             {
+                this.ItalicButton.Click -= this.HandleFontToggle;
                 this.ItalicButton.Click += this.HandleFontToggle;
             }
 
