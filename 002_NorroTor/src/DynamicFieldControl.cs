@@ -355,7 +355,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
                 inputBox.BackColor = backColor;
 
             if (valueLabel != null)
-                inputBox.BackColor = backColor;
+                valueLabel.BackColor = backColor;
         }
     }
 
@@ -423,7 +423,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
     public bool IsHidden { get => isHidden; set { isHidden = value; } }
 
     [Category("imAllControls")]
-    [DefaultValue(typeof(FieldState), "Left")]
+    [DefaultValue(typeof(FieldState), "Right")]
     public FieldState IconSide { get => iconSide; set { iconSide = value; if (isInitialized) UpdateCaptionLabel(); } }
 
     [Category("imAllControls")]
