@@ -191,7 +191,7 @@ public sealed class EmailFormEditorPane : EmailFormObjectProvider, IAiRequestPro
 
     /// <summary>
     /// When navigation is allowed the list is cleared so that MovePrevious can refill it.
-    /// BeginUpdate is started here and not ended in this method.
+    /// The clearing is wrapped in its own BeginUpdate and EndUpdate pair.
     /// </summary>
     public override bool ValidateRequest(PaneManager.PaneNavigation navigation)
     {
@@ -199,6 +199,7 @@ public sealed class EmailFormEditorPane : EmailFormObjectProvider, IAiRequestPro
         {
             this.fieldsListView.BeginUpdate();
             this.fieldsListView.Items.Clear();
+            this.fieldsListView.EndUpdate();
             return true;
         }
 
