@@ -299,6 +299,7 @@ public sealed class EmailTemplateEditor : TemplateStylesFacadeHolder
             };
 
         Image logoImage = null;
+        bool logoFromFile = false;
 
         Size logoSize = new Size(0, 0);
         if (_editLogoImage.SelectedSource != null)
@@ -308,6 +309,7 @@ public sealed class EmailTemplateEditor : TemplateStylesFacadeHolder
                 // A missing or unreadable logo file falls back to a placeholder bitmap instead of
                 // failing the redraw.
                 logoImage = new Bitmap(_editLogoImage.SelectedSource.RealPath);
+                logoFromFile = true;
             }
             catch
             {
@@ -560,8 +562,17 @@ public sealed class EmailTemplateEditor : TemplateStylesFacadeHolder
         ImageHelpers.DrawRoundedBorder(graphics, bounds, borderWidth, borderColors, radius, true, _isDirectionRTL);
 
         // The canvas gets a clone so the local bitmap can be disposed here.
+        Image oldImage = _canvas.BackgroundImage;
         _canvas.BackgroundImage = (Image)bitmap.Clone();
+        if (oldImage != null)
+        {
+            oldImage.Dispose();
+        }
 
+        if (logoFromFile)
+        {
+            logoImage.Dispose();
+        }
         bitmap.Dispose();
         graphics.Dispose();
     }
@@ -921,6 +932,16 @@ public sealed class EmailTemplateEditor : TemplateStylesFacadeHolder
             return;
         }
         GetValue().Email.SocialLinks[type] = _socialLink.RawText;
+    }
+
+    private void _editFooterText_ValueChanged(object sender, EventArgs e)
+    {
+        if (_previewMode)
+        {
+            return;
+        }
+        GetValue().Email.FooterText = _editFooterText.RawText;
+        updatePreview();
     }
 
     private void _canvas_Resize(object sender, EventArgs e)
@@ -1421,6 +1442,7 @@ public sealed class EmailTemplateEditor : TemplateStylesFacadeHolder
         _editFooterText.Size = new Size(458, 138);
         _editFooterText.TabIndex = 22;
         _editFooterText.Text = StringResolver.GetString(1999224720);
+        _editFooterText.AddClickListener(new EventHandler(_editFooterText_ValueChanged));
 
         _editFont.AutoValidate = AutoValidate.Disable;
         _editFont.DefaultWidth = 160;
