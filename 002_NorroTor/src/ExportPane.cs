@@ -142,6 +142,8 @@ public sealed class ExportPane : PaneHostControl
 		// so the replace button's handler reads whichever set finished loading last.
 		_loadDraftsThread = new Thread(() =>
 		{
+			try
+			{
 			_usedDrafts = OnlineMediaDraftHelper.GetUsedDrafts(ProjectProvider.Project);
 
 
@@ -156,6 +158,10 @@ public sealed class ExportPane : PaneHostControl
 				// with zero it stays hidden.
 				panel3.Visible = _usedDrafts.Count > 0;
 			});
+			}
+			catch (Exception)
+			{
+			}
 			// Cleared after the UI update, so the next Refresh2 or replace can start a new load.
 			_loadDraftsThread = null;
 		});
