@@ -366,7 +366,7 @@ public sealed class FontSettingsForm : Form
                     OfflineCustomWebFontData offlineData = (OfflineCustomWebFontData)fontData;
                     // The path is compared against the entry for the current style. This assumes
                     // SetFontStyle was given the style under which this data was opened.
-                    if (offlineData.TTFPaths[GetFontStyle()] != ttfField.FilePath)
+                    if (!offlineData.TTFPaths.ContainsKey(GetFontStyle()) || offlineData.TTFPaths[GetFontStyle()] != ttfField.FilePath)
                     {
                         TTF newTtf = TTF.ReadFromFile(ttfField.FilePath);
                         // When the new file has a different style, every entry under the old style
@@ -481,7 +481,7 @@ public sealed class FontSettingsForm : Form
                     OnlineCustomWebFontData onlineData = (OnlineCustomWebFontData)fontData;
                     // Same re-keying rules as the offline branch, with the CSS entry moved along
                     // with the style.
-                    if (onlineData.TTFPaths[GetFontStyle()] != ttfField.FilePath)
+                    if (!onlineData.TTFPaths.ContainsKey(GetFontStyle()) || onlineData.TTFPaths[GetFontStyle()] != ttfField.FilePath)
                     {
                         TTF newTtf = TTF.ReadFromFile(ttfField.FilePath);
                         if (newTtf.Style != GetFontStyle())
