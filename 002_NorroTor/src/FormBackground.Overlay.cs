@@ -58,6 +58,7 @@ public sealed class OverlaySettingsForm : Form
         this.colorInputPickerColor.FillColor = this.currentBackground.Color;
         this.colorInputOpacity.NumericValue = (decimal)this.currentBackground.Opacity;
         this.checkCheckColorTransition.Checked = this.currentBackground.ColorTransition;
+        this.colorInputColorTransition0.Enabled = this.colorInputColorTransition1.Enabled = this.checkCheckColorTransition.Checked;
         this.colorInputColorTransition0.FillColor = this.currentBackground.IntermediateColor;
         this.colorInputColorTransition1.FillColor = this.currentBackground.EndColor;
         // The flag is cleared before the explicit refresh, so the first preview is drawn here or
