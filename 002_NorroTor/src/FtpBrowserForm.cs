@@ -774,7 +774,7 @@ public sealed class FtpBrowserForm : Form
 				}
 
 				// update single rows
-				progress.SubItems[1].Text = (int) (operation.BytesTransferred * 100 / operation.FileSize) + ""; 
+				progress.SubItems[1].Text = (operation.FileSize > 0 ? (int) (operation.BytesTransferred * 100 / operation.FileSize) : 0) + ""; 
 			
 				if (operation.Type == FTPOperationType.Download) 
 				{
