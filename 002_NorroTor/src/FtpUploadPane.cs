@@ -282,7 +282,7 @@ public sealed partial class FtpUploadPane : InternetExportFacadeProvider
 		string url = this.urlField.RawText?.Trim();
 		// When the domain list is shown, its selection overrides the typed URL. Index 1 marks the
 		// www variant.
-		bool flag = this.domainField.Visible && this.urlField.DropDownItems.Count > 0;
+		bool flag = this.domainField.Visible && this.domainField.DropDownItems.Count > 0;
 		if (flag)
 		{
 			url = this.domainField.DropDownItems[this.domainField.DropDownIndex].Trim();
@@ -610,6 +610,7 @@ public sealed partial class FtpUploadPane : InternetExportFacadeProvider
 					connection.DownloadContent(StringResolver.GetString(1998668276), (SymmetricAlgorithm)null);
 				}
 				this.GetValue().FTPSettings.CurrentDir = connection.CWD();
+				ProjectVersion projectVersion = flag33 ? null : this.ReadRemoteVersion(connection);
 				connection.Disconnect();
 				// Only targets holding files are checked for a remote project version. A version
 				// judged dangerous asks to continue. Otherwise upload-all mode asks before
@@ -617,7 +618,6 @@ public sealed partial class FtpUploadPane : InternetExportFacadeProvider
 				bool flag37 = !flag33;
 				if (flag37)
 				{
-					ProjectVersion projectVersion = this.ReadRemoteVersion(connection);
 					bool flag39 = ProjectProvider.Project.ProjectVersion.IsDangerousOverride(projectVersion);
 					if (flag39)
 					{
