@@ -2043,7 +2043,7 @@ public sealed class GridOrderingPane : PaneHostControl, IRenderElementVisitor, I
             desktop = null;
             if (components != null)
                 components.Dispose();
-            splitButtonBackground.Dispose();
+            splitButtonBackground?.Dispose();
             ClearRenderCache();
 
             descriptorsByRectangle.Clear();
