@@ -608,7 +608,10 @@ public sealed partial class ImageButton : UserControl
                 break;
         }
 
-        base.OnMouseEnter(e);
+        if (sender != this)
+        {
+            base.OnMouseEnter(e);
+        }
     }
 
     private void OnAreaMouseLeave(object sender, EventArgs e)
