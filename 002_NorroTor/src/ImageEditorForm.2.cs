@@ -826,6 +826,7 @@ public sealed partial class ImageEditorForm : Form
 		// gives model 1. Column 1 of row 0 gives model 0, which opens the file picker.
 		int model = (row - 1) * 2 + (column + 1);
 		NorroTor.BL.Core.FileCreation.Sources.SourceContainer previousFile = this.editorProperties.Watermark.ModelCustomFile;
+		string previousPath = previousFile?.FilePath;
 		if (model == 0)
 		{
 			FileBrowserForm dialog = FileBrowserForm.CreateDialog(new System.Collections.Generic.List<string>
@@ -861,7 +862,7 @@ public sealed partial class ImageEditorForm : Form
 		}
 		// The watermark is re-rendered only when the model or the custom file actually changed.
 		// Model -1 disables it.
-		if (model != this.editorProperties.Watermark.Model || !object.Equals(previousFile, this.editorProperties.Watermark.ModelCustomFile))
+		if (model != this.editorProperties.Watermark.Model || !object.Equals(previousFile, this.editorProperties.Watermark.ModelCustomFile) || previousPath != this.editorProperties.Watermark.ModelCustomFile?.FilePath)
 		{
 			this.editorProperties.Watermark.Model = model;
 			((NorroTor.BL.Project.Common.Effect)this.editorProperties.Watermark).Enabled = (model != -1);
