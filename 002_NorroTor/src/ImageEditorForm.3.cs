@@ -41,6 +41,7 @@ public sealed partial class ImageEditorForm : Form
 		// Kept so the test below can tell whether the custom file changed, even when the model
 		// number stays the same.
 		var previousFile = editorProperties.Mask.ModelCustomFile;
+		var previousPath = previousFile?.FilePath;
 		// Only cell 0 asks for a file. Any other cell drops the custom file before the model is
 		// switched.
 		if (index == 0)
@@ -80,7 +81,8 @@ public sealed partial class ImageEditorForm : Form
 			editorProperties.Mask.ModelCustomFile.Remove();
 
 		// The preview is rebuilt only when the model number or the custom file actually changed.
-		if (index != editorProperties.Mask.Model || !Equals(previousFile, editorProperties.Mask.ModelCustomFile))
+		if (index != editorProperties.Mask.Model || !Equals(previousFile, editorProperties.Mask.ModelCustomFile) ||
+		    !Equals(previousPath, editorProperties.Mask.ModelCustomFile?.FilePath))
 		{
 			editorProperties.Mask.Model = index;
 			// Model -1 means no mask, so the mask is enabled for every other cell, including the
