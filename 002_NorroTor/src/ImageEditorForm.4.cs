@@ -157,8 +157,10 @@ public sealed partial class ImageEditorForm : Form
 			}
 			catch
 			{
+				// An unreadable source saves nothing.
+				this.Cursor = Cursors.Default;
+				return;
 			}
-			// If FromSource threw, magickImage is still null when it reaches these calls.
 			magickImage = Helper.ChangeTooCompressedPixelFormat(magickImage);
 			magickImage = editorProperties.ApplyCrop(magickImage, true, 1f);
 			magickImage = editorProperties.ApplyAll(magickImage);
