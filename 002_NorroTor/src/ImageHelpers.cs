@@ -82,6 +82,10 @@ using Label = NorroTor.Translations.Label;
 		/// On hyperlink activated, a lookup of the URI is made to find out the URL it references.</summary>
 		private static readonly ConditionalWeakTable<LabelX, Dictionary<string, string>> linksTable = new ConditionalWeakTable<LabelX, Dictionary<string, string>>();
 
+		/// <summary>Set while RenderText draws again with the default family, so script fonts are skipped.</summary>
+		[ThreadStatic]
+		private static bool renderingFallback;
+
 		/// <summary>This stores the installed image encoders in an array.</summary>
 		private static ImageCodecInfo[] encoders;
 
@@ -1129,9 +1133,10 @@ using Label = NorroTor.Translations.Label;
 			{
 				//Get the file as a bitmap
 				using (var fileStream = new FileStream(filename + Auxiliary.EXTENSION_MICROTHUMBNAIL, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+				using (var streamBitmap = new Bitmap(fileStream))
 				{
 					//Build the thumbnail
-					return new Bitmap(fileStream);
+					return new Bitmap(streamBitmap);
 				}
 			}
 		}
@@ -1633,7 +1638,7 @@ using Label = NorroTor.Translations.Label;
 			FontStyle foundStyle = font.Style;
 			// If no character falls in the listed ranges, FirstOrDefault yields '\0'. That matches
 			// none of the range checks below, so the font-library branch is used.
-			var chr = sender.FirstOrDefault(cur => (cur >= '\u2E80' && cur <= '\u9FFF') || (cur >= '\u0600' && cur <= '\u06FF') || (cur >= '\u0E00' && cur <= '\u0E7F') || (cur >= '\u10A0' && cur <= '\u10FF'));
+			var chr = renderingFallback ? '\0' : sender.FirstOrDefault(cur => (cur >= '\u2E80' && cur <= '\u9FFF') || (cur >= '\u0600' && cur <= '\u06FF') || (cur >= '\u0E00' && cur <= '\u0E7F') || (cur >= '\u10A0' && cur <= '\u10FF'));
 
 			//Chinese-like
 			if (chr >= '\u2E80' && chr <= '\u9FFF' && cjkChineseFontPath != null)
@@ -1831,9 +1836,17 @@ using Label = NorroTor.Translations.Label;
 				if (settings.Font != null)
 				{
 					//Try to draw without the specified font
-					if (graphics != null)
+					if (graphics != null && renderingFallback == false)
 					{
-						RenderText(graphics, sender, new Font(Arial.NAME, font.Size, font.Style), color, location, stringFormat);
+						renderingFallback = true;
+						try
+						{
+							RenderText(graphics, sender, new Font(Arial.NAME, font.Size, font.Style), color, location, stringFormat);
+						}
+						finally
+						{
+							renderingFallback = false;
+						}
 					}
 				}
 			}
