@@ -785,7 +785,7 @@ public sealed partial class ImageListBackgroundEditor : PaneHostControl, IRender
 				previewGraphics.DrawLine(separatorPen, 60, y, drawWidth - 1 - 30 + 30, y);
 			}
 		}
-		for (r = 0; r < facade.SectionFormats.Count; r++)
+		for (r = 0; r < gridPage.Sections.Count; r++)
 		{
 			range = facade.SectionFormats.GetSectionFormatRange(r);
 			// Markers go only on the first and last section of each format range.
