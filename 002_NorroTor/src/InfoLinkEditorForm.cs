@@ -218,7 +218,7 @@ public sealed partial class InfoLinkEditorForm : Form, IGridItemOperations<InfoL
 
         // The key must match an item's Name added above. Messaging types map to the shared
         // messaging key and BlogPost maps to Blog through GetCurrentLinkToString.
-        _lstLinkType.Items[GetCurrentLinkToString()].Selected = true;
+        (_lstLinkType.Items[GetCurrentLinkToString()] ?? _lstLinkType.Items[LinkType.None.ToString()]).Selected = true;
         _lstLinkType.Select();
 
         _cbPageRel.DropDownItems.AddRange(new string[] {
