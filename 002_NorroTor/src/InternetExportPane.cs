@@ -135,7 +135,7 @@ public sealed class InternetExportPane : PaneHostControl
         if (sender.Equals(this.btnCopyWebsiteUrl))
         {
             // The stored website URL holds no scheme, so one is put in front here.
-            ImageHelpers.OpenUrl("http://" + this.GetBusinessManager().CurrentProject.WebsiteURL);
+            Clipboard.SetText("http://" + this.GetBusinessManager().CurrentProject.WebsiteURL);
             return;
         }
 
@@ -143,7 +143,7 @@ public sealed class InternetExportPane : PaneHostControl
         {
             // The text holds the FTP address, a line break, then the translated user and password
             // labels separated by a tab.
-            ImageHelpers.OpenUrl("ftp://" + this.GetBusinessManager().CurrentProject.WebsiteURL + "\r\n" + ControlLocalizer.Translate("uiFileTransferUploadComplete_FTPServerUser") + "\t" + ControlLocalizer.Translate("uiFileTransferUploadComplete_FTPServerPass"));
+            Clipboard.SetText("ftp://" + this.GetBusinessManager().CurrentProject.WebsiteURL + "\r\n" + ControlLocalizer.Translate("uiFileTransferUploadComplete_FTPServerUser") + "\t" + ControlLocalizer.Translate("uiFileTransferUploadComplete_FTPServerPass"));
             return;
         }
     }
