@@ -338,8 +338,8 @@ public sealed class LanguageManagerForm : Form {
 			}
 
 			// Cells are read as string; every visible cell is filled when the grid is built, but a
-			// cell emptied by editing can hold null, which this cast passes to IndexOf.
-			found = ((string) dataGridView[c, r].Value).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0;
+			// cell emptied by editing can hold null, which is searched as empty text.
+			found = (((string) dataGridView[c, r].Value) ?? String.Empty).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0;
 		} while (!found && (r != or || c != oc));
 
 		if (!found) {
