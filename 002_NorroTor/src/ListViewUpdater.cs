@@ -269,14 +269,14 @@ public sealed class ListViewUpdater<T0>
                 listView.EndUpdate();
             }
 
-            // gli elementi rimasti sono da creare
-            var newItems = new ListViewItem[snapshot.Count];
-            int index = 0;
+            // gli elementi rimasti con stato Add sono da creare
+            var newItems = new List<ListViewItem>();
 
             foreach (var entry in snapshot)
-                newItems[index++] = owner._createItem(entry.Key);
+                if (entry.Value == ItemState.Add)
+                    newItems.Add(owner._createItem(entry.Key));
 
-            listView.Items.AddRange(newItems);
+            listView.Items.AddRange(newItems.ToArray());
         }
     }
 }
