@@ -40,9 +40,8 @@ public sealed partial class MagicSiteControl : UserControl
 
 		X5.Log.Add("Going to enter while.", X5.Log.LogLevel.INFO);
 		// Loops until every queued page is either published or found missing; each such outcome
-		// lowers activeSaveStep by one. A page whose ApplyStructure throws does not lower it, so
-		// it is never requeued and the loop keeps polling until the count reaches zero some other
-		// way or the token is cancelled.
+		// lowers activeSaveStep by one. A page whose ApplyStructure throws also lowers it, so the
+		// loop does not wait on a page that will never be published.
 		while (activeSaveStep > 0)
 		{
 			if (cancellationToken.IsCancellationRequested)
@@ -105,6 +104,7 @@ public sealed partial class MagicSiteControl : UserControl
 							{
 								X5.Log.Add("Page published in thread with id: " + pageStructure.full_file_name + " failed.", X5.Log.LogLevel.ERROR);
 								X5.Log.Add(ex, X5.Log.LogLevel.ERROR);
+								--this.activeSaveStep;
 							}
 							// Released whether ApplyStructure succeeded or failed, so whoever
 							// waits on PageProcessed is never left blocked; SuccessfullyProcessed
