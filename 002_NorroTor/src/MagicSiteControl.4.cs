@@ -67,7 +67,7 @@ public sealed partial class MagicSiteControl : UserControl
                     if (section == (TemplateSection)5) { textColor = this.templateStyle.getColor((PaletteColor)0); }
                     else { textColor = this.templateStyle.getColor((PaletteColor)2); }
 
-                    // This wraps the content in a leading style rule that sets the body colour and
+                    // This prefixes the content with a leading style rule that sets the body colour and
                     // size. The rule targets every element that is not a heading, inline or list
                     // tag, so those tags keep their own styling. The font size is scaled by 12/14
                     // and truncated to an int before CSSHelpers formats it. For example, a pairing
@@ -76,7 +76,7 @@ public sealed partial class MagicSiteControl : UserControl
                     text = "<style> :not(h1):not(h2):not(h3):not(h4):not(h5):not(h6):not(label):not(strong):not(blockquote):not(ol):not(ul):not(dl):not(span):not(a):not(b):not(i):not(u):not(s):not(button):not(mark):not(small) { color:"
                                   + textColor.ToCSS(false, (string)null) + "; font-size: " + CSSHelpers.FontSize((float)(int)
                                   (this.templateStyle.font_pairing.size * 12f / 14f), (UnitType)4, false, true) + "; } "
-                                  + text + " </style>";
+                                  + "</style> " + text;
                     // The rewritten HTML goes back into the first tab together with the site's
                     // pages. Placeholder substitution and the style prefix therefore take effect
                     // only through this call.
