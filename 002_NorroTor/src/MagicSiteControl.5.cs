@@ -88,10 +88,10 @@ public sealed partial class MagicSiteControl : UserControl
 
     public void RunWithMessagePump(Func<Task<bool>> action)
     {
-        var task_function = Task.Factory.StartNew(() => action());
+        var task_function = Task.Factory.StartNew(() => action()).Unwrap();
         // Polls every 100 ms and pumps window messages in between, so the UI keeps painting while
-        // the caller stays blocked until the task ends. The Task returned by the action is not
-        // awaited, so only its synchronous part is waited for.
+        // the caller stays blocked until the task ends. The Task returned by the action is
+        // unwrapped, so the wait lasts until the whole action has finished.
         while(!task_function.Wait(100))
         {
             System.Windows.Forms.Application.DoEvents();
