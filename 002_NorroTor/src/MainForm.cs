@@ -702,6 +702,12 @@ public sealed partial class MainForm : Form
 								Log.Add(exception, Log.LogLevel.Error);
 								return true;
 							});
+							ImageHelpers.InvokeSafely(this, delegate ()
+							{
+								this.HideBusyOverlay();
+							});
+							this.blManager.ShuttingDown = false;
+							this.isClosing = false;
 						}
 					}, TaskContinuationOptions.OnlyOnFaulted);
 				}
