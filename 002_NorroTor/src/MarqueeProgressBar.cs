@@ -108,13 +108,13 @@ public sealed class MarqueeProgressBar : Panel
     }
     protected override void OnPaintBackground(PaintEventArgs e)
     {
+        e.Graphics.Clear(BackColor);
         if (!completed)
         {
-            // In determinate mode the background is cleared once and then kept, so each paint only
-            // adds fill. The designer always clears so edits show.
+            // The background is cleared on every paint, so a lower Value or an uncovered area
+            // shows no old fill.
             if (!backgroundCleared)
             {
-                e.Graphics.Clear(BackColor);
                 if (!indeterminate && !DesignMode)
                 {
                     backgroundCleared = true;
@@ -153,9 +153,8 @@ public sealed class MarqueeProgressBar : Panel
                 return;
             }
         }
-        // Once Value has reached Maximum the bar stops drawing until a resize or mode change
-        // resets completed.
-        if (!completed)
+        // The fill is drawn on every paint; completed only records that Value has reached Maximum.
+        if (!indeterminate)
         {
             if (timer != null)
             {
@@ -205,6 +204,7 @@ public sealed class MarqueeProgressBar : Panel
             timer.Dispose();
             timer = null;
         }
+        base.OnVisibleChanged(e);
     }
     private void OnTimerTick(object sender, EventArgs e)
     {
