@@ -160,7 +160,7 @@ public sealed class MessageDialog3 : System.Windows.Forms.Form
 
     /// <summary>
     /// The buttons carry a designer DialogResult of OK, which this handler overwrites by style and
-    /// sender; btnYES2 is not wired here, so it closes with OK.
+    /// sender.
     /// </summary>
     private void button_Click(object sender, EventArgs e)
     {
@@ -415,6 +415,7 @@ public sealed class MessageDialog3 : System.Windows.Forms.Form
         this.btnYES2.Text = StringResolver.GetString(1998641938);
         this.btnYES2.UseVisualStyleBackColor = false;
         this.btnYES2.Visible = false;
+        this.btnYES2.Click += new System.EventHandler(this.button_Click);
         // 
         // MessageDialog3
         // 
