@@ -38,7 +38,7 @@ public sealed partial class MagicSiteControl : UserControl
 			foreach (ChatMessage message in messages)
 			{
 				// If the content is not valid, or if the last chat message is identical to the next one, ignore it
-				if (string.IsNullOrEmpty(message.content) || businessManager.MagicSiteInfo.ChatMessages[businessManager.MagicSiteInfo.ChatMessages.Count - 1].Equals(message))
+				if (string.IsNullOrEmpty(message.content) || (businessManager.MagicSiteInfo.ChatMessages.Count > 0 && businessManager.MagicSiteInfo.ChatMessages[businessManager.MagicSiteInfo.ChatMessages.Count - 1].Equals(message)))
 				{
 					continue;
 				}
