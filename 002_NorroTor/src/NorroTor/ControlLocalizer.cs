@@ -142,11 +142,11 @@ using System.Windows.Forms;
                     }
                 }
                 if ((ctrl as DevComponents.DotNetBar.SuperTabControl) != null) {
-                    // A tab entry that is not a SuperTabItem casts to null here and throws on the
-                    // text read.
+                    // A tab entry that is not a SuperTabItem casts to null here and is skipped.
                     foreach (object uc in ((DevComponents.DotNetBar.SuperTabControl)ctrl).Tabs)
                     {
                         var tabPage = uc as DevComponents.DotNetBar.SuperTabItem;
+                        if (tabPage == null) continue;
                         if (!string.IsNullOrEmpty(((DevComponents.DotNetBar.BaseItem)tabPage).Text))
                         {
                             var txt = Translate(keyPrefix + StringResolver.GetString(1998642925) + ((DevComponents.DotNetBar.BaseItem)tabPage).Text);
