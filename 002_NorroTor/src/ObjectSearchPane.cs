@@ -113,8 +113,8 @@ public sealed class ObjectSearchPane : ObjectSearchPaneBase
         m_ListType.DropDownItems.Add(ControlLocalizer.Translate("FcsPageSearch"));
         m_ListType.DropDownItems.Add(ControlLocalizer.Translate("FcsSiteSearch"));
 
-        // In right-to-left projects the two labels swap places, so index 0 reads Vertical. The
-        // index itself is still cast straight to Disposition.
+        // In right-to-left projects the two labels swap places, so index 0 reads Vertical, as the
+        // preview draws the two dispositions swapped there too.
         m_ListDisposition.DropDownItems.Add(ControlLocalizer.Translate(m_bProjectRTL ? "FcsVertical" : "FcsHorizontal"));
         m_ListDisposition.DropDownItems.Add(ControlLocalizer.Translate(m_bProjectRTL ? "FcsHorizontal" : "FcsVertical"));
 
@@ -185,6 +185,7 @@ public sealed class ObjectSearchPane : ObjectSearchPaneBase
         {
             m_OFPreview.Dispose();
             m_OFPreview = null;
+            m_RefreshingPreview = m_PreviewNeedsRefresh = false;
         }
 
         if (File.Exists(WebServer.DocumentRoot + @"\ObjectForge_SearchPane\OFPreview.html"))
