@@ -127,6 +127,7 @@ public sealed class PageCache : ObjectButtonList
             {
                 mBrowserControl.Dispose();
                 mBrowserControl = null;
+                mClicked = mNeedsRefresh = false;
             }
 
             if (File.Exists(WebServer.DocumentRoot + StringResolver.GetString(1998677861)))
