@@ -255,6 +255,7 @@ public sealed class PagePropertiesPanel : SelectedInfoPageProvider, IAiRequestPr
             fileExtensionField.DropDownItems.Add(StringResolver.GetString(1999406852)); fileExtensionField.DropDownItems.Add(StringResolver.GetString(1999406866));
             fileExtensionField.DropDownItems.Add(StringResolver.GetString(1999406872));
             fileExtensionField.RawText = pageProperties.UserFileNameFormat;
+            fileExtensionField.Enabled = true;
         }
 
 
