@@ -260,6 +260,10 @@ public sealed class PageTransitionPane : SelectedPageProvider
         }
         // Background colour is meaningless for None, so it is disabled there.
         BackgroundColorChooser.Enabled = ((CSSPageTransitionAnimationType)cmbTransition.SelectedItems[0].Tag) != CSSPageTransitionAnimationType.None;
+        if (noReload)
+        {
+            return;
+        }
         // Rebuilds the effect from the current duration and colour; the preview runs on the Click
         // that follows.
         pageEffect = new PageEffect(CSSPageTransitionAnimation.GetPageAnimationCSSFromType((CSSPageTransitionAnimationType)cmbTransition.SelectedItems[0].Tag), (int)(nudDuration.NumericValue * 1000), BackgroundColorChooser.FillColor);
