@@ -252,6 +252,8 @@ public sealed partial class PaneManager
                 if (sourcePane != null && newPane.IsDirty() && navigation == PaneNavigation.Hide)
                 {
                     newPane.SetCurrentStep(sourcePane.GetCurrentStep());
+                    if (previousState == null)
+                        ImageHelpers.InvokeSafely(HostControl(), delegate { previousState = sourcePane.GetState(); });
                     stateHistory.Push(previousState);
                     titleHistory.Push(sourcePane.GetPageTitle());
                 }
