@@ -279,7 +279,7 @@ public sealed class PluginAppListView
         {
             // In category mode an app lands in every group whose name appears in its GroupNames,
             // so it can show up more than once.
-            descriptors = usedAppsDescriptors.Where(a => a.GroupNames.Any(item => item.Equals(category))).ToList();
+            descriptors = usedAppsDescriptors.Where(a => a.GroupNames != null && a.GroupNames.Any(item => item.Equals(category))).ToList();
         }
 
         //keep only the apps known remotely
@@ -378,6 +378,7 @@ public sealed class PluginAppListView
                 // preview shows only after that call.
                 if (imageCache.ContainsKey(apD.UUID))
                 {
+                    screen.Dispose();
                     return imageCache[apD.UUID];
                 }
                 else
@@ -420,6 +421,8 @@ public sealed class PluginAppListView
                     int xLocation = (bitmap.Width - logo.Width) / 2;
                     int yLocation = (bitmap.Height - logo.Height) / 2;
                     graphicsHandle.DrawImage(logo, xLocation, yLocation);
+                    graphicsHandle.Dispose();
+                    logo.Dispose();
 
                     return bitmap;
                 }
@@ -594,6 +597,7 @@ public sealed class PluginAppListView
                         // selected row.
                         e.Graphics.FillRectangle(versionCellBrush, iconRectangle);
                     }
+                    logo.Dispose();
                 }
 
                 TextRenderer.DrawText(e.Graphics, apd.Name, this.catalogListView.Font, nameLabelRect, e.Item.Selected ? System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.HighlightText) : papLibrary.IsAppHidden(apd.UUID) ? System.Drawing.Color.Gray : System.Drawing.Color.Black, TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
@@ -628,6 +632,10 @@ public sealed class PluginAppListView
         if (image != null)
         {
             e.Graphics.DrawImage(image, rectangle);
+            if (!imageCache.ContainsValue(image))
+            {
+                image.Dispose();
+            }
         }
 
         var fillRectangle = new RectangleF(e.Bounds.Left, e.Bounds.Top + 4 + size.Height, e.Bounds.Width, e.Bounds.Height - size.Height);
