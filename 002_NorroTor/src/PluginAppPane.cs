@@ -198,6 +198,8 @@ public sealed class PluginAppPane : ObjectEditorForm<ObjectPluginApp>, IConsoleM
         _DisconnectControlEvents();
         this._previewFileFieldData.Clear();
         this._FieldElements.Clear();
+        this._Fields.Clear();
+        this._Controls.Clear();
         lock (this._visibilityLock)
         {
             this._pendingVisibilityChanges.Clear();
