@@ -262,7 +262,12 @@ public sealed class PluginAppsControl : UserControl
         }
         Cursor = Cursors.WaitCursor;
         appsPanel.SuspendLayout();
+        List<Control> oldControls = appsPanel.Controls.Cast<Control>().ToList();
         appsPanel.Controls.Clear();
+        foreach (Control oldControl in oldControls)
+        {
+            oldControl.Dispose();
+        }
         int category = GetSelectedCategoryIndex();
         string filter = searchField.RawText.Trim().ToLowerInvariant();
         // Category 0, or any filter, shows all object types, narrowed to names that contain the
