@@ -683,11 +683,9 @@ public sealed class PortfolioPane :
 
         html += GetValue().GetPreviewHTMLHeader();
 
-        // The background colour is read from the cards browser's parent panel, not the bars panel.
-        // When no cards preview exists, _cardsBrowser is null here, which matters if this method
-        // is reached first.
+        // The background colour is read from the bars browser's parent panel.
         html += StringResolver.GetString(1998677990)
-            + ColorTranslator.ToHtml(_cardsBrowser.Parent.BackColor)
+            + ColorTranslator.ToHtml(_barsBrowser.Parent.BackColor)
             + StringResolver.GetString(1998967334);
 
         html += GetValue().GetBarsPreviewHTMLBody();
@@ -2333,7 +2331,7 @@ public sealed class PortfolioPane :
         };
         this.treeCards.BeforeNodeDrop += delegate (object a, TreeDragDropEventArgs b)
         {
-            int insertPos = b.InsertPosition + 2;
+            int insertPos = b.InsertPosition + 1;
             if (_categoriesSelected)
             {
                 foreach (Node node in b.Nodes)
