@@ -102,9 +102,7 @@ public sealed partial class PostEditorForm : Form, IGridItemOperations<EditableI
 
     private void OnRichTextEditorChanged(object sender, EventArgs e)
     {
-        // Every editor change moves focus to the title field, marshalled onto the UI thread
-        // through InvokeSafely.
-        ImageHelpers.InvokeSafely(this, () => { _txtTitle.Focus(); });
+        // Editor changes leave the focus where the user put it.
     }
 
     private void OnFormClosing(object o, FormClosingEventArgs formClosingEventArgs)
