@@ -747,23 +747,22 @@ internal static class PreviewExtensions
             graphics.SetClip(ImageHelpers.CreateRoundedPath(new Rectangle(new Point(), sizeBox),
                 rad[0], rad[2], rad[1], rad[3], rtl));
 
-            Dictionary<string, MenuChildStyle> buttons = new Dictionary<string, MenuChildStyle>();
+            List<KeyValuePair<string, MenuChildStyle>> buttons = new List<KeyValuePair<string, MenuChildStyle>>();
             if (preview)
             {
                 foreach (ISiteElement child in ProjectProvider.Project.SiteElements.GetChildNodes(mainNode, true))
                 {
-                    // Labels are dictionary keys, so two child pages with the same label make Add
-                    // throw. In the calling menu render, that turns the whole preview into null.
-                    buttons.Add(child.Label,
-                        child is InfoSeparator ? a.MainMenuStyle.SeparatorButtonStyle : a.MainMenuStyle.DefaultButtonStyle);
+                    // Labels may repeat, so each child page keeps its own entry in the list.
+                    buttons.Add(new KeyValuePair<string, MenuChildStyle>(child.Label,
+                        child is InfoSeparator ? a.MainMenuStyle.SeparatorButtonStyle : a.MainMenuStyle.DefaultButtonStyle));
                 }
             }
             else
             {
-                buttons.Add(ControlLocalizer.Translate("Normal"), a.MainMenuStyle.DefaultButtonStyle);
-                buttons.Add(ControlLocalizer.Translate("Hover"), a.MainMenuStyle.HoverButtonStyle);
-                buttons.Add(ControlLocalizer.Translate("Current"), a.MainMenuStyle.CurrentButtonAsHover ? a.MainMenuStyle.HoverButtonStyle : a.MainMenuStyle.CurrentButtonStyle);
-                buttons.Add(ControlLocalizer.Translate("Separator"), a.MainMenuStyle.SeparatorButtonStyle);
+                buttons.Add(new KeyValuePair<string, MenuChildStyle>(ControlLocalizer.Translate("Normal"), a.MainMenuStyle.DefaultButtonStyle));
+                buttons.Add(new KeyValuePair<string, MenuChildStyle>(ControlLocalizer.Translate("Hover"), a.MainMenuStyle.HoverButtonStyle));
+                buttons.Add(new KeyValuePair<string, MenuChildStyle>(ControlLocalizer.Translate("Current"), a.MainMenuStyle.CurrentButtonAsHover ? a.MainMenuStyle.HoverButtonStyle : a.MainMenuStyle.CurrentButtonStyle));
+                buttons.Add(new KeyValuePair<string, MenuChildStyle>(ControlLocalizer.Translate("Separator"), a.MainMenuStyle.SeparatorButtonStyle));
             }
 
             int pointY = a.MainMenuStyle.BoxPadding.Top + a.MainMenuStyle.BoxBorder.Width.Top;
@@ -783,7 +782,7 @@ internal static class PreviewExtensions
                     int placeX = GetButtonPlaceX(a, rtl, sizeBox, count);
                     graphics.DrawImage(bitmapButtons,
                         new Rectangle(placeX, pointY, count, a.MainMenuStyle.ButtonsHeight),
-                        new Rectangle(0, 0, count, a.MainMenuStyle.ButtonsHeight), GraphicsUnit.Pixel);
+                        new Rectangle(rtl ? bitmapButtons.Width - count : 0, 0, count, a.MainMenuStyle.ButtonsHeight), GraphicsUnit.Pixel);
                     // The graphics and bitmap of a finished row are replaced without being
                     // disposed.
                     bitmapButtons = new Bitmap(buttonsSize.Width, a.MainMenuStyle.ButtonsHeight);
