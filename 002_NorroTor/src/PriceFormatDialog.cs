@@ -100,6 +100,7 @@ public sealed class PriceFormatDialog : Form
         this.decimalSeparatorField.SuspendLayout();
         this.decimalSeparatorField.DropDownItems.Clear();
         this.decimalSeparatorField.DropDownItems.AddRange(this.priceFormat.AvailableDecimalSeparators);
+        this.decimalSeparatorField.DropDownIndex = this.priceFormat.DecimalSeparatorIndex;
         this.decimalSeparatorField.ResumeLayout(true);
         this.updating = false;
         // With one or no decimal separator on offer there is nothing to choose, so the field is
