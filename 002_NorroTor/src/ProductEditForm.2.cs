@@ -753,7 +753,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         GetProduct().ProductPageDescription.UseCustomLinkStyles = descriptionModel.GetShowCustomLinkStyle();
         GetProduct().ProductPageDescription.LinkStyles = descriptionModel.GetCustomLinkStyle();
 
-        GetProduct().Slug = rightAlignedBox.RawText;
+        GetProduct().Slug = rightAlignedBox.RawText?.Trim().ToLower();
         GetProduct().TagTitleEnabled = tagTitleCheck.Checked;
         GetProduct().TagTitle = pageTitleField.RawText;
         GetProduct().TagDescription = productDescriptionCounterBox.RawText;
