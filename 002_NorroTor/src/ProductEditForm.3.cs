@@ -582,7 +582,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
 
     private void OnRenameSubOptionClicked(object sender, EventArgs e)
     {
-        if (optionListView.SelectedItems.Count == 0)
+        if (optionListView.SelectedItems.Count == 0 || deliveryListView.SelectedItems.Count == 0)
         {
             return;
         }
