@@ -367,7 +367,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
 
     public bool IsLowestPriceShown()
     {
-        return lowestPriceOptionCheck.Checked;
+        return infoModifiedCheck.Checked;
     }
 
     private bool HasAnyTabChecked()
