@@ -199,9 +199,10 @@ public sealed class ProductListEditorPane : ProductListObjectControl
 		// pagination label is placed just to its left.
 		rowsPerPageField.Left = cardTypeField.Left + cardTypeField.Width - rowsPerPageField.Width;
 		paginationCheck.Left = rowsPerPageField.Left - paginationCheck.Width;
-		// Replaces the project's shopping cart data with a fresh instance each time the pane is
-		// built, so categories read later come from this new object.
-		GetBusinessManager().CurrentProject.AdvShoppingCart = new InfoAdvShoppingCart();
+		// Creates the project's shopping cart data only when none exists, so categories read
+		// later come from the project's own object.
+		if (GetBusinessManager().CurrentProject.AdvShoppingCart == null)
+			GetBusinessManager().CurrentProject.AdvShoppingCart = new InfoAdvShoppingCart();
 		isRightToLeft = ProjectProvider.Project.WebsiteContentDirectionRTL;
 	}
 	//--------------------------------------------
