@@ -122,6 +122,9 @@ public sealed class ProgressDialog : Form
             if (progressBar.Indeterminate)
                 progressBar.Indeterminate = false;
 
+            if (!progressBar.Visible)
+                progressBar.Visible = true;
+
             if (progressBar.Maximum != maxProgress)
                 progressBar.Maximum = maxProgress;
 
