@@ -252,11 +252,17 @@ public sealed class ProgressForm : Form
 				ImageHelpers.InvokeAsync(this.percentageLabel, new Action(this.ClearPercentage));
 				this.progressBar.Indeterminate = true;
 			}
-			if (TaskbarManager.IsPlatformSupported && this.taskbarState != TaskbarProgressBarState.Indeterminate)
+			try
 			{
-				TaskbarManager.Instance.SetProgressState(TaskbarProgressBarState.Indeterminate);
-				this.taskbarState = TaskbarProgressBarState.Indeterminate;
-				return;
+				if (TaskbarManager.IsPlatformSupported && this.taskbarState != TaskbarProgressBarState.Indeterminate)
+				{
+					TaskbarManager.Instance.SetProgressState(TaskbarProgressBarState.Indeterminate);
+					this.taskbarState = TaskbarProgressBarState.Indeterminate;
+					return;
+				}
+			}
+			catch
+			{
 			}
 		}
 		else
