@@ -96,6 +96,12 @@ public sealed class RevealEffectPane : PaneHostControl
         panelPreview.Controls.Add(browser);
         this.browser.DocumentCompleted += Browser_DocumentCompleted;
         browser.Visible = (true);
+        lvEffectType.DropDownItems.Clear();
+        lvAnimation.Items.Clear();
+        lvAnimation.Groups.Clear();
+        lvAnimation.Columns.Clear();
+        lvScrollAnimation.Items.Clear();
+        lvScrollAnimation.Groups.Clear();
         // The order matters: GetEffectType treats index 0 as Reveal and any other index as Scroll.
         lvEffectType.DropDownItems.Add(ControlLocalizer.Translate("Animado"));
         lvEffectType.DropDownItems.Add(ControlLocalizer.Translate("Rolar"));
@@ -158,12 +164,12 @@ public sealed class RevealEffectPane : PaneHostControl
         _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Aumentar Escala"), Tag = CSSScrollAnimationType.aumentarEscala, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054213)], ImageIndex = 13 });
         _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Diminuir Escala"), Tag = CSSScrollAnimationType.diminuirEscala, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054213)], ImageIndex = 14 });
         _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Escala Horizontal"), Tag = CSSScrollAnimationType.escalaHorizontal, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 15 });
-        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Girar no Sentido Horário"), Tag = CSSScrollAnimationType.quicarEsquerda, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 16 });
-        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Reverter 90º"), Tag = CSSScrollAnimationType.quicarDireita, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 17 });
-        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Virar no Centro"), Tag = CSSScrollAnimationType.quicar, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 18 });
-        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar mais Esquerda"), Tag = CSSScrollAnimationType.girarNoSentidoHorario, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 19 });
-        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar mais Direita"), Tag = CSSScrollAnimationType.reverter90G, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 20 });
-        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar"), Tag = CSSScrollAnimationType.virarNoCentro, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 21 });
+        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar mais Esquerda"), Tag = CSSScrollAnimationType.quicarEsquerda, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 16 });
+        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar mais Direita"), Tag = CSSScrollAnimationType.quicarDireita, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 17 });
+        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar"), Tag = CSSScrollAnimationType.quicar, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 18 });
+        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Girar no Sentido Horário"), Tag = CSSScrollAnimationType.girarNoSentidoHorario, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 19 });
+        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Reverter 90º"), Tag = CSSScrollAnimationType.reverter90G, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 20 });
+        _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Virar no Centro"), Tag = CSSScrollAnimationType.virarNoCentro, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999054266)], ImageIndex = 21 });
         _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar maios"), Tag = CSSScrollAnimationType.quicarMaios, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999053929)], ImageIndex = 22 });
         _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar maios Esquerda"), Tag = CSSScrollAnimationType.quicarMaiosEsquerda, Group = lvScrollAnimation.Groups[StringResolver.GetString(1999053929)], ImageIndex = 23 });
         _ = lvScrollAnimation.Items.Add(new System.Windows.Forms.ListViewItem { Text = ControlLocalizer.Translate("Quicar maios Direita"), Tag = CSSScrollAnimationType.quicarMaiosDireita, Group = lvScrollAnimation.Groups["group2"], ImageIndex = 24 });
@@ -206,6 +212,7 @@ public sealed class RevealEffectPane : PaneHostControl
         {
             browser.Dispose();
             browser = null;
+            rendering = renewrender = false;
         }
 
         // This removes the preview page written by RenewRender, so it does not outlive the pane.
@@ -268,6 +275,7 @@ public sealed class RevealEffectPane : PaneHostControl
         {
         }
 
+        loading = true;
         FillForm();
         // This is cleared only after FillForm, because filling the checkboxes, sliders and list
         // selections raises the same events the user's edits do.
@@ -299,11 +307,8 @@ public sealed class RevealEffectPane : PaneHostControl
         sliderREffectDuration.NumericValue = 1;
         sliderRRepeatDuration.NumericValue = 2;
 
-        // The checkbox is only ever set here, never cleared; a new pane starts with it unchecked.
-        if (facade.EffectType != EffectType.None)
-        {
-            chbRevealEffect.Checked = true;
-        }
+        // The checkbox follows the stored effect type, checked for any type other than None.
+        chbRevealEffect.Checked = facade.EffectType != EffectType.None;
 
         SelectEffectType(facade.EffectType);
 
@@ -315,13 +320,13 @@ public sealed class RevealEffectPane : PaneHostControl
             // item holding type value 1, so a type maps to item Type - 1; for example, type 1
             // selects item 0 (Fade In).
             var index = (int)(facade.RevealEffect.Animation.Type) - 1;
-            lvAnimation.Items[index].EnsureVisible();
-            lvAnimation.Items[index].Selected = true;
             // The model stores milliseconds and the sliders show seconds; 1500 ms becomes 1.5 and
             // a 2000 ms pause becomes 2.
             sliderREffectDuration.NumericValue = facade.RevealEffect.Duration / 1000.0M;
             sliderRRepeatDuration.NumericValue = facade.RevealEffect.Pause / 1000.0M;
             chbRepeatEffect.Checked = facade.RevealEffect.RepeatAnimation;
+            lvAnimation.Items[index].EnsureVisible();
+            lvAnimation.Items[index].Selected = true;
         }
 
         {
