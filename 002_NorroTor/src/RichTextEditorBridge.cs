@@ -665,10 +665,12 @@ public sealed partial class RichTextEditorBridge : IDisposable
             return;
         }
 
-        // The attachments of the outgoing document are released before the reference is replaced.
-        // Their sources are not reachable from this bridge afterwards.
+        // The attachments of the outgoing document that the new document does not carry are
+        // released before the reference is replaced. Their sources are not reachable from this
+        // bridge afterwards.
         foreach (var attachment in _rtf.GetAttachments())
-            attachment.Remove();
+            if (content == null || !content.GetAttachments().Contains(attachment))
+                attachment.Remove();
 
         _rtf = content;
         _afterAttachmentsChanged?.Invoke(this, EventArgs.Empty);
@@ -1373,13 +1375,13 @@ public sealed partial class RichTextEditorBridge : IDisposable
     }
 
     /// <summary>
-    /// The URL is concatenated into the script as given, without escaping.
+    /// The URL is escaped before it is concatenated into the script.
     /// </summary>
     public bool CreateLink(string url)
     {
         if (_editorView != null && _editorView.IsInitialized)
         {
-            _editorView.ExecuteScript(StringResolver.GetString(1998703729) + url + StringResolver.GetString(1998703637));
+            _editorView.ExecuteScript(StringResolver.GetString(1998703729) + CoreHelper.JSONEscape(url, StringResolver.GetString(1998622021)) + StringResolver.GetString(1998703637));
             _editorView.Focus();
             return true;
         }
