@@ -80,6 +80,9 @@ public sealed class RolloverSettingsDialog : Form
 		speedField.NumericValue = (decimal)this.GetRollover().Speed;
 		stopOnMouseCheck.Checked = this.GetRollover().MouseStop;
 		enableCheck.Checked = this.GetRollover().Enable;
+		EnableCheck_Click(enableCheck, EventArgs.Empty);
+		if(enableCheck.Checked)
+			UpdateControlStates(movementField, EventArgs.Empty);
 	}
 
 	/// <summary>
@@ -278,7 +281,7 @@ public sealed class RolloverSettingsDialog : Form
 		this.movementField.Text = StringResolver.GetString(1999434749);
 		this.movementField.BoldButton = null;
 		this.movementField.ItalicButton = null;
-		this.movementField.AddClickListener(this.Field_Changed);
+		this.movementField.AddClickListener(this.UpdateControlStates);
 		// movementImages
 		this.movementImages.ImageStream = (System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringResolver.GetString(1999434643)));
 		this.movementImages.TransparentColor = System.Drawing.Color.Transparent;
