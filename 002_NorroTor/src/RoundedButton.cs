@@ -326,9 +326,9 @@ public sealed class RoundedButton : Button
 
 	private void UpdateLayout()
 	{
-		// Layout is skipped until the control has a parent and a name. Before then, setters leave
+		// Layout is skipped until the control has a parent. Before then, setters leave
 		// the cached bounds unchanged, so InitLayout must run it once the control is sited.
-		if (Parent == null || string.IsNullOrEmpty(base.Name))
+		if (Parent == null)
 		{
 			return;
 		}
@@ -508,7 +508,12 @@ public sealed class RoundedButton : Button
 		{
 			// Dimmed takes precedence over greyscale. A new image is built on every paint in
 			// either mode.
-			e.Graphics.DrawImage(dimmed ? ImageHelpers.ComposeBadgedImage(ButtonImage, true, ThemeName) : (grayscaleImage ? ToolStripRenderer.CreateDisabledImage(ButtonImage) : ButtonImage), imageBounds.Location);
+			Image paintImage = dimmed ? ImageHelpers.ComposeBadgedImage(ButtonImage, true, ThemeName) : (grayscaleImage ? ToolStripRenderer.CreateDisabledImage(ButtonImage) : ButtonImage);
+			e.Graphics.DrawImage(paintImage, imageBounds.Location);
+			if (paintImage != ButtonImage)
+			{
+				paintImage.Dispose();
+			}
 		}
 		if (string.IsNullOrEmpty(subText))
 		{
