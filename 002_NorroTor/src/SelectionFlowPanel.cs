@@ -1052,8 +1052,11 @@ public sealed class SelectionFlowPanel : FlowLayoutPanel
 		if (SelectedItems == null || SelectedItems.Count == 0)
 			return;
 
-		// This raises only SelectionChanged, while MoveToBack raises ControlsChanged too.
+		// Like MoveToBack, this raises ControlsChanged and SelectionChanged.
 		this.Controls.SetChildIndex(SelectedItems[0], 0);
+
+		if (ControlsChanged != null)
+			ControlsChanged(this, EventArgs.Empty);
 
 		if (SelectionChanged != null)
 			SelectionChanged(this, EventArgs.Empty);
