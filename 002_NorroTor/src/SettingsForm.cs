@@ -456,8 +456,8 @@ public sealed partial class SettingsForm : Form
     }
 
     /// <summary>
-    /// Index order matches convertServerTypeToSelectedIndex: 0 FTP gets port 21, 1 SFTP gets 22,
-    /// and 2 FTPES and 3 FTPS get 990. Passive mode is disabled for SFTP only.
+    /// Index order matches convertServerTypeToSelectedIndex: 0 FTP and 2 FTPES get port 21, 1 SFTP
+    /// gets 22, and 3 FTPS gets 990. Passive mode is disabled for SFTP only.
     /// </summary>
     private void fieldServerType_Changed(object sender, EventArgs e)
     {
@@ -467,7 +467,7 @@ public sealed partial class SettingsForm : Form
         }
 
         // Default port for the selected server type
-        if (fieldServerType.DropDownIndex == 0)
+        if (fieldServerType.DropDownIndex == 0 || fieldServerType.DropDownIndex == 2)
         {
             fieldPort.NumericValue = 21;
         }
@@ -475,7 +475,7 @@ public sealed partial class SettingsForm : Form
         {
             fieldPort.NumericValue = 22;
         }
-        else if (fieldServerType.DropDownIndex == 2 || fieldServerType.DropDownIndex == 3)
+        else if (fieldServerType.DropDownIndex == 3)
         {
             fieldPort.NumericValue = 990;
         }
