@@ -195,6 +195,41 @@ public sealed class ShoppingCartSettingsPane : PaneHostControl
         return v;
     }
 
+    /// <summary>
+    /// The edits go into the working copy and are committed only when the base pane also agrees
+    /// to close; the rollback in ApplyChanges then has nothing left to undo.
+    /// </summary>
+    public override bool CanClose()
+    {
+        if (!base.CanClose())
+        {
+            return false;
+        }
+        // Before MovePrevious has filled the fields there is nothing to write.
+        if (this.transaction != null && !this.isLoading)
+        {
+            this.cartSettings.HeadBackgroundColor = this.fieldHeadBackgroundColor.FillColor;
+            this.cartSettings.HeadTextColor = this.fieldHeadTextColor.FillColor;
+            this.cartSettings.CellBackgroundColor = this.fieldCellBackgroundColor.FillColor;
+            this.cartSettings.CellTextColor = this.fieldCellTextColor.FillColor;
+            this.cartSettings.TableBorderColor = this.fieldTableBorderColor.FillColor;
+            this.cartSettings.RowBorderColor = this.fieldRowBorderColor.FillColor;
+            this.cartSettings.ColBorderColor = this.fieldColBorderColor.FillColor;
+            this.cartSettings.ZebraTable = this.chkZebraTable.Checked;
+            this.cartSettings.TableBorderRadius = this.fieldTableBorderRadius.Spacing;
+            // The picture is written only when another one was chosen, so a stored reference
+            // that is no known source is kept.
+            if (this.fieldNoPreviewImage.SelectedSource != this.GetBusinessManager().CurrentProject.Sources.GetSourceByRef(this.cartSettings.NoPreviewAvailableImage.SourceId))
+            {
+                this.cartSettings.NoPreviewAvailableImage.Update(this.fieldNoPreviewImage.SelectedSource);
+            }
+            this.transaction.Commit();
+            // The pane stays open when the project is saved, so later edits go to a new working copy.
+            this.cartSettings = this.transaction.Start(this.GetBusinessManager().CurrentProject.AdvShoppingCart);
+        }
+        return true;
+    }
+
     public override void Deactivate()
     {
         try
@@ -221,8 +256,8 @@ public sealed class ShoppingCartSettingsPane : PaneHostControl
         {
             if (this.transaction != null)
             {
-                // Rolling back drops every edit made to cartSettings while the pane was open. The
-                // transaction is only null if neither MovePrevious nor Deactivate has run.
+                // Rolling back drops the edits that CanClose did not commit. The transaction is only
+                // null if neither MovePrevious nor Deactivate has run.
                 this.transaction.Rollback();
             }
             if (a0 != PaneManager.PaneNavigation.Close)
