@@ -271,6 +271,7 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
         {
             paymentList.SelectedItems[0].Text = form.GetPayment().Name;
             paymentList.SelectedItems[0].SubItems[1].Text = form.GetPayment().Description;
+            if (paymentList.SelectedItems[0].SubItems.Count < 3) { paymentList.SelectedItems[0].SubItems.Add(string.Empty); }
             // If the new price type is neither fixed nor percent, the third column keeps its
             // previous text.
             if (form.GetPayment().PriceType == PaymentPriceType.FixedAmount) { paymentList.SelectedItems[0].SubItems[2].Text = form.GetPayment().Price.ToString(StringResolver.GetString(1998696963)); }
