@@ -98,10 +98,12 @@ public sealed class SiteSettingsPane : InfoProjectGeneralSettingsProvider, IAiRe
         // go through the label text.
         List<string> itemList = new List<string>(categories.Values);
         itemList.Sort();
+        categoryField.DropDownItems.Clear();
         foreach (string item in itemList)
         {
             categoryField.DropDownItems.Add(item);
         }
+        writingDirectionField.DropDownItems.Clear();
         writingDirectionField.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998673922)));
         writingDirectionField.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998673959)));
         writingDirectionField.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1998674123)));
