@@ -1417,6 +1417,7 @@ public sealed class SiteTreeEditor : PaneHostControl {
       if (_o) {
          RaisePaneRequested(_pe);
          _o1 = false;
+         _o = false;
       }
    }
 
