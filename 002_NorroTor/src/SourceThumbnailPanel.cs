@@ -129,12 +129,15 @@ internal sealed class SourceThumbnailPanel : IControlLayout
 
         IconStatusControl pb = new IconStatusControl();
 
-        // smp is dereferenced here without a null check, so a label with no matching source throws
-        // before the control is made.
+        // smp may be null for a label with no matching source; the control then has no background
+        // image.
         Source smp = SourcesManagerProvider.SourcesManager.GetSourceByRef(image.GetLabel());
         // Thumbnails are always loaded at the large size so that later size changes need no
         // reload.
-        pb.BackgroundImage = ImageHelpers.LoadImageWithFallback(smp.RealPath, Path.GetExtension(smp.FileName), GetLargeSize());
+        if (smp != null)
+        {
+            pb.BackgroundImage = ImageHelpers.LoadImageWithFallback(smp.RealPath, Path.GetExtension(smp.FileName), GetLargeSize());
+        }
 
         UpdatePictureBoxInfo(pb, image);
 
@@ -166,7 +169,7 @@ internal sealed class SourceThumbnailPanel : IControlLayout
 
         };
 
-        toolTip.SetToolTip(pb, Path.GetFileName(smp.FileName));
+        toolTip.SetToolTip(pb, Path.GetFileName(smp?.FileName));
 
         return pb;
     }
