@@ -275,8 +275,8 @@ public sealed class TaxConfigurationForm : Form
         // changes.
         errorProvider.Clear();
 
-        simpleTextbox1.RawText = _SelectedTaxGroup?.Configurations?[0].Name ?? string.Empty;
-        simpleTextboxWPH2.NumericValue = _SelectedTaxGroup?.Configurations?[0].Value ?? 0.0m;
+        simpleTextbox1.RawText = _SelectedTaxGroup?.Configurations?.FirstOrDefault()?.Name ?? string.Empty;
+        simpleTextboxWPH2.NumericValue = _SelectedTaxGroup?.Configurations?.FirstOrDefault()?.Value ?? 0.0m;
     }
 
     private void Cute_AddVAT_Click(object sender, EventArgs e)
