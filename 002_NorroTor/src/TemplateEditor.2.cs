@@ -323,8 +323,8 @@ public sealed partial class TemplateEditor : UserControl
     }
 
     /// <summary>
-    /// Stops at the first object with no cached image instead of skipping it, so later objects in
-    /// the selection stay cached. Entries are set to null, not removed, which marks them for lazy
+    /// Skips objects with no cached image, so every other object in the selection is still
+    /// invalidated. Entries are set to null, not removed, which marks them for lazy
     /// rendering.
     /// </summary>
     private void DisposeCachedImages(TemplateObjectSelection toes)
@@ -333,7 +333,7 @@ public sealed partial class TemplateEditor : UserControl
         foreach (var to in toes)
         {
             if (!dict.ContainsKey(breakPoint) || dict[breakPoint] == null || !dict[breakPoint].ContainsKey(to.ID) || dict[breakPoint][to.ID] == null)
-                return;
+                continue;
 
             dict[breakPoint][to.ID].Dispose();
             dict[breakPoint][to.ID] = null;
