@@ -115,7 +115,7 @@ public sealed partial class TemplateEditor : UserControl
 							placements.Add(target.ID, new Dictionary<BreakPoint, TemplateObjectPlacement>());
 							foreach (var key in target.Positions.Keys)
 							{
-								placements[target.ID].Add(key.Clone() as BreakPoint, target.Positions[key]);
+								placements[target.ID].Add(key.Clone() as BreakPoint, target.Positions[key].Clone() as TemplateObjectPlacement);
 							}
 						}
 					}
@@ -381,7 +381,7 @@ public sealed partial class TemplateEditor : UserControl
 
 		public override void Revert(SortedDictionary<BreakPoint, TemplateProperties> properties, Dictionary<TemplateSection, TemplateObjectsCollection> collections)
 		{
-			foreach (TemplateObject templateObject in GetSelection())
+			foreach (TemplateObject templateObject in removedObjects)
 			{
 				collections[section].Restore(templateObject);
 			}
