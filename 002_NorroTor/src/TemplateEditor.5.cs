@@ -534,6 +534,7 @@ public sealed partial class TemplateEditor : UserControl
 
 		public override void Apply(SortedDictionary<BreakPoint, TemplateProperties> properties, Dictionary<TemplateSection, TemplateObjectsCollection> objects)
 		{
+			removedObjects.Clear();
 			foreach (TemplateObject current in GetSelection())
 			{
 				// The live instances are kept, not the selection copies, so Revert can put back
