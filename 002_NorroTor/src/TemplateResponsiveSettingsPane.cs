@@ -430,6 +430,7 @@ public sealed class TemplateResponsiveSettingsPane : PaneHostControl
 			{
 				return;
 			}
+			bool swapped = false;
 			try
 			{
 				// Edits a clone and swaps it in, so the facade receives both the new and the old
@@ -438,11 +439,17 @@ public sealed class TemplateResponsiveSettingsPane : PaneHostControl
 				breakPoint2.Width = num2;
 				currentBreakPoints.Remove(breakPoint);
 				currentBreakPoints.Add(breakPoint2);
+				swapped = true;
 				facade.UpdateBreakPoint(breakPoint2, breakPoint);
 				flag = true;
 			}
 			catch (DuplicateBreakPointWidthException)
 			{
+				if (swapped)
+				{
+					currentBreakPoints.Remove(breakPoint2);
+				}
+				currentBreakPoints.Add(breakPoint);
 				ImageHelpers.ShowMessage(ControlLocalizer.Translate(StringResolver.GetString(1999196369)), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
