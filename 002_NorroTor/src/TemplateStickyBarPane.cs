@@ -138,7 +138,6 @@ public sealed class TemplateStickyBarPane : TemplateFacadeProvider
 	public override async Task LoadAsync()
 	{
 		await base.LoadAsync();
-		this.restoredFromState = false;
 		ImageHelpers.InvokeSafely(this, new Action(this.MovePrevious));
 	}
 
@@ -152,6 +151,7 @@ public sealed class TemplateStickyBarPane : TemplateFacadeProvider
 		{
 			this.ConfirmObjects();
 		}
+		this.restoredFromState = false;
 		this.templateCodePanel.ActiveBreakPoint = this.templateBreakPointsControl.GetSelectedBreakPoint();
 		this.templateCodePanel.CollectionsFacade = this.GetValue();
 		// Only the first object whose ID was restored is selected in the editor.
@@ -331,8 +331,12 @@ public sealed class TemplateStickyBarPane : TemplateFacadeProvider
 		// While this flag is set, OnBreakPointChanged and OnEditorButtonClick return at once.
 		// Selecting the editor's breakpoint on the ruler therefore doesn't save or load values a
 		// second time.
+		this.SaveValues(this.templateBreakPointsControl.GetSelectedBreakPoint());
 		this.syncingBreakPoint = true;
 		this.templateBreakPointsControl.SelectBreakPoint(e.GetBreakPoint());
+		this.LoadValues(this.templateBreakPointsControl.GetSelectedBreakPoint());
+		this.stickyBarChanged = true;
+		this.RefreshPreview();
 		if (this.templateBreakPointsControl.GetSelectedBreakPoint().IsDesktop)
 		{
 			this.backgroundImage.ShowIcon();
@@ -837,18 +841,23 @@ public sealed class TemplateStickyBarPane : TemplateFacadeProvider
 		MagickImage scrolledPreview = this.GetValue().DynamicProperties[this.templateBreakPointsControl.GetSelectedBreakPoint()].GetScrolledPreview(this.pictureBox.Width, this.pictureBox.Height, Color.Transparent, null);
 		// The previous bitmap is disposed before it is replaced, so repeated renders don't hold on
 		// to old images.
-		if (this.pictureBox.Image != null)
-		{
-			this.pictureBox.Image.Dispose();
-			this.pictureBox.Image = null;
-		}
+		Image newImage = null;
 		// If the rendered preview has zero width or height, the picture box is left without an
 		// image instead of being given an empty bitmap.
 		if (scrolledPreview.Width > 0U && scrolledPreview.Height > 0U)
 		{
-			this.pictureBox.Image = ImageHelpers.ToBitmap(scrolledPreview);
+			newImage = ImageHelpers.ToBitmap(scrolledPreview);
 		}
 		scrolledPreview.Dispose();
+		ImageHelpers.InvokeSafely(this.pictureBox, new Action(() =>
+		{
+			if (this.pictureBox.Image != null)
+			{
+				this.pictureBox.Image.Dispose();
+				this.pictureBox.Image = null;
+			}
+			this.pictureBox.Image = newImage;
+		}));
 	}
 
 	private void OnPreviewRendered(Task task)
