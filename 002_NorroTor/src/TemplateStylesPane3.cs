@@ -1011,6 +1011,10 @@ public sealed class TemplateStylesPane3 : TemplateStylesFacadeLoader
 	/// </summary>
 	private void OnHeadingChanged( object sender, System.EventArgs e )
 	{ 
+		if( headingSelector.DropDownIndex < 0 )
+		{ 
+			return;
+		}
 		bool wasSuppressed = suppressEvents;
 		suppressEvents = true;
 		headingColorField.FillColor = GetValue( ).Defaults.HeadingsStyles[ headingSelector.DropDownIndex ].Styles.TextColor;
