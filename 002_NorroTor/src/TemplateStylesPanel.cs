@@ -276,9 +276,9 @@ public sealed class TemplateStylesPanel : PaneHostControl
 	{
 		if (this.transaction != null)
 		{
-			// Rolls back the transaction, so the edits are discarded, before the base class
+			// Commits the transaction, so the edits are kept, before the base class
 			// applies navigation.
-			this.transaction.Rollback();
+			this.transaction.Commit();
 		}
 
 		return base.ApplyChangesAsync(navigation);
@@ -1144,10 +1144,14 @@ public sealed class TemplateStylesPanel : PaneHostControl
 		else if (sender.Equals(this.widthField) || sender.Equals(this.heightField))
 		{
 			// Width and height edits use the delayed refresh. A height change while Content is
-			// selected neither saves nor refreshes here.
+			// selected saves without refreshing here.
 			if ((!sender.Equals(this.heightField)) || (area != TemplateStylesPanel.areas.Content))
 			{
 				this.RefreshPreview(true, true, false);
+			}
+			else
+			{
+				this.SaveAreaValues(false);
 			}
 		}
 		else
