@@ -139,9 +139,9 @@ public sealed class TipPopup : Form
 		int offsetX = 0;
 		int offsetY = 0;
 		size = Size;
-		// This compares with the screen's width and height rather than its right and bottom edges,
-		// so the test assumes the screen starts at zero.
-		if (anchorPoint.X + size.Width > bounds.Width)
+		// The horizontal test compares with the screen's right edge. The vertical test compares with
+		// its height rather than its bottom edge, so it assumes the screen starts at zero vertically.
+		if (anchorPoint.X + size.Width > bounds.Right)
 		{
 			size = Size;
 			// If the popup would run past the right edge, it shifts left so the arrow's middle
