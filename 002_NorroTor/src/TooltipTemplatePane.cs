@@ -188,6 +188,7 @@ public sealed partial class TooltipTemplatePane : TemplateStylesPane2
 		{
 			m_browser.Dispose();
 			m_browser = null;
+			m_waitBrowserLoad = m_changesPending = false;
 		}
 		if (System.IO.File.Exists(WebServer.DocumentRoot + StringResolver.GetString(1998978504)))
 		{
