@@ -54,7 +54,8 @@ public class TransactionalScope<T0> : PaneHostControl where T0 : class, IUpdatab
   {
     if (base.IsValid())
     {
-      StartTransaction();
+      if (_transaction == null)
+        StartTransaction();
       return true;
     }
     return false;
