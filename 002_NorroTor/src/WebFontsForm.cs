@@ -128,7 +128,7 @@ public sealed class WebFontsForm : System.Windows.Forms.Form
         // is left as it was.
         dialog.SetFontData((NorroTor.Core.Helpers.Fonts.WebFontData)selection.GetFontData().Clone());
         dialog.SetFontStyle(selection.GetStyle());
-        if (dialog.ShowDialog() == DialogResult.OK && !dialog.GetFontData().Equals(selection.GetFontData()))
+        if (dialog.ShowDialog() == DialogResult.OK && !new FontSelection(dialog.GetFontData(), dialog.GetFontStyle()).Equals(selection))
         {
             if (!removedFonts.Contains(selection))
             {
