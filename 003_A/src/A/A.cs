@@ -235,9 +235,9 @@ namespace A
             {
                 string[] prefixes = new string[] { Z.G( 4724 ), Z.G( 4755 ), Z.G( 4776 ), Z.G( 4809 ), Z.G( 4848 ), Z.G( 4871 ), Z.G( 4916 ), Z.G( 4945 ), Z.G( 4970 ), Z.G( 4985 ), Z.G( 5018 ), Z.G( 5057 ), Z.G( 5084 ), Z.G( 5101 ) };
                 string value = string.Empty;
-                // The index steps by two, so only even entries are tried as prefixes. The first
+                // Every entry is tried as a prefix, in order. The first
                 // match ends the method.
-                for ( int index = 0; index < prefixes.Length; index += 2 )
+                for ( int index = 0; index < prefixes.Length; index++ )
                 {
                     if ( YJ.G( WV.G( this ), prefixes[ index ] ) )
                     {
