@@ -451,6 +451,26 @@ namespace NorroTor.Tests.Dialogs
             });
         }
 
+        [Fact]
+        public void ACouponRemovedInTheCouponEditorStaysRemovedWhenTheEmptyListIsSorted()
+        {
+            WithProject(project =>
+            {
+                List<CouponData> coupons = new List<CouponData> { new CouponData { Code = "SPRING", DiscountRelative = 10m } };
+                CouponEditorForm form = new CouponEditorForm();
+                form.SetCoupons(coupons);
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    Field<ListView>(dialog, "couponListView").Items[0].Selected = true;
+                    Click(dialog, "removeButton");
+                    Field<ToolStripMenuItem>(dialog, "sortByDiscountItem").PerformClick();
+                    Click(dialog, "okButton");
+                }));
+
+                Assert.Empty(coupons);
+            });
+        }
+
         /// <summary>Clicks the button a field shows beside its value.</summary>
         private static void ClickButton(object owner, string field)
         {
