@@ -279,7 +279,8 @@ public sealed class BreakPointRuler : Label
             // border uses its own colour.
             if (point.Equals(_selectedBreakPoint) || object.Equals(point, _hoveredBreakPoint))
             {
-                g.FillEllipse(new SolidBrush(_breaksStorage.GetBreakPointColor(point)), GetLabelX(), GetTopPadding() + (areaInfo.End + areaInfo.Start) / 2 - fontExtra / 2, fontExtra, fontExtra);
+                using (SolidBrush dot = new SolidBrush(_breaksStorage.GetBreakPointColor(point)))
+                    g.FillEllipse(dot, GetLabelX(), GetTopPadding() + (areaInfo.End + areaInfo.Start) / 2 - fontExtra / 2, fontExtra, fontExtra);
             }
         }
 
@@ -297,6 +298,9 @@ public sealed class BreakPointRuler : Label
         }
 
         g.Dispose();
+        mText.Dispose();
+        fReg.Dispose();
+        fBold.Dispose();
         Image oldImage = Image;
         Image = b;
         if (oldImage != null)
