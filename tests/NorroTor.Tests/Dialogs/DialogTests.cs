@@ -471,6 +471,36 @@ namespace NorroTor.Tests.Dialogs
             });
         }
 
+        [Fact]
+        public void AWelcomePageBreakpointGivenAnotherOnesWidthIsKeptWithItsWidth()
+        {
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            WithProject(project =>
+            {
+                project.AdvWelcomePage.Resolutions.Add(new NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint("Tablet", 720, NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPointType.Intermediate));
+                using (Form host = new Form())
+                using (AdvWelcomePageEditor pane = new AdvWelcomePageEditor())
+                {
+                    host.Controls.Add(pane);
+                    host.Show();
+                    pane.MoveNext();
+                    pane.Activate();
+                    pane.MovePrevious();
+                    Field<ListView>(pane, "resolutionsListView").Items[1].Selected = true;
+                    Answering(() => typeof(AdvWelcomePageEditor).GetMethod("OnEditResolution", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, new object[] { null, EventArgs.Empty }), dialog =>
+                    {
+                        // The slider moved onto the desktop breakpoint's width.
+                        typeof(DynamicFieldControl).GetField("numericValue", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Field<DynamicFieldControl>(dialog, "sliderSize"), 960m);
+                        Set(dialog, "textBoxDataSet", "tablet.html");
+                        Click(dialog, "buttonOk");
+                    }, dialog => Click(dialog, "buttonCancel"));
+
+                    Assert.Single(messages);
+                    Assert.Contains(Field<NorroTor.BL.Project.Settings.InfoAdvWelcomePage>(pane, "welcomePage").Resolutions, b => b.Width == 720);
+                }
+            });
+        }
+
         /// <summary>Clicks the button a field shows beside its value.</summary>
         private static void ClickButton(object owner, string field)
         {
