@@ -149,6 +149,19 @@ namespace NorroTor.Tests.Templates
             });
         }
 
+        /// <summary>The e-mail template pane keeps a footer text typed in its field.</summary>
+        [Fact]
+        public void TheEmailPaneKeepsTheFooterText()
+        {
+            WithBakery("emailfooter", (panes, project) =>
+            {
+                Field<DynamicFieldControl>(Open(panes, PaneEnum.TemplateEmail), "_editFooterText").RawText = "Thanks for writing";
+                Confirm(panes, PaneEnum.TemplateStyles);
+
+                Assert.Equal("Thanks for writing", project.Model.Email.FooterText);
+            });
+        }
+
         /// <summary>The sticky bar pane (restricted by the edition: tried behind that check) loads its fields and hands a change on to the template.</summary>
         [Fact]
         public void TheStickyBarPaneShowsItsFieldsAndKeepsAChangeBehindItsCheck()
