@@ -512,5 +512,19 @@ namespace NorroTor.Tests.Dialogs
         {
             typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
+
+        [Fact]
+        public void ALinkWithoutItsTypeInTheListOpensOnNone()
+        {
+            WithProject(project =>
+            {
+                using (InfoLinkEditorForm form = new InfoLinkEditorForm())
+                {
+                    form.SetCurrentLink(new NorroTor.BL.Project.Common.InfoLink.InfoLinkRSSFeed());
+                    form.Show();
+                    Assert.Equal("None", Field<ListView>(form, "_lstLinkType").SelectedItems[0].Name);
+                }
+            });
+        }
     }
 }
