@@ -55,7 +55,7 @@ public sealed partial class MagicSiteControl : UserControl
 			ChatMessage chatMessage;
 			// Once the previous message is finished, the first chunk starts a new message. Later
 			// chunks extend the last message until MarkChatMessageFinished is called.
-			if (businessManager.MagicSiteInfo.IsLastChatMessageFinished)
+			if (businessManager.MagicSiteInfo.IsLastChatMessageFinished || businessManager.MagicSiteInfo.ChatMessages.Count == 0)
 			{
 				chatMessage = new ChatMessage
 				{
