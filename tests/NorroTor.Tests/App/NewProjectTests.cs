@@ -67,5 +67,62 @@ namespace NorroTor.Tests.App
                 }
             });
         }
+
+        [Fact]
+        public void TheFirstChatMessageOfTheStartPageIsKept()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new PumpedContext());
+                BLManager manager = BLManager.GetInstance();
+                MainForm form = Bootstrapper.Start(new string[0]);
+                try
+                {
+                    form.Show();
+                    PumpedContext.Pump();
+                    manager.MagicSiteInfo.ChatMessages.Clear();
+                    MagicSiteControl start = form.Controls.OfType<MagicSiteControl>().Single();
+                    object adapter = All(start).OfType<BrowserControl>().SelectMany(b => b.RegisteredObjects).Single(o => o.Key == "1998622371").Value;
+                    var first = new NorroTor.BL.Core.Helpers.MagicSite.ChatMessage { role = "user", content = "A bakery in Rome" };
+                    adapter.GetType().GetMethod("SendChatMessage").Invoke(adapter, new object[] { new System.Collections.Generic.List<NorroTor.BL.Core.Helpers.MagicSite.ChatMessage> { first }, null });
+
+                    Assert.Contains(manager.MagicSiteInfo.ChatMessages, m => m.content == "A bakery in Rome");
+                }
+                finally
+                {
+                    manager.MagicSiteInfo.ChatMessages.Clear();
+                    form.Dispose();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
+                }
+            });
+        }
+
+        [Fact]
+        public void TheGeneratedSiteKeepsAHeaderTextOutsideItsStyleRule()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                MainForm form = Bootstrapper.Start(new string[0]);
+                try
+                {
+                    MagicSiteControl start = form.Controls.OfType<MagicSiteControl>().Single();
+                    var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    typeof(MagicSiteControl).GetField("templateStyle", flags).SetValue(start, new NorroTor.BL.Project.MagicSite.TemplateStyle());
+                    var text = new NorroTor.BL.Project.Objects.ObjectText();
+                    text.Tabs.Add(new NorroTor.BL.Project.Objects.ObjectTextTab { RawHTML = "<p>Fresh bread</p>" });
+                    var header = new NorroTor.BL.Project.Templates.TemplateObjectsCollection { new NorroTor.BL.Project.Templates.TemplateObject { ID = "t1", Object = text } };
+                    typeof(MagicSiteControl).GetMethod("ApplyTemplateStyles", flags).Invoke(start, new object[] { NorroTor.BL.Project.Templates.Properties.TemplateSection.HEADER, header,
+                        new System.Collections.Generic.List<NorroTor.BL.Core.Helpers.MagicSite.Element>(), new System.Collections.Generic.List<NorroTor.BL.Core.Helpers.MagicSite.Placeholder>(), null });
+
+                    string html = text.Tabs[0].RawHTML;
+                    Assert.Contains("<p>Fresh bread</p>", html.Substring(html.LastIndexOf("</style>")));
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            });
+        }
     }
 }
