@@ -126,6 +126,19 @@ namespace NorroTor.Tests.Pages
         }
 
         [Fact]
+        public void PagePropertiesOpenedWithNoPaneShownGoBackToTheSiteMap()
+        {
+            WithBakery("propsfromnone", (panes, project) =>
+            {
+                // As the editor does after leaving the current pane: none is shown.
+                Run(panes.RunBusyAsync(() => System.Threading.Tasks.Task.FromResult(true), () => System.Threading.Tasks.Task.FromResult(0)));
+                project.SelectedPageID = project.SelectedSiteElementID = project.HomePageID;
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PageProperties, PaneEnum.PlanWebsite)));
+                Confirm(panes, PaneEnum.PlanWebsite);
+            });
+        }
+
+        [Fact]
         public void TheButtonLinksToAnotherPageInTheProjectFileAndTheExportedPage()
         {
             WithBakery("buttonlink", (panes, project) =>
