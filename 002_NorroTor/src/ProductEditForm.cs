@@ -790,7 +790,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
             nameLabel.Enabled = imageSelector.Enabled = false;
 
             couponLabel.Enabled = quantityHeaderLabel.Enabled = optionListView.Enabled = quantityClearCheck.Enabled = deleteOptionButton.Enabled
-                = moveUpButton.Enabled = moveDownButton.Enabled = optionMoveCheck.Enabled = optionEditButton.Enabled = optionPanel.Enabled = false;
+                = moveUpButton.Enabled = moveDownButton.Enabled = optionMoveCheck.Enabled = optionPanel.Enabled = false;
 
             priceTiersList.Enabled = quantityEditCheck.Enabled = quantityAddButtonCheck.Enabled = quantityDiscountPanel.Enabled = false;
 
