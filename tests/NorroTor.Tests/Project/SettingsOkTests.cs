@@ -76,6 +76,21 @@ namespace NorroTor.Tests.Project
             Assert.Equal(System.Drawing.Color.Orange.ToArgb(), ProjectStorage.Load(folder).AdvWelcomePage.PageBackgroundColor.ToColor().ToArgb());
         }
 
+        [Fact]
+        public void TheProductListPaneKeepsTheCartsCategories()
+        {
+            project.AdvShoppingCart.AddCategory("Breads", null, 0);
+            PumpedContext.OnUiThread(() =>
+            {
+                using (new ProductListEditorPane())
+                {
+                }
+            });
+            ProjectStorage.Save(project, folder);
+
+            Assert.NotNull(ProjectStorage.Load(folder).AdvShoppingCart.GetCategoryByName("Breads", null));
+        }
+
         /// <summary>A new project's cart: New product in a category, a name and a price, OK, as the cart pane adds it.</summary>
         [Fact]
         public void ANewCartsProductTakesItsTaxGroupAndIsSaved()
