@@ -248,5 +248,21 @@ namespace NorroTor.Tests.Pages
                 Assert.Empty(LoggedFailures());
             });
         }
+
+        [Fact]
+        public void TheCartPageStylePaneKeepsAColourAndTheZebraRows()
+        {
+            WithBakery("cartstyle", (panes, project) =>
+            {
+                bool zebra = project.AdvShoppingCart.ZebraTable;
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.PlanWebsite, null)));
+                Assert.True(Run(panes.ChangePaneAsync(PaneManager.PaneNavigation.Direct, PaneEnum.SpecialPageCart, PaneEnum.PlanWebsite)));
+                Field<DynamicFieldControl>(panes.ActivePane(), "fieldHeadTextColor").FillColor = new NorroTor.BL.Core.Settings.XMLColor(System.Drawing.Color.Red);
+                Field<ActionLabel>(panes.ActivePane(), "chkZebraTable").Checked = !zebra;
+                Confirm(panes, PaneEnum.PlanWebsite);
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), project.AdvShoppingCart.HeadTextColor.ToColor().ToArgb());
+                Assert.Equal(!zebra, project.AdvShoppingCart.ZebraTable);
+            });
+        }
     }
 }
