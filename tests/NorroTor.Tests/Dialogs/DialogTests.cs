@@ -178,6 +178,19 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void FtpesChosenInTheFtpSettingsGetsTheExplicitTlsPort21()
+        {
+            WithProject(project =>
+            {
+                using (SettingsForm form = new SettingsForm(new InfoFTPSettings { Host = "127.0.0.1", Username = "baker" }, new NorroTor.BL.Project.Settings.InfoAdvDataManagement()))
+                {
+                    Field<DynamicFieldControl>(form, "fieldServerType").DropDownIndex = 2;
+                    Assert.Equal(21, Field<DynamicFieldControl>(form, "fieldPort").NumericValue);
+                }
+            });
+        }
+
+        [Fact]
         public void AVideoWelcomePagesLanguageNeedsItsCodeAndPath()
         {
             WithProject(project =>
