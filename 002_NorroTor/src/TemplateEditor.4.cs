@@ -369,6 +369,7 @@ public sealed partial class TemplateEditor : UserControl
 
 		public override void Apply(SortedDictionary<BreakPoint, TemplateProperties> properties, Dictionary<TemplateSection, TemplateObjectsCollection> collections)
 		{
+			removedObjects.Clear();
 			foreach (TemplateObject templateObject in GetSelection())
 			{
 				// The lookup is by ID, so the instance removed is the one in the collection, which
