@@ -139,8 +139,7 @@ public sealed class TipPopup : Form
 		int offsetX = 0;
 		int offsetY = 0;
 		size = Size;
-		// The horizontal test compares with the screen's right edge. The vertical test compares with
-		// its height rather than its bottom edge, so it assumes the screen starts at zero vertically.
+		// The tests compare with the screen's right and bottom edges.
 		if (anchorPoint.X + size.Width > bounds.Right)
 		{
 			size = Size;
@@ -159,7 +158,7 @@ public sealed class TipPopup : Form
 		size = Size;
 		// The extra 100 px flips the popup above the point before it gets close to the bottom
 		// edge. The 32 px keeps it clear of the anchor.
-		if (anchorPoint.Y + size.Height + 100 > bounds.Height)
+		if (anchorPoint.Y + size.Height + 100 > bounds.Bottom)
 		{
 			size = Size;
 			offsetY = -size.Height - 32;
