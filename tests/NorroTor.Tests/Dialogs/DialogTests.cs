@@ -233,6 +233,26 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void ATaxGroupWithNoRateOpensAndTakesOne()
+        {
+            WithProject(project =>
+            {
+                List<TaxConfigurationGroup> groups = new List<TaxConfigurationGroup> { new TaxConfigurationGroup { ID = "g1" } };
+                TaxConfigurationForm form = new TaxConfigurationForm();
+                form.SetGroups(groups);
+                bool loaded = false;
+                Assert.Equal(DialogResult.OK, Show(form, dialog =>
+                {
+                    loaded = !Field<ListView>(dialog, "list_VATs").Visible;
+                    Set(dialog, "simpleTextbox1", "VAT");
+                    Click(dialog, "cuteButton2");
+                }));
+                Assert.True(loaded);
+                Assert.Equal("VAT", groups.Single().Configurations.Single().Name);
+            });
+        }
+
+        [Fact]
         public void AUserWithAWrongEmailIsRefused()
         {
             WithProject(project =>
