@@ -104,6 +104,30 @@ namespace NorroTor.Tests.Templates
             });
         }
 
+        /// <summary>Two objects aligned to the top go back to their places on undo.</summary>
+        [Fact]
+        public void AnAlignmentIsUndone()
+        {
+            WithBakery("templatealign", (panes, project) =>
+            {
+                TemplateEditor editor = OpenGraphics(panes);
+                TemplateObject high = Drop(editor, PageObjectType.Text, 200, 60);
+                TemplateObject low = Drop(editor, PageObjectType.Text, 500, 160);
+                editor.Selection = new TemplateObjectSelection(new[] { high, low });
+                Invoke(editor, "AlignTopClick");
+                Assert.Equal(high.Positions[project.BreakPoints.Desktop].Position.Y, low.Positions[project.BreakPoints.Desktop].Position.Y);
+                Invoke(editor, "UndoClick");
+
+                Assert.Equal(new Point(450, 110), low.Positions[project.BreakPoints.Desktop].Position);
+            });
+        }
+
+        private static void Invoke(TemplateEditor editor, string handler)
+        {
+            Assert.True(Until(() => !Field<bool>(editor, "isBusy")));
+            typeof(TemplateEditor).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { editor, EventArgs.Empty });
+        }
+
         /// <summary>A handle dragged to resize the selection keeps the mouse (stays shown) until its MouseUp, which resizes the object.</summary>
         [Fact]
         public void AResizeDraggedOnAHandleEndsOnItsMouseUp()
@@ -180,6 +204,21 @@ namespace NorroTor.Tests.Templates
                 Assert.True(bar.Enabled);
                 Assert.Equal(56, bar.BackgroundColor.B);
                 Assert.DoesNotContain(LoggedFailures(), l => l.Contains(new NullReferenceException().Message));
+            });
+        }
+
+        /// <summary>A colour picked in the template sections pane reaches the template when the pane is confirmed.</summary>
+        [Fact]
+        public void ASectionsColourIsKeptWhenThePaneIsConfirmed()
+        {
+            WithBakery("stylescolour", (panes, project) =>
+            {
+                PaneHostControl styles = Open(panes, PaneEnum.TemplateSectionsStyles);
+                Field<DynamicFieldControl>(styles, "colorField").FillColor = new XMLColor(12, 34, 56, 255);
+                styles.GetType().GetMethod("OnColorChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(styles, new object[] { null, EventArgs.Empty });
+                Confirm(panes, PaneEnum.TemplateStyles);
+
+                Assert.Equal(56, project.Model.DynamicProperties[project.BreakPoints.Desktop].Body.BackgroundColor.B);
             });
         }
     }
