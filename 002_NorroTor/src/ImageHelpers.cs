@@ -1996,7 +1996,10 @@ using Label = NorroTor.Translations.Label;
 
             //Render the image
             Graphics gR = Graphics.FromImage(imageResult);
-            gR.DrawImage(ToolStripRenderer.CreateDisabledImage(orginalImage), isDesktop ? 0 : imageResourceSource.Width / 2, 0);
+            using (Image disabledImage = ToolStripRenderer.CreateDisabledImage(orginalImage))
+            {
+                gR.DrawImage(disabledImage, isDesktop ? 0 : imageResourceSource.Width / 2, 0);
+            }
 
             if (isDesktop)
             {
