@@ -88,16 +88,11 @@ public sealed class PageTransitionPane : SelectedPageProvider
     }
 
     /// <summary>
-    /// Frees the browser and deletes the preview files from the server root before leaving the
-    /// pane, whatever the direction.
+    /// Deletes the preview files from the server root before leaving the pane, whatever the
+    /// direction, and frees the browser when the base class allows leaving.
     /// </summary>
     public override bool ValidateRequest(PaneManager.PaneNavigation navigation)
     {
-        if (this.preview != null)
-        {
-            this.preview.Dispose();
-            this.preview = null;
-        }
         if (File.Exists(WebServer.DocumentRoot + StringResolver.GetString(1998971863)))
         {
             File.Delete(WebServer.DocumentRoot + StringResolver.GetString(1998971863));
@@ -106,7 +101,13 @@ public sealed class PageTransitionPane : SelectedPageProvider
         {
             File.Delete(WebServer.DocumentRoot + StringResolver.GetString(1998971884));
         }
-        return base.ValidateRequest(navigation);
+        bool allowed = base.ValidateRequest(navigation);
+        if (allowed && this.preview != null)
+        {
+            this.preview.Dispose();
+            this.preview = null;
+        }
+        return allowed;
     }
 
     /// <summary>
