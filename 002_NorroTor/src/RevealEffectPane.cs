@@ -206,22 +206,21 @@ public sealed class RevealEffectPane : PaneHostControl
 
     public override bool ValidateRequest(PaneManager.PaneNavigation rtn)
     {
-        // The browser is created anew in every MoveNext, so it is disposed on every exit from the
-        // pane.
-        if (browser != null)
-        {
-            browser.Dispose();
-            browser = null;
-            rendering = renewrender = false;
-        }
-
         // This removes the preview page written by RenewRender, so it does not outlive the pane.
         if (File.Exists(WebServer.DocumentRoot + "/render.htm"))
         {
             File.Delete(WebServer.DocumentRoot + "/render.htm");
         }
 
-        return base.ValidateRequest(rtn);
+        // The browser is created in MoveNext, so it is disposed only when the pane is left.
+        bool allowed = base.ValidateRequest(rtn);
+        if (allowed && browser != null)
+        {
+            browser.Dispose();
+            browser = null;
+            rendering = renewrender = false;
+        }
+        return allowed;
     }
 
     /// <summary>
