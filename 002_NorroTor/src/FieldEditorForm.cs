@@ -241,8 +241,8 @@ public sealed class FieldEditorForm : Form
         var editorConfig = TextEditorConfiguration.NewForState(ImTextEditorStates.ImTextEditorStateNoMenus);
         editorConfig.DisableFileLinks = true;
         agreementEditor.Configure(editorConfig, StringResolver.GetString(1998642436), 11.25f, Alignment.HAlignLeft, new XMLColor(Color.Black), 600, InfoRichText.GetBaseCSS(false));
-        agreementEditor.Editor.ooc(false);
-        agreementEditor.Editor.ooe(false);
+        agreementEditor.Editor.SetHtmlMode(false);
+        agreementEditor.Editor.SetAutomaticPageBreaks(false);
         fieldTypeList.Items.Add(StringResolver.GetString(1999330499), ControlLocalizer.Translate(StringResolver.GetString(1999330216)), 0);
         fieldTypeList.Items.Add(StringResolver.GetString(1998696949), ControlLocalizer.Translate(StringResolver.GetString(1999329860)), 1);
         fieldTypeList.Items.Add(StringResolver.GetString(1999330510), ControlLocalizer.Translate(StringResolver.GetString(1999329889)), 2);
@@ -359,7 +359,7 @@ public sealed class FieldEditorForm : Form
                     InfoRichText text = (field as AgreementField).Text;
                     RichTextDocument value = new RichTextDocument(text.RawHTML, text.RawCSS, text.Links, text.Images, text.Headings, null);
                     agreementRowsField.NumericValue = (field as AgreementField).Rows;
-                    agreementEditor.Editor.opb(value, true);
+                    agreementEditor.Editor.SetContent(value, true);
                     break;
                 }
 
@@ -391,7 +391,7 @@ public sealed class FieldEditorForm : Form
     private void OkButton_Click(object sender, EventArgs e)
     {
         errorProvider.Clear();
-        RichTextDocument document = agreementEditor.Editor.opc();
+        RichTextDocument document = agreementEditor.Editor.GetContent();
         string text = selectedFieldType;
         Control control = null;
         // A list-style field with no values is rejected. The add button is flagged because the
@@ -570,7 +570,7 @@ public sealed class FieldEditorForm : Form
             text2.Fonts = document.GetFonts();
             text2.UpdateLinks(document.GetLinks());
             text2.UpdateImages(document.GetImages());
-            text2.IsHtml = agreementEditor.Editor.oob();
+            text2.IsHtml = agreementEditor.Editor.IsHtmlMode();
             (field as AgreementField).Rows = (int)agreementRowsField.NumericValue;
         }
         else if (text == StringResolver.GetString(1999330132))

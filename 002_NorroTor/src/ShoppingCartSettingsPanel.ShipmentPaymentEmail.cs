@@ -646,10 +646,10 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
         NorroTor.BL.Project.Helpers.HeaderFooterPair pair = shoppingCart.EmailText[notificationEmailType];
         // Both editors are prepared before they load the header and footer of the current e-mail
         // type.
-        customerEmailEditor.Editor.ooc(true);
-        deliveryEmailEditor.Editor.ooc(true);
-        customerEmailEditor.Editor.opb(new RichTextDocument(pair.Header.RawHTML, pair.Header.RawCSS, pair.Header.Links, pair.Header.Images, pair.Header.Headings, pair.Header.Attachments), reload);
-        deliveryEmailEditor.Editor.opb(new RichTextDocument(pair.Footer.RawHTML, pair.Footer.RawCSS, pair.Footer.Links, pair.Footer.Images, pair.Footer.Headings, pair.Footer.Attachments), reload);
+        customerEmailEditor.Editor.SetHtmlMode(true);
+        deliveryEmailEditor.Editor.SetHtmlMode(true);
+        customerEmailEditor.Editor.SetContent(new RichTextDocument(pair.Header.RawHTML, pair.Header.RawCSS, pair.Header.Links, pair.Header.Images, pair.Header.Headings, pair.Header.Attachments), reload);
+        deliveryEmailEditor.Editor.SetContent(new RichTextDocument(pair.Footer.RawHTML, pair.Footer.RawCSS, pair.Footer.Links, pair.Footer.Images, pair.Footer.Headings, pair.Footer.Attachments), reload);
     }
 
     /// <summary>
@@ -670,7 +670,7 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
     /// </summary>
     private static void CopyEditorContent(RichTextEditor editor, InfoRichText text)
     {
-        RichTextDocument document = editor.Editor.opc();
+        RichTextDocument document = editor.Editor.GetContent();
         text.RawHTML = (document.GetContent());
         text.RawCSS = (document.GetTitle());
         text.Fonts = (document.GetFonts());
@@ -678,8 +678,8 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
         text.UpdateImages(document.GetImages());
         text.UpdateAttachments(document.GetAttachments());
         text.UpdateHeadings(document.GetHeadings());
-        text.IsHtml = editor.Editor.oob();
-        text.Empty = editor.Editor.oon();
+        text.IsHtml = editor.Editor.IsHtmlMode();
+        text.Empty = editor.Editor.IsEmpty();
         // The document releases its contents only after everything has been copied into the text.
         document.RemoveContents();
     }

@@ -117,7 +117,7 @@ public sealed class TextTableEditor : TableObjectEditor {
         this.buttonSettings.Enabled = cmRemove.Enabled;
         this.buttonContent.AddClickListener(new System.Windows.Forms.MouseEventHandler(this.OnContentButtonClick));
         this.simpleTextEditor.Configure(NorroTor.BL.Project.Objects.RichText.TextEditorConfiguration.NewForState(NorroTor.BL.Project.Objects.RichText.ImTextEditorStates.TextTable), project.Model.Defaults.BodyStyle.TextFont.FontFamily, project.Model.Defaults.BodyStyle.TextFont.Size, project.Model.Defaults.BodyStyle.TextAlignment, project.Model.Defaults.BodyStyle.TextColor, this.GetValue().MaxInnerWidth, NorroTor.BL.Project.Objects.RichText.InfoRichText.GetBaseCSS(false));
-        this.simpleTextEditor.Editor.oom(this.GetValue().IsBlack);
+        this.simpleTextEditor.Editor.SetDarkBackground(this.GetValue().IsBlack);
         this.simpleTextEditor.SetShowCustomLinkStyle(this.GetValue().UseCustomLinkStyles);
         this.simpleTextEditor.SetCustomLinkStyle(this.GetValue().LinkStyles);
         this.simpleTextEditor.Focus();
@@ -190,7 +190,7 @@ public sealed class TextTableEditor : TableObjectEditor {
             return false;
         }
         this.SaveTab(this.tabControlTabs.SelectedTab.ItemData as NorroTor.BL.Project.Objects.ObjectTableTab);
-        this.GetValue().IsBlack = b.ool();
+        this.GetValue().IsBlack = b.IsDarkBackground();
         for (int i = 0; i < this.tabControlTabs.Tabs.Count - 1; i++) {
             NorroTor.BL.Project.Objects.ObjectTableTab a = this.tabControlTabs.Tabs[i].ItemData as NorroTor.BL.Project.Objects.ObjectTableTab;
             if (a != null) {
@@ -343,7 +343,7 @@ public sealed class TextTableEditor : TableObjectEditor {
             if (this.comboBoxTabType.DropDownIndex == 1) width -= (int)this.dimensionsTabsSize.Size.Width;
             if (width < 0) width = 0;
         }
-        this.simpleTextEditor.Editor.ook(width);
+        this.simpleTextEditor.Editor.SetMaxWidthSetting(width);
     }
     private void OnAddTabMouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
         if (e.Button == System.Windows.Forms.MouseButtons.Left) {
@@ -432,13 +432,13 @@ public sealed class TextTableEditor : TableObjectEditor {
             return;
         }
         RichTextDocument document;
-        document = this.simpleTextEditor.Editor.opc();
+        document = this.simpleTextEditor.Editor.GetContent();
         tab.RawHTML = document.GetContent();
         tab.RawCSS = document.GetTitle();
-        tab.Empty = this.simpleTextEditor.Editor.oon();
+        tab.Empty = this.simpleTextEditor.Editor.IsEmpty();
         tab.Fonts = document.GetFonts();
-        tab.RolloverProperties = this.simpleTextEditor.Editor.ooo();
-        tab.IsHtml = this.simpleTextEditor.Editor.oob();
+        tab.RolloverProperties = this.simpleTextEditor.Editor.GetRollover();
+        tab.IsHtml = this.simpleTextEditor.Editor.IsHtmlMode();
         tab.UpdateImages(document.GetImages());
         tab.UpdateLinks(document.GetLinks());
         tab.UpdateHeadings(document.GetHeadings());
@@ -450,9 +450,9 @@ public sealed class TextTableEditor : TableObjectEditor {
             return;
         }
         this.UpdateEditorWidth();
-        this.simpleTextEditor.Editor.oop(tab.RolloverProperties);
-        this.simpleTextEditor.Editor.ooc(tab.IsHtml);
-        this.simpleTextEditor.Editor.opb(new RichTextDocument(tab.RawHTML, tab.RawCSS, tab.Links, tab.Images, tab.Headings, (IList<NorroTor.BL.Project.Objects.RichText.EditorAttachment>)null), resetEditor);
+        this.simpleTextEditor.Editor.SetRollover(tab.RolloverProperties);
+        this.simpleTextEditor.Editor.SetHtmlMode(tab.IsHtml);
+        this.simpleTextEditor.Editor.SetContent(new RichTextDocument(tab.RawHTML, tab.RawCSS, tab.Links, tab.Images, tab.Headings, (IList<NorroTor.BL.Project.Objects.RichText.EditorAttachment>)null), resetEditor);
         this.simpleTextEditor.SetPreviewChecked(tab.EnableHeightsDebug);
     }
     private void OnSelectedTabChanged(object sender, DevComponents.DotNetBar.TabStripTabChangedEventArgs e) {

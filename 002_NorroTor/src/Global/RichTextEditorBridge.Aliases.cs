@@ -77,14 +77,10 @@ public sealed partial class RichTextEditorBridge
 
     public void SetAutomaticPageBreaks(bool value) { automaticPageBreaks = value; }
 
-    public void ooe(bool value) { SetAutomaticPageBreaks(value); }
-
     /// <summary>
     /// The widest the text may be laid out (the editor's width).
     /// </summary>
     public void SetMaxWidthSetting(int width) { editorWidth = width; }
-
-    public void ook(int width) { SetMaxWidthSetting(width); }
     #endregion
 
     #region Document
@@ -98,8 +94,6 @@ public sealed partial class RichTextEditorBridge
 
     public void Content(RichTextDocument document, bool forceUpdate) { SetContent(document, forceUpdate); }
 
-    public void opb(RichTextDocument document, bool forceUpdate) { SetContent(document, forceUpdate); }
-
     public RichTextDocument GetText() { return GetContent(); }
 
     public RichTextDocument SaveDocument() { return GetContent(); }
@@ -109,10 +103,6 @@ public sealed partial class RichTextEditorBridge
     public RichTextDocument Serialize() { return GetContent(); }
 
     public RichTextDocument GetDocument() { return GetContent(); }
-
-    public RichTextDocument opc() { return GetContent(); }
-
-    public bool oon() { return IsEmpty(); }
 
     public List<EditorAttachment> GetAttachments() { return _rtf.GetAttachments(); }
     #endregion
@@ -130,8 +120,6 @@ public sealed partial class RichTextEditorBridge
 
     public void ForceFromSourceMode(bool value) { htmlMode = value; }
 
-    public void ooc(bool value) { htmlMode = value; }
-
     public bool IsHtmlMode() { return htmlMode; }
 
     public bool IsHtml() { return htmlMode; }
@@ -142,15 +130,11 @@ public sealed partial class RichTextEditorBridge
 
     public bool GetForceFromSourceMode() { return htmlMode; }
 
-    public bool oob() { return htmlMode; }
-
     public void SetDarkBackground(bool value) { darkBackground = value; }
 
     public void SetIsBlack(bool value) { darkBackground = value; }
 
     public void SetBlackTextMode(bool value) { darkBackground = value; }
-
-    public void oom(bool value) { darkBackground = value; }
 
     public bool IsDarkBackground() { return darkBackground; }
 
@@ -159,8 +143,6 @@ public sealed partial class RichTextEditorBridge
     public bool GetIsBlack() { return darkBackground; }
 
     public bool GetBlackTextMode() { return darkBackground; }
-
-    public bool ool() { return darkBackground; }
 
     public void SetAutoWidth(bool value) { autoWidth = value; }
 
@@ -182,13 +164,9 @@ public sealed partial class RichTextEditorBridge
 
     public void SetLinksStyles(Rollover rollover) { EditorRollover = rollover; }
 
-    public void oop(Rollover rollover) { EditorRollover = rollover; }
-
     public Rollover GetRollover() { return EditorRollover; }
 
     public Rollover GetRolloverProperties() { return EditorRollover; }
-
-    public Rollover ooo() { return EditorRollover; }
     #endregion
 
     #region Formatting
