@@ -566,7 +566,7 @@ public sealed class FieldEditorForm : Form
             // not assigned as a new object.
             InfoRichText text2 = (field as AgreementField).Text;
             text2.RawHTML = document.GetContent();
-            text2.RawCSS = document.GetTitle();
+            text2.RawCSS = document.GetCss();
             text2.Fonts = document.GetFonts();
             text2.UpdateLinks(document.GetLinks());
             text2.UpdateImages(document.GetImages());

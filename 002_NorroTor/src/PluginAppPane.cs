@@ -2980,7 +2980,7 @@ public sealed class PluginAppPane : ObjectEditorForm<ObjectPluginApp>, IConsoleM
                 InfoRichText richText = new InfoRichText()
                 {
                     RawHTML = document.GetContent(),
-                    RawCSS = document.GetTitle()
+                    RawCSS = document.GetCss()
                 };
                 richText.UpdateImages(document.GetImages());
                 richText.UpdateLinks(document.GetLinks());

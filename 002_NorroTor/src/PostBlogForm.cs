@@ -380,7 +380,7 @@ public sealed class PostBlogForm : Form, IGridItemOperations<EditableImage>, IAi
         GetEntry().Category = this._categorySelectorBox.RawText;
         GetEntry().Tags = this._keywordsControl.RawText;
         GetEntry().RawHTML = rtfContent.GetContent();
-        GetEntry().RawCSS = rtfContent.GetTitle();
+        GetEntry().RawCSS = rtfContent.GetCss();
         GetEntry().Fonts = rtfContent.GetFonts();
         GetEntry().IsHtml = this._postContentHTMLBox.Editor.GetForceFromSourceMode();
         GetEntry().UpdateImages(rtfContent.GetImages());

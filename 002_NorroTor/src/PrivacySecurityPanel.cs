@@ -251,7 +251,7 @@ public sealed class PrivacySecurityPanel : PaneHostControl
 		RichTextDocument textEditorResult = this.m_htmlTxtPopup.Editor.SaveDocument();
 		this.infoAdvPrivacySecurity.PopupEnabled = this.m_chkPrivacyPolicy.Checked;
 		this.infoAdvPrivacySecurity.PopupText.RawHTML = textEditorResult.GetContent();
-		this.infoAdvPrivacySecurity.PopupText.RawCSS = textEditorResult.GetTitle();
+		this.infoAdvPrivacySecurity.PopupText.RawCSS = textEditorResult.GetCss();
 		this.infoAdvPrivacySecurity.PopupText.Fonts = textEditorResult.GetFonts();
 		this.infoAdvPrivacySecurity.PopupText.UpdateLinks((IList<RtfLink>)textEditorResult.GetLinks());
 		this.infoAdvPrivacySecurity.PopupText.UpdateImages((IList<RtfImage>)textEditorResult.GetImages());

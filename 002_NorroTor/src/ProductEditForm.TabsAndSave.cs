@@ -26,7 +26,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         // the document, so it must run before another tab is loaded into the editor.
         var document = descriptionModel.Editor.GetDocument();
         tab.RawHTML = document.GetContent();
-        tab.RawCSS = document.GetTitle();
+        tab.RawCSS = document.GetCss();
         tab.Empty = descriptionModel.Editor.IsEmpty();
         tab.Fonts = document.GetFonts();
         tab.RolloverProperties = descriptionModel.Editor.GetRolloverProperties();

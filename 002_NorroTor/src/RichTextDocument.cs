@@ -6,7 +6,7 @@ public sealed class RichTextDocument
     private System.Collections.Generic.List<NorroTor.BL.Project.Helpers.Fonts.FontContainer> fonts;
     private System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading> headings;
     private string content;
-    private string title;
+    private string css;
 
     /// <summary>
     /// Every list starts empty and both strings start as string.Empty, so no getter returns null on
@@ -20,7 +20,7 @@ public sealed class RichTextDocument
         SetFonts(new System.Collections.Generic.List<NorroTor.BL.Project.Helpers.Fonts.FontContainer>());
         SetHeadings(new System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading>());
         SetContent(string.Empty);
-        SetTitle(string.Empty);
+        SetCss(string.Empty);
     }
 
     /// <summary>
@@ -29,7 +29,7 @@ public sealed class RichTextDocument
     /// RtfHeading objects are shared. A null links, images or headings list throws; a null
     /// attachments list leaves attachments empty.
     /// </summary>
-    public RichTextDocument(string content, string title, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfLink> links, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfImage> images, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading> headings, System.Collections.Generic.IList<NorroTor.BL.Project.Objects.RichText.EditorAttachment> attachments = null) : this()
+    public RichTextDocument(string content, string css, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfLink> links, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfImage> images, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading> headings, System.Collections.Generic.IList<NorroTor.BL.Project.Objects.RichText.EditorAttachment> attachments = null) : this()
     {
         foreach (NorroTor.BL.Project.Objects.RichText.RtfLink link in links)
         {
@@ -60,14 +60,14 @@ public sealed class RichTextDocument
         cleaned = text.Replace('\u2028' + string.Empty, string.Empty);
         cleaned = cleaned.Replace('\u2029' + string.Empty, string.Empty);
         SetContent(cleaned);
-        SetTitle(title);
+        SetCss(css);
     }
 
     /// <summary>
     /// Runs the full constructor first, then swaps the empty font list for a copy of the given one;
     /// null fonts throws. Font items are shared, not cloned.
     /// </summary>
-    public RichTextDocument(string content, string title, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfLink> links, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfImage> images, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading> headings, System.Collections.Generic.List<NorroTor.BL.Project.Helpers.Fonts.FontContainer> fonts, System.Collections.Generic.IList<NorroTor.BL.Project.Objects.RichText.EditorAttachment> attachments = null) : this(content, title, links, images, headings, attachments)
+    public RichTextDocument(string content, string css, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfLink> links, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfImage> images, System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading> headings, System.Collections.Generic.List<NorroTor.BL.Project.Helpers.Fonts.FontContainer> fonts, System.Collections.Generic.IList<NorroTor.BL.Project.Objects.RichText.EditorAttachment> attachments = null) : this(content, css, links, images, headings, attachments)
     {
         // The list is copied, but each FontContainer stays the same instance the caller holds.
         SetFonts(new System.Collections.Generic.List<NorroTor.BL.Project.Helpers.Fonts.FontContainer>(fonts));
@@ -136,14 +136,14 @@ public sealed class RichTextDocument
         content = value;
     }
 
-    public string GetTitle()
+    public string GetCss()
     {
-        return title;
+        return css;
     }
 
-    private void SetTitle(string value)
+    private void SetCss(string value)
     {
-        title = value;
+        css = value;
     }
 
     /// <summary>

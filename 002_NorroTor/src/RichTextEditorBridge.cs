@@ -697,7 +697,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
     public RichTextDocument GetContent()
     {
         string content = string.Empty;
-        string title = string.Empty;
+        string css = string.Empty;
         var images = new List<RtfImage>();
         var fonts = new List<FontContainer>();
         var headings = new List<RtfHeading>();
@@ -705,7 +705,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
         // Until the editor has acknowledged the current version, the cached document is returned
         // as a new wrapper over the same content, links, images, headings, fonts and attachments.
         if (_editorView == null || !_editorView.IsInitialized || !isContentLoaded)
-            return new RichTextDocument(_rtf.GetContent(), _rtf.GetTitle(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
+            return new RichTextDocument(_rtf.GetContent(), _rtf.GetCss(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
 
         // The version is snapshotted before the read, which can block for up to 15 seconds. If
         // SetContent runs meanwhile, the editor's answer belongs to the old document and is
@@ -715,7 +715,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
 
         // This falls back to the cache when the content was replaced or unloaded during the read.
         if (!isContentLoaded || version != localHash)
-            return new RichTextDocument(_rtf.GetContent(), _rtf.GetTitle(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
+            return new RichTextDocument(_rtf.GetContent(), _rtf.GetCss(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
 
         IDictionary<string, object> dictionary = null;
         if (result is string)
@@ -728,28 +728,28 @@ public sealed partial class RichTextEditorBridge : IDisposable
             {
                 // Output that cannot be parsed leaves the cached document as the answer, and
                 // pending link changes stay unaccepted.
-                return new RichTextDocument(_rtf.GetContent(), _rtf.GetTitle(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
+                return new RichTextDocument(_rtf.GetContent(), _rtf.GetCss(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
             }
         }
 
         if (dictionary == null)
-            return new RichTextDocument(_rtf.GetContent(), _rtf.GetTitle(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
+            return new RichTextDocument(_rtf.GetContent(), _rtf.GetCss(), _rtf.GetLinks(), _rtf.GetImages(), _rtf.GetHeadings(), _rtf.GetFonts(), _rtf.GetAttachments());
 
-        // Only a concrete Dictionary is read. Any other IDictionary yields empty content, title,
+        // Only a concrete Dictionary is read. Any other IDictionary yields empty content, CSS,
         // images and headings, but the link changes are still accepted below.
         var values = dictionary as Dictionary<string, object>;
         if (values != null)
         {
-            // A missing content or title key keeps the cached value rather than clearing it.
+            // A missing content or CSS key keeps the cached value rather than clearing it.
             if (values.ContainsKey(StringResolver.GetString(1998621820)))
                 content = values[StringResolver.GetString(1998621820)].ToString();
             else
                 content = _rtf.GetContent();
 
             if (values.ContainsKey(StringResolver.GetString(1998621814)))
-                title = values[StringResolver.GetString(1998621814)].ToString();
+                css = values[StringResolver.GetString(1998621814)].ToString();
             else
-                title = _rtf.GetTitle();
+                css = _rtf.GetCss();
 
             // Malformed heading entries are logged and skipped one by one, so a single bad entry
             // does not drop the rest.
@@ -914,7 +914,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
         // removed links have their sources released.
         AcceptLinkChanges();
         // Links and attachments are taken from the live document, not from the browser output.
-        return new RichTextDocument(content, title, _rtf.GetLinks(), images, headings, fonts, _rtf.GetAttachments());
+        return new RichTextDocument(content, css, _rtf.GetLinks(), images, headings, fonts, _rtf.GetAttachments());
     }
 
     /// <summary>
@@ -2096,7 +2096,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
     }
 
     /// <summary>
-    /// Builds the object sent to the editor: content, title, then image entries, link entries and
+    /// Builds the object sent to the editor: content, CSS, then image entries, link entries and
     /// heading entries. Each group is a comma-joined sequence.
     /// </summary>
     private string PrepareEditorStream(RichTextDocument streamArgs)
@@ -2107,7 +2107,7 @@ public sealed partial class RichTextEditorBridge : IDisposable
         // An empty document sends the table width snippet instead of content. This snippet is
         // empty unless exactly one table is configured.
         rtfTag.Append(StringResolver.GetString(1998701945) + CoreHelper.JSONEscape(!string.IsNullOrEmpty(streamArgs.GetContent()) ? streamArgs.GetContent() : EditorTablesWidthConfiguration(), StringResolver.GetString(1998650183)) + StringResolver.GetString(1998650601));
-        rtfTag.Append(StringResolver.GetString(1998701833) + CoreHelper.JSONEscape(streamArgs.GetTitle(), StringResolver.GetString(1998650183)) + StringResolver.GetString(1998650601));
+        rtfTag.Append(StringResolver.GetString(1998701833) + CoreHelper.JSONEscape(streamArgs.GetCss(), StringResolver.GetString(1998650183)) + StringResolver.GetString(1998650601));
         rtfTag.Append(StringResolver.GetString(1998701848));
 
         if (streamArgs.GetImages().Count > 0)

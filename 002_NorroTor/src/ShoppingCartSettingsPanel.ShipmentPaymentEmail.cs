@@ -672,7 +672,7 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
     {
         RichTextDocument document = editor.Editor.GetContent();
         text.RawHTML = (document.GetContent());
-        text.RawCSS = (document.GetTitle());
+        text.RawCSS = (document.GetCss());
         text.Fonts = (document.GetFonts());
         text.UpdateLinks(document.GetLinks());
         text.UpdateImages(document.GetImages());

@@ -434,7 +434,7 @@ public sealed class TextTableEditor : TableObjectEditor {
         RichTextDocument document;
         document = this.simpleTextEditor.Editor.GetContent();
         tab.RawHTML = document.GetContent();
-        tab.RawCSS = document.GetTitle();
+        tab.RawCSS = document.GetCss();
         tab.Empty = this.simpleTextEditor.Editor.IsEmpty();
         tab.Fonts = document.GetFonts();
         tab.RolloverProperties = this.simpleTextEditor.Editor.GetRollover();

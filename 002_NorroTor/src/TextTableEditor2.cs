@@ -648,7 +648,7 @@ public sealed partial class TextTableEditor2 : TextObjectCollection, IAiRequestP
 
         RichTextDocument rteT = this.txtTexto.Editor.Serialize();
         infoTab.RawHTML = rteT.GetContent();
-        infoTab.RawCSS = rteT.GetTitle();
+        infoTab.RawCSS = rteT.GetCss();
         infoTab.Empty = this.txtTexto.Editor.IsEmpty();
         infoTab.Fonts = rteT.GetFonts();
         infoTab.RolloverProperties = this.txtTexto.Editor.GetRolloverProperties();
