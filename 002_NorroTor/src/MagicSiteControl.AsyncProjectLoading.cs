@@ -101,21 +101,21 @@ public sealed partial class MagicSiteControl : UserControl
                 return;
             }
         }, this.IsTaskbarSupported())
-            .ogm<DangerousConversionException>(this.HandleDangerousConversion)
-            .ogm<ForbiddenConversionException>(this.HandleForbiddenConversion)
-            .ogm<ProjectIsOpenException>(this.HandleProjectOpen)
-            .ogm<FontsNotFoundProjectException>(this.HandleFontsNotFound)
-            .ogm<HigherEditionProjectException>(this.HandleHigherEdition)
-            .ogm<NewVersionProjectException>(this.HandleNewVersion)
-            .ogm<OldVersionProjectException>(this.HandleOldVersion)
-            .ogm<ObsoleteFeedReadyException>(this.HandleObsoleteFeed)
-            .ogm<DBTableMigrationsFoundException>(this.HandleDbMigrations)
-            .ogm<Exception>(this.HandleLoadError)
-            .ogl(delegate (LoadSettings settings)
+            .Handle<DangerousConversionException>(this.HandleDangerousConversion)
+            .Handle<ForbiddenConversionException>(this.HandleForbiddenConversion)
+            .Handle<ProjectIsOpenException>(this.HandleProjectOpen)
+            .Handle<FontsNotFoundProjectException>(this.HandleFontsNotFound)
+            .Handle<HigherEditionProjectException>(this.HandleHigherEdition)
+            .Handle<NewVersionProjectException>(this.HandleNewVersion)
+            .Handle<OldVersionProjectException>(this.HandleOldVersion)
+            .Handle<ObsoleteFeedReadyException>(this.HandleObsoleteFeed)
+            .Handle<DBTableMigrationsFoundException>(this.HandleDbMigrations)
+            .Handle<Exception>(this.HandleLoadError)
+            .WithFinally(delegate (LoadSettings settings)
             {
                 ObsoleteProjectStateProvider.ClearSourcesAndFGs();
             })
-            .ogn();
+            .RunAsync();
     }
 
     private async Task<bool> OpenInitialProjectAsync()

@@ -84,10 +84,6 @@ public sealed class RetryRunner<T> where T : new()
     return this;
   }
 
-  public RetryRunner<T> ogm<TException>(Func<TException, T, ErrorResult> handler) where TException : Exception => Handle(handler);
-  public RetryRunner<T> ogl(Action<T> finallyAction) => WithFinally(finallyAction);
-  public Task<bool> ogn() => RunAsync();
-
   /// <summary>
   /// True only when an attempt finishes; Abort returns false. An unhandled exception faults the
   /// task and propagates from the await.

@@ -322,7 +322,6 @@ public sealed class RoundedButton : Button
 	/// </summary>
 	public int GetPreferredHeight() => string.IsNullOrEmpty(subText) ? base.Padding.Top + TextRenderer.MeasureText(Text, base.Font).Height + base.Padding.Bottom : GetContentHeight();
 	public int GetHeightForAutoSize() => GetPreferredHeight();
-	public int jxm() => GetPreferredHeight();
 
 	private void UpdateLayout()
 	{

@@ -91,25 +91,25 @@ public sealed class TemplateStylesPane : PaneHostControl
         int height;
         sectionsButton.Height = height = graphicsButton.Height = System.Linq.Enumerable.Max(new int[]
         {
-            responsiveButton.jxm(),
-            sectionsButton.jxm(),
-            graphicsButton.jxm()
+            responsiveButton.GetPreferredHeight(),
+            sectionsButton.GetPreferredHeight(),
+            graphicsButton.GetPreferredHeight()
         });
         firstRowButton.Height = height;
         RoundedButton secondRowButton = colorsButton;
         tooltipButton.Height = height = emailButton.Height = System.Linq.Enumerable.Max(new int[]
         {
-            colorsButton.jxm(),
-            tooltipButton.jxm(),
-            emailButton.jxm()
+            colorsButton.GetPreferredHeight(),
+            tooltipButton.GetPreferredHeight(),
+            emailButton.GetPreferredHeight()
         });
         secondRowButton.Height = height;
         RoundedButton thirdRowButton = showBoxButton;
         stickyBarButton.Height = height = changeButton.Height = System.Linq.Enumerable.Max(new int[]
         {
-            showBoxButton.jxm(),
-            stickyBarButton.jxm(),
-            changeButton.jxm()
+            showBoxButton.GetPreferredHeight(),
+            stickyBarButton.GetPreferredHeight(),
+            changeButton.GetPreferredHeight()
         });
         thirdRowButton.Height = height;
     }
