@@ -14,11 +14,6 @@ using ImageMagick;
 public sealed class SitemapEditorPane : VideoSoundListPane
 {
 	private NorroTor.Browser.BrowserControl browserControl = null;
-	private ObjectVideoSound prk() => GetCurrentObject();
-	private NorroTor.BL.Core.BLManager far() => GetBusinessManager();
-	private SeparatorLabel fai => Caption;
-	private System.Windows.Forms.Label fag => StatusLabel;
-	private void faq(string value) => SetStatus(value);
 
 	#region "General"
 
@@ -52,7 +47,7 @@ public sealed class SitemapEditorPane : VideoSoundListPane
 
 		// captions
 		ControlLocalizer.LocalizeControls(this.Controls, StringResolver.GetString(1998973783));
-		this.fai.Text = ControlLocalizer.Translate(StringResolver.GetString(1998973797));
+		this.Caption.Text = ControlLocalizer.Translate(StringResolver.GetString(1998973797));
 
 		errorProvider.Icon = ImageResources.GetIcon054();
 
@@ -97,49 +92,49 @@ public sealed class SitemapEditorPane : VideoSoundListPane
 		base.MovePrevious();
 
 		// video source
-		this.videoField.FileSelection = (prk().Source == VideoSourceEnum.Local ? DynamicFieldControl.SourceKind.MyFiles :
-					 prk().Source == VideoSourceEnum.InternetVideo ? DynamicFieldControl.SourceKind.InternetVideo :
+		this.videoField.FileSelection = (GetCurrentObject().Source == VideoSourceEnum.Local ? DynamicFieldControl.SourceKind.MyFiles :
+					 GetCurrentObject().Source == VideoSourceEnum.InternetVideo ? DynamicFieldControl.SourceKind.InternetVideo :
 					 DynamicFieldControl.SourceKind.InternetVideoService);
-		this.videoField.SelectedSource = far().CurrentProject.Sources.GetSourceByRef(prk().LocalFile.SourceId);
-		this.videoField.UrlPath = prk().InternetFile;
-		this.videoField.RelativePath = prk().VideoServiceUrl;
-		this.videoField.Accessibility = prk().AccessibilityProps;
+		this.videoField.SelectedSource = GetBusinessManager().CurrentProject.Sources.GetSourceByRef(GetCurrentObject().LocalFile.SourceId);
+		this.videoField.UrlPath = GetCurrentObject().InternetFile;
+		this.videoField.RelativePath = GetCurrentObject().VideoServiceUrl;
+		this.videoField.Accessibility = GetCurrentObject().AccessibilityProps;
 
 		// dimensions
-		this.dimensionsField.Size = new NorroTor.BL.Project.Common.Dimensions(prk().VidWidth, prk().VidHeight, UnitType.Pixel);
+		this.dimensionsField.Size = new NorroTor.BL.Project.Common.Dimensions(GetCurrentObject().VidWidth, GetCurrentObject().VidHeight, UnitType.Pixel);
 
 		// poster
-		this.posterField.FileSelection = (prk().PosterIsLocalFile ? DynamicFieldControl.SourceKind.MyFiles : DynamicFieldControl.SourceKind.InternetVideo);
-		this.posterField.SelectedSource = far().CurrentProject.Sources.GetSourceByRef(prk().PosterLocalFile.SourceId);
-		this.posterField.UrlPath = prk().PosterUrl;
+		this.posterField.FileSelection = (GetCurrentObject().PosterIsLocalFile ? DynamicFieldControl.SourceKind.MyFiles : DynamicFieldControl.SourceKind.InternetVideo);
+		this.posterField.SelectedSource = GetBusinessManager().CurrentProject.Sources.GetSourceByRef(GetCurrentObject().PosterLocalFile.SourceId);
+		this.posterField.UrlPath = GetCurrentObject().PosterUrl;
 
 		// autoplay
-		this.autoplayField.DropDownIndex = this.GetAutoplayIndex(prk().Autoplay);
+		this.autoplayField.DropDownIndex = this.GetAutoplayIndex(GetCurrentObject().Autoplay);
 
 		// switches
-		this.showControlsCheck.Checked = prk().ShowControlBar;
-		this.loopCheck.Checked = prk().Loop;
-		this.mutedCheck.Checked = prk().Muted;
+		this.showControlsCheck.Checked = GetCurrentObject().ShowControlBar;
+		this.loopCheck.Checked = GetCurrentObject().Loop;
+		this.mutedCheck.Checked = GetCurrentObject().Muted;
 
 		// sitemap properties
 
-		this.titleField.RawText = prk().SitemapTitle;
-		this.descriptionField.RawText = prk().SitemapDescription;
-		this.categoryField.RawText = prk().SitemapCategory;
-		this.tagsField.RawText = prk().SitemapTags;
-		this.publicationDateField.DateTime = prk().SitemapPubDate;
+		this.titleField.RawText = GetCurrentObject().SitemapTitle;
+		this.descriptionField.RawText = GetCurrentObject().SitemapDescription;
+		this.categoryField.RawText = GetCurrentObject().SitemapCategory;
+		this.tagsField.RawText = GetCurrentObject().SitemapTags;
+		this.publicationDateField.DateTime = GetCurrentObject().SitemapPubDate;
 
 		// sitemap duration
-		this.durationCheck.Checked = !(prk().SitemapDuration == -1);
+		this.durationCheck.Checked = !(GetCurrentObject().SitemapDuration == -1);
 		// -1 in SitemapDuration means no duration. The check is then cleared and the field shows
 		// 60 as a starting value, inside its range of 5 to 28800 with step 10.
-		this.durationField.NumericValue = (prk().SitemapDuration == -1 ? 60 : prk().SitemapDuration);
+		this.durationField.NumericValue = (GetCurrentObject().SitemapDuration == -1 ? 60 : GetCurrentObject().SitemapDuration);
 
 		// family friendly
-		this.familyFriendlyCheck.Checked = prk().SitemapFamilyFriendly;
+		this.familyFriendlyCheck.Checked = GetCurrentObject().SitemapFamilyFriendly;
 
 		// sitemap thumbnail
-		this.thumbnailField.SelectedSource = far().CurrentProject.Sources.GetSourceByRef(prk().SitemapThumbnail.SourceId);
+		this.thumbnailField.SelectedSource = GetBusinessManager().CurrentProject.Sources.GetSourceByRef(GetCurrentObject().SitemapThumbnail.SourceId);
 
 	}
 	/// <summary>
@@ -187,7 +182,7 @@ public sealed class SitemapEditorPane : VideoSoundListPane
 	}
 	/// <summary>
 	/// Sitemap data is all or nothing. Once title, description or thumbnail is set, all three are
-	/// required. Returning false leaves the pane open with nothing written to prk().
+	/// required. Returning false leaves the pane open with nothing written to GetCurrentObject().
 	/// </summary>
 	public override bool CanClose()
 	{
@@ -281,57 +276,57 @@ public sealed class SitemapEditorPane : VideoSoundListPane
 			// Update must run before LoadSource, which reloads the field from the SourceId just
 			// stored. Skipped when GetSourceFlag is false, leaving the stored source and paths
 			// untouched.
-			prk().LocalFile.Update(this.videoField.SelectedSource);
-			this.videoField.LoadSource(prk().LocalFile.SourceId, false);
-			prk().InternetFile = this.videoField.UrlPath;
-			prk().VideoServiceUrl = this.videoField.RelativePath;
+			GetCurrentObject().LocalFile.Update(this.videoField.SelectedSource);
+			this.videoField.LoadSource(GetCurrentObject().LocalFile.SourceId, false);
+			GetCurrentObject().InternetFile = this.videoField.UrlPath;
+			GetCurrentObject().VideoServiceUrl = this.videoField.RelativePath;
 			// The reverse of the mapping in MovePrevious: kind 0 is Local, InternetVideo is
 			// InternetVideo, anything else is Service.
-			prk().Source = (int)this.videoField.FileSelection == 0 ? VideoSourceEnum.Local : (this.videoField.FileSelection == DynamicFieldControl.SourceKind.InternetVideo ? VideoSourceEnum.InternetVideo : VideoSourceEnum.Service);
+			GetCurrentObject().Source = (int)this.videoField.FileSelection == 0 ? VideoSourceEnum.Local : (this.videoField.FileSelection == DynamicFieldControl.SourceKind.InternetVideo ? VideoSourceEnum.InternetVideo : VideoSourceEnum.Service);
 		}
 
 		// accessibility
-		prk().AccessibilityProps = this.videoField.Accessibility;
+		GetCurrentObject().AccessibilityProps = this.videoField.Accessibility;
 
 		// dimensions
-		prk().VidWidth = this.dimensionsField.Size.Width;
-		prk().VidHeight = this.dimensionsField.Size.Height;
+		GetCurrentObject().VidWidth = this.dimensionsField.Size.Width;
+		GetCurrentObject().VidHeight = this.dimensionsField.Size.Height;
 
 		// autoplay
-		prk().Autoplay = this.GetAutoplayMode(this.autoplayField.DropDownIndex);
+		GetCurrentObject().Autoplay = this.GetAutoplayMode(this.autoplayField.DropDownIndex);
 
 		// switches
-		prk().ShowControlBar = this.showControlsCheck.Checked;
-		prk().Loop = this.loopCheck.Checked;
-		prk().Muted = this.mutedCheck.Checked;
+		GetCurrentObject().ShowControlBar = this.showControlsCheck.Checked;
+		GetCurrentObject().Loop = this.loopCheck.Checked;
+		GetCurrentObject().Muted = this.mutedCheck.Checked;
 
 		// poster (update only if necessary)
 		if (this.posterField.GetSourceFlag() == true)
 		{
-			prk().PosterLocalFile.Update(this.posterField.SelectedSource);
-			this.posterField.LoadSource(prk().PosterLocalFile.SourceId, false);
-			prk().PosterUrl = this.posterField.UrlPath;
-			prk().PosterIsLocalFile = this.posterField.FileSelection == DynamicFieldControl.SourceKind.MyFiles;
+			GetCurrentObject().PosterLocalFile.Update(this.posterField.SelectedSource);
+			this.posterField.LoadSource(GetCurrentObject().PosterLocalFile.SourceId, false);
+			GetCurrentObject().PosterUrl = this.posterField.UrlPath;
+			GetCurrentObject().PosterIsLocalFile = this.posterField.FileSelection == DynamicFieldControl.SourceKind.MyFiles;
 		}
 
 		// sitemap properties
-		prk().SitemapTitle = this.titleField.RawText;
-		prk().SitemapDescription = this.descriptionField.RawText;
-		prk().SitemapCategory = this.categoryField.RawText;
+		GetCurrentObject().SitemapTitle = this.titleField.RawText;
+		GetCurrentObject().SitemapDescription = this.descriptionField.RawText;
+		GetCurrentObject().SitemapCategory = this.categoryField.RawText;
 
 		// sitemap thumbnail
 		if (this.thumbnailField.GetSourceFlag() == true)
 		{
-			prk().SitemapThumbnail.Update(this.thumbnailField.SelectedSource);
-			this.thumbnailField.LoadSource(prk().SitemapThumbnail.SourceId, false);
+			GetCurrentObject().SitemapThumbnail.Update(this.thumbnailField.SelectedSource);
+			this.thumbnailField.LoadSource(GetCurrentObject().SitemapThumbnail.SourceId, false);
 		}
 
 		// sitemap others
-		prk().SitemapTags = this.tagsField.RawText;
-		prk().SitemapPubDate = this.publicationDateField.DateTime;
+		GetCurrentObject().SitemapTags = this.tagsField.RawText;
+		GetCurrentObject().SitemapPubDate = this.publicationDateField.DateTime;
 		// Written back as -1 when the check is off, so the value in the field is dropped.
-		prk().SitemapDuration = (this.durationCheck.Checked ? (int)this.durationField.NumericValue : -1);
-		prk().SitemapFamilyFriendly = this.familyFriendlyCheck.Checked;
+		GetCurrentObject().SitemapDuration = (this.durationCheck.Checked ? (int)this.durationField.NumericValue : -1);
+		GetCurrentObject().SitemapFamilyFriendly = this.familyFriendlyCheck.Checked;
 
 		// Reached only after every property has been written back.
 		return base.CanClose();
@@ -499,10 +494,10 @@ public sealed class SitemapEditorPane : VideoSoundListPane
 		this.contentPanel.SuspendLayout();
 		this.SuspendLayout();
 		// 
-		// fai
+		// Caption
 		// 
-		this.fai.Size = new System.Drawing.Size(0, 13);
-		this.fai.Text = string.Empty;
+		this.Caption.Size = new System.Drawing.Size(0, 13);
+		this.Caption.Text = string.Empty;
 		// 
 		// sitemapPanel
 		// 
@@ -1053,12 +1048,12 @@ public sealed class SitemapEditorPane : VideoSoundListPane
 		this.Controls.Add(this.sitemapTabButton);
 		this.Controls.Add(this.videoTabButton);
 		this.Controls.Add(this.layoutTable);
-		this.faq(string.Empty);
+		this.SetStatus(string.Empty);
 		this.Name = StringResolver.GetString(1998973374);
 		this.Size = new System.Drawing.Size(1068, 597);
-		this.Controls.SetChildIndex(this.fai, 0);
+		this.Controls.SetChildIndex(this.Caption, 0);
 		this.Controls.SetChildIndex(this.layoutTable, 0);
-		this.Controls.SetChildIndex(this.fag, 0);
+		this.Controls.SetChildIndex(this.StatusLabel, 0);
 		this.Controls.SetChildIndex(this.videoTabButton, 0);
 		this.Controls.SetChildIndex(this.sitemapTabButton, 0);
 		this.sitemapPanel.ResumeLayout(false);
