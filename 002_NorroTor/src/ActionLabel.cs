@@ -12,7 +12,7 @@ public sealed class ActionLabel : Label, IVisualElement
     /* PRIVATE */
     private event EventHandler statusChanged;
     private bool status = false;
-    private bool evo = false;
+    private bool popupMode = false;
     private bool inToolbar = false;
     private AutoScaleMode autoScaleMode = default;
     private int WM_CANCELMODE = 0x1F;
@@ -123,10 +123,10 @@ public sealed class ActionLabel : Label, IVisualElement
      DefaultValue(false)]
     public bool PopupMode
     {
-        get { return evo; }
+        get { return popupMode; }
         set
         {
-            evo = value;
+            popupMode = value;
             SetColors();
         }
     }
@@ -151,7 +151,7 @@ public sealed class ActionLabel : Label, IVisualElement
 
     protected override void OnClick(EventArgs e)
     {
-        if (evo)
+        if (popupMode)
         {
             // The popup is anchored 30 pixels right of the label's left edge, just under its
             // bottom edge in screen coordinates.
@@ -191,7 +191,7 @@ public sealed class ActionLabel : Label, IVisualElement
             if (Enabled)
             {
                 BackgroundImage = status ? ImageResources.GetBitmap047() : ImageResources.GetBitmap086();
-                TextColor = evo ? SystemColors.ButtonShadow : Color.Black;
+                TextColor = popupMode ? SystemColors.ButtonShadow : Color.Black;
             }
             else
             {
@@ -202,7 +202,7 @@ public sealed class ActionLabel : Label, IVisualElement
 
         // The side image is set only once: after it exists, later ThemeName changes do not swap it
         // and the text is not padded again.
-        if (evo && Image == null)
+        if (popupMode && Image == null)
         {
             Image = language == "EN" ? ImageResources.GetBitmap134() : ImageResources.GetBitmap133();
             ImageAlign = ContentAlignment.MiddleRight;
