@@ -6,7 +6,7 @@ namespace Activation
         /// Builds the wizard: a header (panel1), a host (panel2) holding one panel per wizard step,
         /// and the Back, Next and Cancel buttons (button1, button2, button3) under it.
         /// </summary>
-        private void awy()
+        private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.button1 = new System.Windows.Forms.Button();

@@ -240,7 +240,7 @@ namespace Activation
                     }
                 }
             }
-            awy();
+            InitializeComponent();
             y.va(z.vd(this), StringTable.tj(11189));
         }
         protected override void Dispose(bool disposing)
