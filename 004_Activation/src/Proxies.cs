@@ -22,13 +22,13 @@ namespace Activation
         /// </summary>
         internal static string zo() { return AppDomain.CurrentDomain.BaseDirectory; }
     }
-    internal class z
+    internal class FormFinder
     {
-        internal static Form vd(Control control) { return control.FindForm(); }
+        internal static Form Find(Control control) { return control.FindForm(); }
     }
-    internal class y
+    internal class ControlTextSetter
     {
-        internal static void va(Control control, string text) { control.Text = text; }
+        internal static void Set(Control control, string text) { control.Text = text; }
     }
     internal class g
     {

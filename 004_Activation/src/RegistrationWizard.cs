@@ -241,7 +241,7 @@ namespace Activation
                 }
             }
             InitializeComponent();
-            y.va(z.vd(this), StringTable.tj(11189));
+            ControlTextSetter.Set(FormFinder.Find(this), StringTable.tj(11189));
         }
         protected override void Dispose(bool disposing)
         {
