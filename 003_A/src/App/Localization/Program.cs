@@ -11,11 +11,11 @@ namespace App.Localization
         [STAThread]
         private static void Main(string[] args)
         {
-            NY.WY();
-            M.ul();
-            MB.G();
-            CB.G(IntConstants.G(2128) != 0);
-            HB.G(new A.UpdateForm(args));
+            ResourceResolverSetup.G();
+            CurrentLanguageSetter.G();
+            VisualStylesEnabler.G();
+            CompatibleTextRenderingSetter.G(IntConstants.G(2128) != 0);
+            ApplicationRunner.G(new A.UpdateForm(args));
         }
         /// <summary>
         /// Null or empty messages are ignored. Every exception is swallowed, so logging can never
@@ -37,17 +37,17 @@ namespace App.Localization
                 int value = TimestampDay.G(ref now);
                 parts[IntConstants.G(2136)] = IntToText.G(ref value);
                 parts[IntConstants.G(2140)] = StringTable.G(372);
-                value = ToolBuildReader.G(ref now);
+                value = TimestampMonth.G(ref now);
                 parts[IntConstants.G(2144)] = IntToText.G(ref value);
                 parts[IntConstants.G(2148)] = StringTable.G(372);
-                value = DateFormatter.G(ref now);
+                value = TimestampYear.G(ref now);
                 parts[IntConstants.G(2152)] = IntToText.G(ref value);
                 parts[IntConstants.G(2156)] = StringTable.G(85);
                 parts[IntConstants.G(2160)] = TimeFormatter.G(ref now);
                 parts[IntConstants.G(2164)] = StringTable.G(375);
                 parts[IntConstants.G(2168)] = message;
-                parts[IntConstants.G(2172)] = TimestampProvider.G();
-                ErrorReporter.G(pathAndFilename, StringArrayJoiner.G(parts));
+                parts[IntConstants.G(2172)] = NewLineProvider.G();
+                FileAppender.G(pathAndFilename, StringArrayJoiner.G(parts));
             }
             catch (Exception)
             {

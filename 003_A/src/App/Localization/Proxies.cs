@@ -14,11 +14,11 @@ namespace App.Localization
     // Each forwards one call.
 
     // Start (Bootstrap.Main).
-    internal static class NY { internal static void WY() => global::A.GY.G(); }
-    internal static class M { internal static void ul() => Localizer.CurrentLanguage = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName; }
-    internal static class MB { internal static void G() => Application.EnableVisualStyles(); }
-    internal static class CB { internal static void G(bool value) => Application.SetCompatibleTextRenderingDefault(value); }
-    internal static class HB { internal static void G(Form form) => Application.Run(form); }
+    internal static class ResourceResolverSetup { internal static void G() => global::A.GY.G(); }
+    internal static class CurrentLanguageSetter { internal static void G() => Localizer.CurrentLanguage = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName; }
+    internal static class VisualStylesEnabler { internal static void G() => Application.EnableVisualStyles(); }
+    internal static class CompatibleTextRenderingSetter { internal static void G(bool value) => Application.SetCompatibleTextRenderingDefault(value); }
+    internal static class ApplicationRunner { internal static void G(Form form) => Application.Run(form); }
 
     // Files, folders and the debug log.
     internal static class AppDataFolder { internal static string G() => Application.StartupPath; }
@@ -26,7 +26,7 @@ namespace App.Localization
     internal static class PathWriter { internal static string G(string root, string folder, string name) => Path.Combine(root, folder, name); }
     internal static class SpecialFolderPath { internal static string G(Environment.SpecialFolder folder, Environment.SpecialFolderOption option) => Environment.GetFolderPath(folder, option); }
     internal static class FileExists { internal static bool G(string path) => Directory.Exists(path); }
-    internal static class ErrorReporter { internal static void G(string path, string text) => File.AppendAllText(path, text); }
+    internal static class FileAppender { internal static void G(string path, string text) => File.AppendAllText(path, text); }
     internal static class FileVersionReader { internal static FileVersionInfo G(string path) => FileVersionInfo.GetVersionInfo(path); }
     internal static class FileInfoLoader { internal static string G(FileVersionInfo info) => info.FileVersion; }
     internal static class Logger { internal static void G(string message) => Trace.WriteLine(message); }
@@ -34,10 +34,10 @@ namespace App.Localization
     // Time.
     internal static class DateTimeProvider { internal static DateTime G() => DateTime.Now; }
     internal static class TimestampDay { internal static int G(ref DateTime time) => time.Day; }
-    internal static class ToolBuildReader { internal static int G(ref DateTime time) => time.Month; }
-    internal static class DateFormatter { internal static int G(ref DateTime time) => time.Year; }
+    internal static class TimestampMonth { internal static int G(ref DateTime time) => time.Month; }
+    internal static class TimestampYear { internal static int G(ref DateTime time) => time.Year; }
     internal static class TimeFormatter { internal static string G(ref DateTime time) => time.ToLongTimeString(); }
-    internal static class TimestampProvider { internal static string G() => Environment.NewLine; }
+    internal static class NewLineProvider { internal static string G() => Environment.NewLine; }
 
     // Text.
     internal static class IntToText { internal static string G(ref int value) => value.ToString(); }
