@@ -1216,7 +1216,7 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		this.responsiveInfoIcon.Anchor = AnchorStyles.None;
 		this.responsiveInfoIcon.BackColor = Color.FromArgb(248, 250, 252);
 		this.responsiveInfoIcon.Cursor = Cursors.Hand;
-		this.responsiveInfoIcon.Image = (Image)ImageResources.GetBitmap195();
+		this.responsiveInfoIcon.Image = ImageResources.GetBitmap195();
 		this.responsiveInfoIcon.Location = new Point(10, 10);
 		this.responsiveInfoIcon.Margin = new Padding(10);
 		this.responsiveInfoIcon.Name = "d7";

@@ -290,7 +290,7 @@ public sealed class BackUpsDialog : Form
 		infoIconLabel.Anchor = AnchorStyles.None;
 		infoIconLabel.BackColor = Color.FromArgb(248, 250, 252);
 		infoIconLabel.Cursor = Cursors.Hand;
-		infoIconLabel.Image = (Image)ImageResources.GetBitmap195();
+		infoIconLabel.Image = ImageResources.GetBitmap195();
 		infoIconLabel.Location = new Point(10, 10);
 		infoIconLabel.Margin = new System.Windows.Forms.Padding(10);
 		infoIconLabel.Name = StringResolver.GetString(1999193932);

@@ -30,9 +30,9 @@ public sealed class BrowserForm2 : Form
 		if (browser == null)
 		{
 			browser = new BrowserControl(ProductVersionProvider.BrowserUserAgentExtension);
-			((Control)browser).Name = StringResolver.GetString(1998620053);
+			browser.Name = StringResolver.GetString(1998620053);
 			Controls.Add(browser);
-			((Control)browser).Dock = DockStyle.Fill;
+			browser.Dock = DockStyle.Fill;
 		}
 		if (!browser.IsInitialized)
 		{

@@ -42,33 +42,33 @@ public sealed class InfoPageSelectorDialog : Form
         ControlLocalizer.LocalizeControls(this.Controls, StringResolver.GetString(1999313847));
         // Image order matters: each node's ImageIndex comes from ISiteElement.ImageIndex and
         // indexes this list positionally.
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap154());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap146());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap160());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap150());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap149());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap152());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap156());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap151());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap166());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap164());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap147());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap137());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap142());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap155());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap157());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap158());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap159());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap163());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap165());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap138());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap143());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap136());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap148());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap144());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap145());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap139());
-        this.treeImages.Images.Add((Image)ImageResources.GetBitmap140());
+        this.treeImages.Images.Add(ImageResources.GetBitmap154());
+        this.treeImages.Images.Add(ImageResources.GetBitmap146());
+        this.treeImages.Images.Add(ImageResources.GetBitmap160());
+        this.treeImages.Images.Add(ImageResources.GetBitmap150());
+        this.treeImages.Images.Add(ImageResources.GetBitmap149());
+        this.treeImages.Images.Add(ImageResources.GetBitmap152());
+        this.treeImages.Images.Add(ImageResources.GetBitmap156());
+        this.treeImages.Images.Add(ImageResources.GetBitmap151());
+        this.treeImages.Images.Add(ImageResources.GetBitmap166());
+        this.treeImages.Images.Add(ImageResources.GetBitmap164());
+        this.treeImages.Images.Add(ImageResources.GetBitmap147());
+        this.treeImages.Images.Add(ImageResources.GetBitmap137());
+        this.treeImages.Images.Add(ImageResources.GetBitmap142());
+        this.treeImages.Images.Add(ImageResources.GetBitmap155());
+        this.treeImages.Images.Add(ImageResources.GetBitmap157());
+        this.treeImages.Images.Add(ImageResources.GetBitmap158());
+        this.treeImages.Images.Add(ImageResources.GetBitmap159());
+        this.treeImages.Images.Add(ImageResources.GetBitmap163());
+        this.treeImages.Images.Add(ImageResources.GetBitmap165());
+        this.treeImages.Images.Add(ImageResources.GetBitmap138());
+        this.treeImages.Images.Add(ImageResources.GetBitmap143());
+        this.treeImages.Images.Add(ImageResources.GetBitmap136());
+        this.treeImages.Images.Add(ImageResources.GetBitmap148());
+        this.treeImages.Images.Add(ImageResources.GetBitmap144());
+        this.treeImages.Images.Add(ImageResources.GetBitmap145());
+        this.treeImages.Images.Add(ImageResources.GetBitmap139());
+        this.treeImages.Images.Add(ImageResources.GetBitmap140());
     }
 
     public int GetSelectedId() =>
@@ -122,9 +122,9 @@ public sealed class InfoPageSelectorDialog : Form
         Hashtable infoLevelTreeNodes = NorroTor.BL.Core.Providers.ProjectProvider.Project.SiteElements.Tree;
         // Only the root's direct children are handled here; BuildLevelNode recurses below them.
         // The tree maps a parent key to its child list.
-        foreach (NorroTor.BL.Project.Interfaces.ISiteElement iSiteElement in (IEnumerable<NorroTor.BL.Project.Interfaces.ISiteElement>)infoLevelTreeNodes[(object)NorroTor.BL.Project.SiteElements.InfoPage.GetRoot()])
+        foreach (NorroTor.BL.Project.Interfaces.ISiteElement iSiteElement in (IEnumerable<NorroTor.BL.Project.Interfaces.ISiteElement>)infoLevelTreeNodes[NorroTor.BL.Project.SiteElements.InfoPage.GetRoot()])
         {
-            TreeNode treeNode = (TreeNode)null;
+            TreeNode treeNode = null;
             string str = string.Empty;
             if (iSiteElement is NorroTor.BL.Project.SiteElements.InfoPage)
             {
@@ -139,19 +139,19 @@ public sealed class InfoPageSelectorDialog : Form
                 str = iSiteElement.Label;
                 // A special level with no children is dropped so no empty folder is shown.
                 if ((iSiteElement as NorroTor.BL.Project.SiteElements.InfoLevel).IsSpecial && treeNode.Nodes.Count == 0)
-                    treeNode = (TreeNode)null;
+                    treeNode = null;
             }
             if (treeNode != null)
             {
                 treeNode.Text = str;
                 treeNode.ImageIndex = iSiteElement.ImageIndex;
                 treeNode.SelectedImageIndex = iSiteElement.ImageIndex;
-                treeNode.Tag = (object)iSiteElement;
+                treeNode.Tag = iSiteElement;
                 this.folderTree.Nodes.Add(treeNode);
                 // Remembers the node matching the preset id in the tree's Tag so _Shown can select
                 // it once the window has a handle.
                 if (this.selectedId == iSiteElement.NodeID)
-                    this.folderTree.Tag = (object)treeNode;
+                    this.folderTree.Tag = treeNode;
             }
         }
         this.folderTree.EndUpdate();
@@ -197,11 +197,11 @@ public sealed class InfoPageSelectorDialog : Form
     private TreeNode BuildLevelNode(Hashtable hashtable, int nodeId)
     {
         TreeNode treeNode = new TreeNode();
-        if (hashtable[(object)nodeId] != null)
+        if (hashtable[nodeId] != null)
         {
-            foreach (NorroTor.BL.Project.Interfaces.ISiteElement iSiteElement in (List<NorroTor.BL.Project.Interfaces.ISiteElement>)hashtable[(object)nodeId])
+            foreach (NorroTor.BL.Project.Interfaces.ISiteElement iSiteElement in (List<NorroTor.BL.Project.Interfaces.ISiteElement>)hashtable[nodeId])
             {
-                TreeNode infoLevelTreeNode = (TreeNode)null;
+                TreeNode infoLevelTreeNode = null;
                 if (iSiteElement is NorroTor.BL.Project.SiteElements.InfoPage)
                     infoLevelTreeNode = new TreeNode();
                 else if (iSiteElement is NorroTor.BL.Project.SiteElements.InfoLevel)
@@ -211,10 +211,10 @@ public sealed class InfoPageSelectorDialog : Form
                     infoLevelTreeNode.Text = iSiteElement.Label;
                     infoLevelTreeNode.ImageIndex = iSiteElement.ImageIndex;
                     infoLevelTreeNode.SelectedImageIndex = iSiteElement.ImageIndex;
-                    infoLevelTreeNode.Tag = (object)iSiteElement;
+                    infoLevelTreeNode.Tag = iSiteElement;
                     treeNode.Nodes.Add(infoLevelTreeNode);
                     if (this.selectedId == iSiteElement.NodeID)
-                        this.folderTree.Tag = (object)infoLevelTreeNode;
+                        this.folderTree.Tag = infoLevelTreeNode;
                 }
             }
         }
@@ -296,7 +296,7 @@ public sealed class InfoPageSelectorDialog : Form
             if (treeNode != null)
                 return treeNode;
         }
-        return (TreeNode)null;
+        return null;
     }
 
     private void UncheckParents(TreeNode tn)
@@ -343,7 +343,7 @@ public sealed class InfoPageSelectorDialog : Form
 
     private void InitializeComponent()
     {
-        this.components = (IContainer)new Container();
+        this.components = new Container();
         this.mainPanel = new Panel();
         this.mainTable = new TableLayoutPanel();
         this.titleLabel = new UnderlineLabel(this.components);
@@ -358,7 +358,7 @@ public sealed class InfoPageSelectorDialog : Form
         this.SuspendLayout();
         this.mainPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         this.mainPanel.BackColor = Color.White;
-        this.mainPanel.Controls.Add((Control)this.mainTable);
+        this.mainPanel.Controls.Add(this.mainTable);
         this.mainPanel.Font = new Font(StringResolver.GetString(1998642436), 9f);
         this.mainPanel.Location = new Point(13, 4);
         this.mainPanel.Margin = new Padding(4, 4, 4, 8);
@@ -369,10 +369,10 @@ public sealed class InfoPageSelectorDialog : Form
         this.mainTable.ColumnCount = 2;
         this.mainTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
         this.mainTable.ColumnStyles.Add(new ColumnStyle());
-        this.mainTable.Controls.Add((Control)this.titleLabel, 0, 0);
-        this.mainTable.Controls.Add((Control)this.collapseAllButton, 1, 2);
-        this.mainTable.Controls.Add((Control)this.folderTree, 0, 1);
-        this.mainTable.Controls.Add((Control)this.expandAllButton, 1, 1);
+        this.mainTable.Controls.Add(this.titleLabel, 0, 0);
+        this.mainTable.Controls.Add(this.collapseAllButton, 1, 2);
+        this.mainTable.Controls.Add(this.folderTree, 0, 1);
+        this.mainTable.Controls.Add(this.expandAllButton, 1, 1);
         this.mainTable.Location = new Point(20, 20);
         this.mainTable.Margin = new Padding(20);
         this.mainTable.Name = StringResolver.GetString(1998642618);
@@ -384,7 +384,7 @@ public sealed class InfoPageSelectorDialog : Form
         this.mainTable.TabIndex = 5;
         this.titleLabel.AutoEllipsis = true;
         this.titleLabel.AutoSize = true;
-        this.mainTable.SetColumnSpan((Control)this.titleLabel, 2);
+        this.mainTable.SetColumnSpan(this.titleLabel, 2);
         this.titleLabel.Dock = DockStyle.Fill;
         this.titleLabel.Font = new Font(StringResolver.GetString(1998642436), 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
         this.titleLabel.ImeMode = ImeMode.NoControl;
@@ -422,7 +422,7 @@ public sealed class InfoPageSelectorDialog : Form
         this.folderTree.Location = new Point(0, 30);
         this.folderTree.Margin = new Padding(0, 0, 15, 0);
         this.folderTree.Name = StringResolver.GetString(1999313426);
-        this.mainTable.SetRowSpan((Control)this.folderTree, 2);
+        this.mainTable.SetRowSpan(this.folderTree, 2);
         this.folderTree.SelectedImageIndex = 0;
         this.folderTree.Size = new Size(343, 392);
         this.folderTree.TabIndex = 1;
@@ -491,14 +491,14 @@ public sealed class InfoPageSelectorDialog : Form
         this.cancelButton.TabIndex = 8;
         this.cancelButton.Text = StringResolver.GetString(1998642467);
         this.cancelButton.UseVisualStyleBackColor = false;
-        this.AcceptButton = (IButtonControl)this.okButton;
+        this.AcceptButton = this.okButton;
         this.AutoScaleMode = AutoScaleMode.None;
         this.BackColor = Color.FromArgb(249, 249, 249);
-        this.CancelButton = (IButtonControl)this.cancelButton;
+        this.CancelButton = this.cancelButton;
         this.ClientSize = new Size(554, 521);
-        this.Controls.Add((Control)this.okButton);
-        this.Controls.Add((Control)this.cancelButton);
-        this.Controls.Add((Control)this.mainPanel);
+        this.Controls.Add(this.okButton);
+        this.Controls.Add(this.cancelButton);
+        this.Controls.Add(this.mainPanel);
         this.MaximizeBox = false;
         this.MinimizeBox = false;
         this.MinimumSize = new Size(570, 560);

@@ -114,13 +114,13 @@ public sealed partial class LanguageForm : Form
   errorProvider.Clear();
   List<Control> invalidControls = new List<Control>();
   if (string.IsNullOrEmpty(nameField.RawText))
-   invalidControls.Add((Control) nameField);
+   invalidControls.Add(nameField);
   if (mode == EditMode.Extended)
   {
    if (string.IsNullOrEmpty(languageCodeField.RawText))
-    invalidControls.Add((Control) languageCodeField);
+    invalidControls.Add(languageCodeField);
    if (string.IsNullOrEmpty(linkPathField.RawText))
-    invalidControls.Add((Control) linkPathField);
+    invalidControls.Add(linkPathField);
   }
   if (invalidControls.Count > 0)
   {
@@ -185,11 +185,11 @@ public sealed partial class LanguageForm : Form
   SuspendLayout();
   contentPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
   contentPanel.BackColor = System.Drawing.Color.White;
-  contentPanel.Controls.Add((Control) nameField);
-  contentPanel.Controls.Add((Control) languageCodeField);
-  contentPanel.Controls.Add((Control) linkPathField);
-  contentPanel.Controls.Add((Control) flagField);
-  contentPanel.Controls.Add((Control) linkField);
+  contentPanel.Controls.Add(nameField);
+  contentPanel.Controls.Add(languageCodeField);
+  contentPanel.Controls.Add(linkPathField);
+  contentPanel.Controls.Add(flagField);
+  contentPanel.Controls.Add(linkField);
   contentPanel.Location = new System.Drawing.Point(13, 4);
   contentPanel.Margin = new Padding(4, 4, 4, 8);
   contentPanel.Name = StringResolver.GetString(1998638208);
@@ -306,15 +306,15 @@ public sealed partial class LanguageForm : Form
   cancelButton.TabIndex = 2;
   cancelButton.Text = StringResolver.GetString(1998642467);
   cancelButton.UseVisualStyleBackColor = false;
-  errorProvider.ContainerControl = (ContainerControl) this;
-  AcceptButton = (IButtonControl) okButton;
+  errorProvider.ContainerControl = this;
+  AcceptButton = okButton;
   AutoScaleMode = AutoScaleMode.None;
   BackColor = System.Drawing.Color.FromArgb(249, 249, 249);
-  CancelButton = (IButtonControl) cancelButton;
+  CancelButton = cancelButton;
   ClientSize = new System.Drawing.Size(554, 521);
-  Controls.Add((Control) contentPanel);
-  Controls.Add((Control) okButton);
-  Controls.Add((Control) cancelButton);
+  Controls.Add(contentPanel);
+  Controls.Add(okButton);
+  Controls.Add(cancelButton);
   FormBorderStyle = FormBorderStyle.FixedDialog;
   MaximizeBox = false;
   MinimizeBox = false;

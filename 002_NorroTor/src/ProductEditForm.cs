@@ -249,7 +249,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         moveLeftMenu.Text = ControlLocalizer.Translate(StringResolver.GetString(1998977021));
         moveRightMenu.Text = ControlLocalizer.Translate(StringResolver.GetString(1998976930));
 
-        ((Control)descriptionTabs).ContextMenuStrip = tabContextMenu;
+        descriptionTabs.ContextMenuStrip = tabContextMenu;
 
         linkTypeCombo2.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999316787)));
         linkTypeCombo2.DropDownItems.Add(ControlLocalizer.Translate(StringResolver.GetString(1999316956)));
@@ -819,7 +819,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
 
     private void ResetLabelColor(object sender, EventArgs e)
     {
-        ((Label)sender).BackColor = ((Control)descriptionTabs).BackColor;
+        ((Label)sender).BackColor = descriptionTabs.BackColor;
     }
 
     private void HighlightLabel(object sender, EventArgs e)
@@ -851,7 +851,7 @@ public sealed partial class ProductEditForm : Form, IGridItemOperations<VisualMe
         // even if the user does not edit it; Empty marks it as having no content yet.
         product.ProductPageDescription.Tabs.Add(tab);
 
-        ((Control)descriptionTabs).SuspendLayout();
+        descriptionTabs.SuspendLayout();
 
         TabItem item = new TabItem
         {

@@ -35,13 +35,13 @@ namespace NorroTor.UI
         {
             this.InitializeComponent();
             ControlLocalizer.LocalizeControls(this.Controls, StringResolver.GetString(1998665096));
-            this.contentModeImages.Images.Add((Image)ImageResources.GetBitmap258());
-            this.contentModeImages.Images.Add((Image)ImageResources.GetBitmap257());
-            this.treeImages.Images.Add((Image)ImageResources.GetBitmap146());
-            this.treeImages.Images.Add((Image)ImageResources.GetBitmap480());
-            this.treeImages.Images.Add((Image)ImageResources.GetBitmap484());
-            this.treeImages.Images.Add((Image)ImageResources.GetBitmap482());
-            this.treeImages.Images.Add((Image)ImageResources.GetBitmap483());
+            this.contentModeImages.Images.Add(ImageResources.GetBitmap258());
+            this.contentModeImages.Images.Add(ImageResources.GetBitmap257());
+            this.treeImages.Images.Add(ImageResources.GetBitmap146());
+            this.treeImages.Images.Add(ImageResources.GetBitmap480());
+            this.treeImages.Images.Add(ImageResources.GetBitmap484());
+            this.treeImages.Images.Add(ImageResources.GetBitmap482());
+            this.treeImages.Images.Add(ImageResources.GetBitmap483());
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace NorroTor.UI
                     treeNode.Text = accessManagementGroup.Label;
                     treeNode.ImageIndex = 0;
                     treeNode.SelectedImageIndex = treeNode.ImageIndex;
-                    treeNode.Tag = (object)accessManagementGroup;
+                    treeNode.Tag = accessManagementGroup;
                     this.FillGroupNode(treeNode);
                     this.accessTree.Nodes.Add(treeNode);
                 }
@@ -153,7 +153,7 @@ namespace NorroTor.UI
                 node.Text = childGroup.Name;
                 node.ImageIndex = 0;
                 node.SelectedImageIndex = node.ImageIndex;
-                node.Tag = (object)childGroup;
+                node.Tag = childGroup;
                 this.FillGroupNode(node);
                 groupNode.Nodes.Add(node);
             }
@@ -166,7 +166,7 @@ namespace NorroTor.UI
                 // treeImages: 0 is a group, 2 a user and 3 an alias.
                 node.ImageIndex = 2;
                 node.SelectedImageIndex = node.ImageIndex;
-                node.Tag = (object)user;
+                node.Tag = user;
                 groupNode.Nodes.Add(node);
             }
             list = new List<TreeNode>();
@@ -179,7 +179,7 @@ namespace NorroTor.UI
                 node.Text = user.FirstName;
                 node.ImageIndex = 3;
                 node.SelectedImageIndex = node.ImageIndex;
-                node.Tag = (object)alias;
+                node.Tag = alias;
                 list.Add(node);
             }
             // Aliases are sorted after their nodes are built because their sort key is the
@@ -213,7 +213,7 @@ namespace NorroTor.UI
                         return node;
                 }
             }
-            return (TreeNode)null;
+            return null;
         }
 
         private void CheckGroup(string id)
@@ -434,7 +434,7 @@ namespace NorroTor.UI
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new Container();
+            this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(AccessManagementEditor));
             this.assignedPanel = new Panel();
             this.accessTree = new TreeView();
@@ -457,8 +457,8 @@ namespace NorroTor.UI
             this.SuspendLayout();
             this.Caption.Location = new Point(958, 12);
             this.StatusLabel.Location = new Point(958, 29);
-            this.assignedPanel.Controls.Add((Control)this.accessTree);
-            this.assignedPanel.Controls.Add((Control)this.assignedTitleLabel);
+            this.assignedPanel.Controls.Add(this.accessTree);
+            this.assignedPanel.Controls.Add(this.assignedTitleLabel);
             this.assignedPanel.Dock = DockStyle.Fill;
             this.assignedPanel.Location = new Point(0, 0);
             this.assignedPanel.Margin = new Padding(0);
@@ -518,13 +518,13 @@ namespace NorroTor.UI
             this.numberField.Size = new Size(146, 30);
             this.numberField.TabIndex = 9;
             this.numberField.Text = StringResolver.GetString(1998667133);
-            this.restrictPanel.Controls.Add((Control)this.isolatedPagesLink);
-            this.restrictPanel.Controls.Add((Control)this.restrictTitleLabel);
-            this.restrictPanel.Controls.Add((Control)this.numberField);
-            this.restrictPanel.Controls.Add((Control)this.contentModeField);
-            this.restrictPanel.Controls.Add((Control)this.mobileTitleLabel);
-            this.restrictPanel.Controls.Add((Control)this.limitationsLabel);
-            this.restrictPanel.Controls.Add((Control)this.pagesField);
+            this.restrictPanel.Controls.Add(this.isolatedPagesLink);
+            this.restrictPanel.Controls.Add(this.restrictTitleLabel);
+            this.restrictPanel.Controls.Add(this.numberField);
+            this.restrictPanel.Controls.Add(this.contentModeField);
+            this.restrictPanel.Controls.Add(this.mobileTitleLabel);
+            this.restrictPanel.Controls.Add(this.limitationsLabel);
+            this.restrictPanel.Controls.Add(this.pagesField);
             this.restrictPanel.Dock = DockStyle.Top;
             this.restrictPanel.Location = new Point(524, 0);
             this.restrictPanel.Margin = new Padding(0);
@@ -598,7 +598,7 @@ namespace NorroTor.UI
             this.pagesField.Text = StringResolver.GetString(1998664911);
             this.noteLabel.AutoSize = true;
             this.noteLabel.BackColor = Color.PapayaWhip;
-            this.layoutTable.SetColumnSpan((Control)this.noteLabel, 2);
+            this.layoutTable.SetColumnSpan(this.noteLabel, 2);
             this.noteLabel.Dock = DockStyle.Fill;
             this.noteLabel.Font = new Font(StringResolver.GetString(1998642436), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.noteLabel.ForeColor = Color.FromArgb(64, 64, 64);
@@ -614,9 +614,9 @@ namespace NorroTor.UI
             this.layoutTable.ColumnCount = 2;
             this.layoutTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
             this.layoutTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-            this.layoutTable.Controls.Add((Control)this.assignedPanel, 0, 0);
-            this.layoutTable.Controls.Add((Control)this.restrictPanel, 1, 0);
-            this.layoutTable.Controls.Add((Control)this.noteLabel, 0, 1);
+            this.layoutTable.Controls.Add(this.assignedPanel, 0, 0);
+            this.layoutTable.Controls.Add(this.restrictPanel, 1, 0);
+            this.layoutTable.Controls.Add(this.noteLabel, 0, 1);
             this.layoutTable.Location = new Point(20, 20);
             this.layoutTable.Margin = new Padding(20);
             this.layoutTable.MaximumSize = new Size(1068, 800);
@@ -630,13 +630,13 @@ namespace NorroTor.UI
             this.AutoScaleMode = AutoScaleMode.Font;
             this.AutoScroll = true;
             this.AutoScrollMinSize = new Size(806, 587);
-            this.Controls.Add((Control)this.layoutTable);
+            this.Controls.Add(this.layoutTable);
             this.Name = StringResolver.GetString(1998664944);
             this.Size = new Size(1068, 597);
 
-            this.Controls.SetChildIndex((Control)this.layoutTable, 0);
-            this.Controls.SetChildIndex((Control)this.StatusLabel, 0);
-            this.Controls.SetChildIndex((Control)this.Caption, 0);
+            this.Controls.SetChildIndex(this.layoutTable, 0);
+            this.Controls.SetChildIndex(this.StatusLabel, 0);
+            this.Controls.SetChildIndex(this.Caption, 0);
 
             this.assignedPanel.ResumeLayout(false);
             this.restrictPanel.ResumeLayout(false);
