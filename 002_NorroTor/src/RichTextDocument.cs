@@ -52,12 +52,10 @@ public sealed class RichTextDocument
         // Replaces the empty list made by this() with a new list over the same heading objects, so
         // adding to or removing from the caller's list does not affect this one.
         SetHeadings(new System.Collections.Generic.List<NorroTor.BL.Project.Objects.RichText.RtfHeading>(headings));
-        string text = content;
-        string cleaned;
         // Removes U+2028 (line separator) and U+2029 (paragraph separator); concatenating the char
         // with string.Empty turns it into a one-character string for the string overload of
         // Replace. A null content throws here.
-        cleaned = text.Replace('\u2028' + string.Empty, string.Empty);
+        string cleaned = content.Replace('\u2028' + string.Empty, string.Empty);
         cleaned = cleaned.Replace('\u2029' + string.Empty, string.Empty);
         SetContent(cleaned);
         SetCss(css);
