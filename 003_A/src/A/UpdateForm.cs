@@ -53,7 +53,7 @@ namespace A
 
         private bool canContinue = true;
 
-        private int watchdogInterval = 1;
+        private int watchdogInterval = 60000;
 
         private bool exitOnFinish;
 
@@ -807,7 +807,7 @@ namespace A
                 DownloadUpdate(updates[downloadIndex]);
             }
 
-            progress = lastProgress;
+            lastProgress = progress;
         }
 
         private bool RunInstaller(string directory)

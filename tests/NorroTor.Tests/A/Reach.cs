@@ -56,6 +56,8 @@ namespace NorroTor.Tests.A
         readonly HttpListener listener = new HttpListener();
         internal string Url { get; }
         internal string LastSignature { get; private set; }
+        /// <summary>Sends each file's first half, waits this long, then the rest.</summary>
+        internal int Pause;
 
         internal LocalServer(System.Collections.Generic.IDictionary<string, byte[]> files)
         {
@@ -74,10 +76,16 @@ namespace NorroTor.Tests.A
                     try { context = listener.GetContext(); } catch { return; }
                     LastSignature = context.Request.Headers["X-Info"];
                     byte[] body;
-                    if (files.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out body))
-                        context.Response.OutputStream.Write(body, 0, body.Length);
-                    else
+                    if (!files.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out body))
                         context.Response.StatusCode = 404;
+                    else
+                    {
+                        context.Response.ContentLength64 = body.Length;
+                        context.Response.OutputStream.Write(body, 0, body.Length / 2);
+                        context.Response.OutputStream.Flush();
+                        Thread.Sleep(Pause);
+                        context.Response.OutputStream.Write(body, body.Length / 2, body.Length - body.Length / 2);
+                    }
                     context.Response.Close();
                 }
             }) { IsBackground = true }.Start();

@@ -18,7 +18,11 @@ namespace NorroTor.Tests.A
     public class UpdateFormTests : IDisposable
     {
         /// <summary>The form logs to its program folder (StartupPath + "\\Log.txt"): the test host's folder here.</summary>
-        public void Dispose() => File.Delete(Application.StartupPath + "\\Log.txt");
+        public void Dispose()
+        {
+            File.Delete(Application.StartupPath + "\\Log.txt");
+            File.Delete(Path.Combine(Application.StartupPath, "a-test-update.txt"));
+        }
 
         /// <summary>
         /// Welcome -> OK checks the server. The server address the form holds is an edition name
@@ -78,6 +82,21 @@ namespace NorroTor.Tests.A
             }
         }
 
+        /// <summary>The watchdog that StartDownload starts lets a download run that makes progress, even through a pause.</summary>
+        [Fact]
+        public void DownloadThatPausesFinishesUnderTheWatchdog()
+        {
+            Assert.Equal("Finished", Download(Zip(), pause: 500));
+        }
+
+        /// <summary>An update zip of one file, which Extract installs into the program folder (deleted by Dispose).</summary>
+        static byte[] Zip()
+        {
+            var zipBytes = new MemoryStream();
+            using (var zip = new ZipFile()) { zip.AddEntry("a-test-update.txt", "new file"); zip.Save(zipBytes); }
+            return zipBytes.ToArray();
+        }
+
         [Fact]
         public void DownloadThatFailsShowsCouldNotDownloadFiles()
         {
@@ -91,10 +110,10 @@ namespace NorroTor.Tests.A
         }
 
         /// <summary>
-        /// Runs DownloadUpdate for one update whose file the local server holds (none when null) and
+        /// Runs DownloadUpdate, with the watchdog StartDownload starts, for one update whose file the local server holds (none when null) and
         /// returns the step it ends at, with the message when it is the message step.
         /// </summary>
-        static string Download(byte[] file)
+        static string Download(byte[] file, int pause = 0)
         {
             string downloads = Path.Combine(Path.GetTempPath(), "a-dl-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(downloads);
@@ -103,7 +122,7 @@ namespace NorroTor.Tests.A
             if (file != null) files["u/2.0.zip"] = file;
             try
             {
-                using (var server = new LocalServer(files))
+                using (var server = new LocalServer(files) { Pause = pause })
                 using (var form = Reach.Form())
                 {
                     SynchronizationContext.SetSynchronizationContext(new PumpedContext());
@@ -112,12 +131,16 @@ namespace NorroTor.Tests.A
                     updates.Add(update);
                     Reach.Set(form, "updates", updates);
                     Reach.Set(form, "downloadFolder", downloads);
-                    Reach.Set(form, "watchdogTimer", new System.Windows.Forms.Timer());
+                    var watchdog = new System.Windows.Forms.Timer { Interval = (int)Reach.Get(form, "watchdogInterval") };
+                    watchdog.Tick += (sender, e) => Reach.Call(form, "WatchdogTimer_Tick", sender, e);
+                    Reach.Set(form, "watchdogTimer", watchdog);
                     Reach.Call(form, "InitWebClient");
                     Reach.Call(form, "ShowStep", Reach.Step("Download"));
 
+                    watchdog.Start();
                     Reach.Call(form, "DownloadUpdate", update);
                     Reach.Pump(() => !Reach.Step("Download").Equals(Reach.Get(form, "currentStep")));
+                    watchdog.Dispose();
 
                     string step = Reach.Get(form, "currentStep").ToString();
                     return step == "Message" ? step + " " + ((Label)Reach.Get(form, "messageLabel")).Tag : step;
