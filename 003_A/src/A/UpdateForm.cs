@@ -454,8 +454,13 @@ namespace A
             progressBar.Value = (int)progress;
         }
 
-        private void WebClient_DownloadFileCompleted(object sender, EventArgs e)
+        private void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled)
+            {
+                return;
+            }
+
             string file = downloadFolder + Path.GetFileName(updates[downloadIndex].U);
 
             byte[] content = new byte[0];
@@ -468,7 +473,7 @@ namespace A
             {
             }
 
-            if (content.Length == 0)
+            if (e.Error != null || content.Length == 0)
             {
                 canContinue = false;
                 messageLabel.Tag = ServerResult.CouldNotDownloadFiles;

@@ -93,4 +93,27 @@ namespace NorroTor.Tests.A
 
         public void Dispose() => listener.Close();
     }
+
+    /// <summary>Answers one GET on 127.0.0.1 with the first half of the body, in a chunk, and closes the connection.</summary>
+    internal static class CutServer
+    {
+        internal static string Start(byte[] body)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    listener.Stop();
+                    NetworkStream stream = client.GetStream();
+                    stream.Read(new byte[4096], 0, 4096);
+                    byte[] head = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n" + (body.Length / 2).ToString("x") + "\r\n");
+                    stream.Write(head, 0, head.Length);
+                    stream.Write(body, 0, body.Length / 2);
+                }
+            }) { IsBackground = true }.Start();
+            return "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
+        }
+    }
 }

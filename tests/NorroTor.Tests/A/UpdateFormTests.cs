@@ -89,6 +89,12 @@ namespace NorroTor.Tests.A
             Assert.Equal("Finished", Download(Zip(), pause: 500));
         }
 
+        [Fact]
+        public void DownloadCutOffShowsCouldNotDownloadFiles()
+        {
+            Assert.Equal("Message CouldNotDownloadFiles", Download(Zip(), cut: true));
+        }
+
         /// <summary>An update zip of one file, which Extract installs into the program folder (deleted by Dispose).</summary>
         static byte[] Zip()
         {
@@ -113,7 +119,7 @@ namespace NorroTor.Tests.A
         /// Runs DownloadUpdate, with the watchdog StartDownload starts, for one update whose file the local server holds (none when null) and
         /// returns the step it ends at, with the message when it is the message step.
         /// </summary>
-        static string Download(byte[] file, int pause = 0)
+        static string Download(byte[] file, int pause = 0, bool cut = false)
         {
             string downloads = Path.Combine(Path.GetTempPath(), "a-dl-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(downloads);
@@ -126,7 +132,7 @@ namespace NorroTor.Tests.A
                 using (var form = Reach.Form())
                 {
                     SynchronizationContext.SetSynchronizationContext(new PumpedContext());
-                    object update = Activator.CreateInstance(Reach.Type("A.L"), "2.0", server.Url + "u/2.0.zip");
+                    object update = Activator.CreateInstance(Reach.Type("A.L"), "2.0", (cut ? CutServer.Start(file) : server.Url) + "u/2.0.zip");
                     var updates = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(Reach.Type("A.L")));
                     updates.Add(update);
                     Reach.Set(form, "updates", updates);
