@@ -2660,7 +2660,7 @@ using Label = NorroTor.Translations.Label;
 
             result = new StringBuilder();
 
-            string link = "<a href=\"{0}\"><font color=\"{1}\">{2}</font></a>";
+            string link = "<font color=\"#{0:X2}{1:X2}{2:X2}\">{{0}}</font>";
 
             int startSpan;
 
@@ -2680,7 +2680,7 @@ using Label = NorroTor.Translations.Label;
                     break;
 
                 result.Append(convert(fix.Substring(startID, startSpan - startID)));
-                result.Append(Constants.STR_HREF_OPEN).Append(SecurityElement.Escape(reference)).Append(Constants.STR_HREF_CLOSE).Append(linkFormat).Append(Constants.STR_LINK_OPEN).Append(convert(fix.Substring(startSpan + 1, endID - startSpan - 1))).Append(Constants.STR_LINK_CLOSE);
+                result.Append(Constants.STR_HREF_OPEN).Append(SecurityElement.Escape(reference)).Append(Constants.STR_HREF_CLOSE).Append(Constants.STR_LINK_OPEN).AppendFormat(linkFormat, convert(fix.Substring(startSpan + 1, endID - startSpan - 1))).Append(Constants.STR_LINK_CLOSE);
                 startID = endID + 1;
             }
 

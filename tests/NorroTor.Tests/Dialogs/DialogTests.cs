@@ -559,5 +559,18 @@ namespace NorroTor.Tests.Dialogs
                 }
             });
         }
+
+        [Fact]
+        public void AMarkedPartOfALabelBecomesALinkToItsReference()
+        {
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            using (DevComponents.DotNetBar.LabelX label = new DevComponents.DotNetBar.LabelX { Text = "Read &&our terms]] first" })
+            {
+                ImageHelpers.SetLabelLinks(label, new[] { "https://example.com/terms" });
+                LinkLabel.Link link = ((LinkLabel)label).Links.Cast<LinkLabel.Link>().Single();
+                Assert.Equal("link0", link.LinkData);
+                Assert.EndsWith("our terms", ((LinkLabel)label).Text.Substring(link.Start, link.Length));
+            }
+        }
     }
 }
