@@ -144,7 +144,7 @@ internal sealed class ThumbnailGallery<T> : IControlLayout
         Source objectBase = _handler.GetSource(_manager.SelectedItem.Tag as T);
         if (sender.Equals(elementMenuStrip.Items[0]))
         {
-            // The entry labelled Edit calls RemoveControl on the selected thumbnail.
+            // The first entry, with the remove icon and text, removes the selected thumbnail.
             _manager.RemoveControl(_manager.SelectedItem);
         }
         else if (sender.Equals(elementMenuStrip.Items[2]))
@@ -239,7 +239,7 @@ internal sealed class ThumbnailGallery<T> : IControlLayout
                 if (elementMenuStrip == null)
                 {
                     elementMenuStrip = new ContextMenuStrip();
-                    elementMenuStrip.Items.Add(ControlLocalizer.Translate("Edit.Text"), ImageResources.GetBitmap312());
+                    elementMenuStrip.Items.Add(ControlLocalizer.Translate(StringResolver.GetString(1998634780)), ImageResources.GetBitmap312());
                     elementMenuStrip.Items.Add("-");
                     elementMenuStrip.Items.Add(ControlLocalizer.Translate("OpenFile.Text"));
                     elementMenuStrip.Items.Add(ControlLocalizer.Translate("SaveAs.Text"));
