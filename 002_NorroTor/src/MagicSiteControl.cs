@@ -829,9 +829,9 @@ public sealed partial class MagicSiteControl : UserControl
             }
             if (b.ID == -1 || !b.IsEmailValidated)
             {
-                // The overlay is drawn at (c, d), the bitmap's bottom-right corner, which is
-                // outside the c-by-d bitmap area.
-                graphics.DrawImageUnscaled(ImageResources.GetBitmap285(), c, d);
+                // The overlay is drawn in the bitmap's bottom-right corner, ending at (c, d).
+                Bitmap overlay = ImageResources.GetBitmap285();
+                graphics.DrawImageUnscaled(overlay, c - overlay.Width, d - overlay.Height);
                 balloonTooltip.IsBalloon = false;
                 balloonTooltip.ToolTipIcon = ToolTipIcon.None;
                 balloonTooltip.ToolTipTitle = ControlLocalizer.Translate("68a54a1ead23e7bca9153f08d700490bf60684f4eda79ca42194a419551a5340");
