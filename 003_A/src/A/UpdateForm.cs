@@ -1060,7 +1060,7 @@ namespace A
                 {
                     Application.DoEvents();
 
-                    string childPath = subPath + directory.FullName.Substring(directory.FullName.IndexOf(sourceDirectory) + sourceDirectory.Length);
+                    string childPath = subPath + directory.FullName.Substring(directory.FullName.IndexOf(sourceDirectory) + sourceDirectory.Length) + Path.DirectorySeparatorChar;
                     CopyDirectory(sourceRoot, targetRoot, childPath);
                 }
             }

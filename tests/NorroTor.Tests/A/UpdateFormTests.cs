@@ -22,6 +22,7 @@ namespace NorroTor.Tests.A
         {
             File.Delete(Application.StartupPath + "\\Log.txt");
             File.Delete(Path.Combine(Application.StartupPath, "a-test-update.txt"));
+            if (Directory.Exists(Path.Combine(Application.StartupPath, "a-test-update"))) Directory.Delete(Path.Combine(Application.StartupPath, "a-test-update"), true);
         }
 
         /// <summary>
@@ -95,11 +96,18 @@ namespace NorroTor.Tests.A
             Assert.Equal("Message CouldNotDownloadFiles", Download(Zip(), cut: true));
         }
 
+        [Fact]
+        public void DownloadedZipsFolderIsUnpackedIntoThatFolder()
+        {
+            Assert.Equal("Finished", Download(Zip("a-test-update/a-test-update.txt")));
+            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "a-test-update", "a-test-update.txt")));
+        }
+
         /// <summary>An update zip of one file, which Extract installs into the program folder (deleted by Dispose).</summary>
-        static byte[] Zip()
+        static byte[] Zip(string name = "a-test-update.txt")
         {
             var zipBytes = new MemoryStream();
-            using (var zip = new ZipFile()) { zip.AddEntry("a-test-update.txt", "new file"); zip.Save(zipBytes); }
+            using (var zip = new ZipFile()) { zip.AddEntry(name, "new file"); zip.Save(zipBytes); }
             return zipBytes.ToArray();
         }
 
