@@ -242,6 +242,18 @@ public sealed class GridOrderingPane : PaneHostControl, IRenderElementVisitor, I
         return result;
     }
 
+    public override bool CanClose()
+    {
+        // Confirming the pane or changing step keeps the edits made on the transaction's copy.
+        // Cancel does not reach CanClose, so ApplyChangesAsync rolls them back.
+        if (base.CanClose())
+        {
+            transaction?.Commit();
+            return true;
+        }
+        return false;
+    }
+
     public override void Deactivate()
     {
         try
@@ -265,8 +277,8 @@ public sealed class GridOrderingPane : PaneHostControl, IRenderElementVisitor, I
     {
         try
         {
-            // ApplyChangesAsync always rolls the transaction back. This runs before the base
-            // class's ApplyChangesAsync.
+            // The rollback drops what CanClose did not commit (a Cancel). This runs before the
+            // base class's ApplyChangesAsync.
             transaction?.Rollback();
 
             renderElementImageCache.Clear(null, cachedImage => cachedImage.Dispose());
