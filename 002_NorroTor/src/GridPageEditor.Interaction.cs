@@ -570,7 +570,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
 	private void OpenCellFormatPane(object sender, EventArgs e)
 	{
-		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		if (PageFacade != null && PageFacade.Objects != null && selection.Index >= 0 && PageFacade.Objects.Count > selection.Index)
 		{
 			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
 		}
@@ -579,7 +579,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
 	private void OpenCellMarginPane(object sender, EventArgs e)
 	{
-		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		if (PageFacade != null && PageFacade.Objects != null && selection.Index >= 0 && PageFacade.Objects.Count > selection.Index)
 		{
 			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
 		}
@@ -622,7 +622,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
 	private void OpenRevealEffectPane(object sender, EventArgs e)
 	{
-		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		if (PageFacade != null && PageFacade.Objects != null && selection.Index >= 0 && PageFacade.Objects.Count > selection.Index)
 		{
 			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
 		}
@@ -631,7 +631,7 @@ public sealed partial class GridPageEditor : PaneHostControl
 
 	private void OpenCustomCssPane(object sender, EventArgs e)
 	{
-		if (PageFacade != null && PageFacade.Objects != null && PageFacade.Objects.Count > selection.Index)
+		if (PageFacade != null && PageFacade.Objects != null && selection.Index >= 0 && PageFacade.Objects.Count > selection.Index)
 		{
 			ProjectProvider.Project.SetCurrentObject(PageFacade.Objects[selection.Index]);
 		}

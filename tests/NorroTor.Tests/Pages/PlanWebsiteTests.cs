@@ -221,5 +221,27 @@ namespace NorroTor.Tests.Pages
                 Assert.Empty(LoggedFailures());
             });
         }
+
+        [Fact]
+        public void TheGridsCellFormatButtonWithNoObjectSelectedOpensItsPane()
+        {
+            WithBakery("noselection", (panes, project) =>
+            {
+                // The object formatted last stays the project's current one.
+                project.SetCurrentObject(Drop(panes, PageObjectType.Image));
+                object grid = panes.ActivePane();
+                System.Reflection.FieldInfo field = grid.GetType().GetField("selection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                object selection = field.GetValue(grid);
+                selection.GetType().GetField("Index").SetValue(selection, -1);
+                field.SetValue(grid, selection);
+
+                grid.GetType().GetMethod("OpenCellFormatPane", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { null, EventArgs.Empty });
+                for (DateTime end = DateTime.Now.AddSeconds(30); panes.CurrentPane() != PaneEnum.PageCellFormat && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                {
+                    PumpedContext.Pump();
+                }
+                Confirm(panes, PaneEnum.CreatePages);
+            });
+        }
     }
 }
