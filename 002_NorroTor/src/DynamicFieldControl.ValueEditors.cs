@@ -508,9 +508,10 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
 	{
 		if (isInitialized)
 		{
-			if (editorKind == EditorKind.Date)
+			if (editorKind == EditorKind.Date || editorKind == EditorKind.DateTime)
 			{
-				// Date mode keeps the full picker value. Time mode keeps only the date part of it.
+				// Date and DateTime modes keep the full picker value, which their callers read
+				// through DateTime. Time mode keeps only the date part of it.
 				createdAt = datePicker.Value;
 			}
 			else if (editorKind == EditorKind.Time)

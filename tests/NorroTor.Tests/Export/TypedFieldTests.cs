@@ -84,5 +84,23 @@ namespace NorroTor.Tests.Export
                 }
             });
         }
+
+        [Fact]
+        public void ADateAndTimePickedInItsFieldIsTheFieldsValue()
+        {
+            PumpedContext.OnUiThread(() =>
+            {
+                NorroTor.Core.Helpers.MagickNativeLoader.Load();
+                using (Form form = new Form())
+                {
+                    DynamicFieldControl date = Field(form, DynamicFieldControl.EditorKind.DateTime);
+                    date.DateTime = new System.DateTime(2026, 3, 1, 9, 0, 0);
+                    form.Show();
+                    Application.DoEvents();
+                    date.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<DateTimePicker>()).Single().Value = new System.DateTime(2026, 3, 2, 17, 30, 0);
+                    Assert.Equal(new System.DateTime(2026, 3, 2, 17, 30, 0), date.DateTime);
+                }
+            });
+        }
     }
 }
