@@ -254,6 +254,20 @@ public sealed class GridOrderingPane : PaneHostControl, IRenderElementVisitor, I
         return false;
     }
 
+    /// <summary>
+    /// After a commit (the pane stays open when the project is saved) a new transaction
+    /// restarts from the facade the commit brought up to date.
+    /// </summary>
+    public override void Activate()
+    {
+        base.Activate();
+        if (transaction != null && !transaction.IsActive)
+        {
+            currentFacade = transaction.Start(groupFacade);
+            Draw(desktop, null);
+        }
+    }
+
     public override void Deactivate()
     {
         try

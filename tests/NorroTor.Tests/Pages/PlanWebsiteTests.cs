@@ -83,8 +83,8 @@ namespace NorroTor.Tests.Pages
         {
             WithBakery("ordering", (panes, project) =>
             {
-                PaneHostControl pane = Open(panes, Drop(panes, PageObjectType.Image), PaneEnum.PageResponsiveSettings);
-                var facade = Field<NorroTor.BL.Project.Common.Responsive.Groups.GridPageGroupFacade>(pane, "groupFacade");
+                InfoObject dropped = Drop(panes, PageObjectType.Image);
+                PaneHostControl pane = Open(panes, dropped, PaneEnum.PageResponsiveSettings);
                 using (Timer answer = new Timer { Interval = 100 })
                 {
                     answer.Tick += (s, e) => Application.OpenForms.OfType<MessageDialog2>().Where(m => m.Modal).ToList().ForEach(m => m.DialogResult = DialogResult.OK);
@@ -95,7 +95,7 @@ namespace NorroTor.Tests.Pages
                 typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Field<PictureBox>(pane, "pb_centralContent"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)cell.X + 5, (int)cell.Y + 5, 0) });
                 int hiddenFrom = Field<NorroTor.BL.Project.Common.Responsive.BreakPoints.BreakPoint>(pane, "fromBreakPoint").Width;
                 Confirm(panes, PaneEnum.CreatePages);
-                Assert.Equal(hiddenFrom, facade.Objects.Single().Hidden);
+                Assert.Equal(hiddenFrom, dropped.Hidden);
             });
         }
 

@@ -23,10 +23,20 @@ namespace NorroTor.BL.Project.Common.Responsive.Groups
             return clone;
         }
 
-        /// <summary>Takes over the values of another GridPageGroupFacade (e.g. the copy a transaction changed).</summary>
+        /// <summary>
+        /// Takes over the values of another GridPageGroupFacade (e.g. the copy a transaction
+        /// changed) into this facade's own sections and objects, which are the page's.
+        /// </summary>
         public void Update(GridPageGroupFacade other)
         {
-            global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other, this);
+            for (int i = 0; i < Sections.Count && i < other.Sections.Count; i++)
+            {
+                Sections[i].Group = other.Sections[i].Group;
+                for (int j = 0; j < Sections[i].Objects.Count && j < other.Sections[i].Objects.Count; j++)
+                {
+                    global::NorroTor.BL.Project.Storage.Helpers.ProjectCloner.CopyProperties(other.Sections[i].Objects[j], Sections[i].Objects[j]);
+                }
+            }
         }
 
         /// <summary>
