@@ -913,7 +913,7 @@ public sealed partial class DynamicFieldControl : UserControl, IVisualElement
         get => Math.Min(endValue, Math.Max(minValue, numericValue));
         set
         {
-            if (editorKind != EditorKind.number)
+            if (editorKind != EditorKind.number && editorKind != EditorKind.Slider)
                 return;
 
             // The change test compares raw values, so setting 5000 and then 6000 raises the event

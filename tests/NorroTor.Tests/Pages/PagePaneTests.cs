@@ -212,12 +212,14 @@ namespace NorroTor.Tests.Pages
                 Confirm(panes, PaneEnum.CreatePages);
                 Assert.Equal(1, (int)image.Format.BackgroundStyle);
 
+                image.StickyTop = 40;
                 PaneHostControl reveal = Open(panes, image, PaneEnum.RevealEffect);
                 Field<ActionLabel>(reveal, "chbRevealEffect").Checked = true;
                 Field<ListView>(reveal, "lvAnimation").Items[2].Selected = true;
                 Confirm(panes, PaneEnum.CreatePages);
                 Assert.Equal(EffectType.Reveal, image.EffectType);
                 Assert.True(image.RevealEffect.Animated);
+                Assert.Equal(40, image.StickyTop);
 
                 Field<BrowserPanel>(Open(panes, image, PaneEnum.CustomCSS), "synEditor").GetController().SetText("#x { color: red; }");
                 Confirm(panes, PaneEnum.CreatePages);
