@@ -148,15 +148,16 @@ public sealed class AdvancedCustomCodePane : ProjectCustomCodeProvider
     }
 
     /// <summary>
-    /// Maps an analytics type to its dropdown index. Every type other than Ga3Collect maps to 0.
+    /// Maps an analytics type to its dropdown index, as MoveNext adds the items: Ga3Collect
+    /// (Universal Analytics) maps to 0, every other type (Google Analytics 4) to 1.
     /// </summary>
     private int GetAnalyticsTypeIndex(AnalyticsType type)
     {
         if (type == AnalyticsType.Ga3Collect)
         {
-            return 1;
+            return 0;
         }
-        return 0;
+        return 1;
     }
 
     private void LoadAttachments()

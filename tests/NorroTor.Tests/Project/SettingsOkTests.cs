@@ -54,6 +54,26 @@ namespace NorroTor.Tests.Project
         }
 
         [Fact]
+        public void CustomCodeOkKeepsTheAnalyticsTypePickedByItsName()
+        {
+            project.AdvSeo.EnableAnalytics = true;
+            PumpedContext.OnUiThread(() =>
+            {
+                using (var pane = new AdvancedCustomCodePane())
+                {
+                    pane.MoveNext();
+                    pane.Activate();
+                    pane.MovePrevious();
+                    var type = Field<DynamicFieldControl>(pane, "analyticsTypeField");
+                    type.DropDownIndex = type.DropDownItems.IndexOf("Universal Analytics");
+                    Assert.True(pane.CanClose());
+                }
+            });
+
+            Assert.Equal(AnalyticsType.Ga3Collect, project.AdvSeo.Analytics.Type);
+        }
+
+        [Fact]
         public void WelcomePageOpensOnANewProjectAndItsOkKeepsTheBackgroundColour()
         {
             // As the program's start does before any image is made.
