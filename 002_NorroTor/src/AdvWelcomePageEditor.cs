@@ -130,6 +130,7 @@ public sealed class AdvWelcomePageEditor : PaneHostControl
 		this.pageTypeField.DropDownItems.Add(ControlLocalizer.Translate("GuMkIZG4iSeKLT1hugu4rw=="));
 		this.pageTypeField.DropDownItems.Add(ControlLocalizer.Translate("vcIIS0pjXa6D3iqX/vqKpQ=="));
 		this.pageTypeField.DropDownItems.Add(ControlLocalizer.Translate("HKNrI+d+bgsMGuELc6Sh9Q=="));
+		this.pageTypeField.DropDownItems.Add(ControlLocalizer.Translate("s1_WelcomePg_cboPageMode_GetResolution"));
 		this.backgroundRepeatField.DropDownItems.Add(ControlLocalizer.Translate("ra/bgfSfDPBd8ML+gM8iMw=="));
 		this.backgroundRepeatField.DropDownItems.Add(ControlLocalizer.Translate("0yf66YesblasJfHmWlwLaw=="));
 		this.backgroundRepeatField.DropDownItems.Add(ControlLocalizer.Translate("Mcro85vD2D/QMqMMPGtUhA=="));

@@ -97,6 +97,27 @@ namespace NorroTor.Tests.Project
         }
 
         [Fact]
+        public void WelcomePageShowsAStoredFourthPageType()
+        {
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            project.AdvWelcomePage.PageType = NorroTor.BL.Project.Settings.WelcomePageType.Languages;
+            PumpedContext.OnUiThread(() =>
+            {
+                using (var host = new Form())
+                using (var pane = new AdvWelcomePageEditor())
+                {
+                    host.Controls.Add(pane);
+                    host.Show();
+                    pane.MoveNext();
+                    pane.Activate();
+                    pane.MovePrevious();
+                    // The type's icon, shown beside its name.
+                    Assert.NotNull(Field<Label>(Field<DynamicFieldControl>(pane, "pageTypeField"), "actionLabel2").Image);
+                }
+            });
+        }
+
+        [Fact]
         public void TheProductListPaneKeepsTheCartsCategories()
         {
             project.AdvShoppingCart.AddCategory("Breads", null, 0);
