@@ -56,9 +56,9 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
 			SetColumnFilter(skuColumn, x.ID, !String.IsNullOrEmpty(x.SKU));
 			Cell z = new Cell();
 			z.ImageAlignment = DevComponents.AdvTree.eCellPartAlignment.MiddleCenter;
-			if (x.DeliveryMethod.Type == ProductDeliveryMethodType.Physical)
+			if (x.DeliveryMethod.Type == ProductDeliveryMethodType.Digital)
 				z.Images.Image = digitalDeliveryIcon;
-			else if (x.DeliveryMethod.Type == ProductDeliveryMethodType.Remote)
+			else if (x.DeliveryMethod.Type == ProductDeliveryMethodType.Physical)
 				z.Images.Image = physicalDeliveryIcon;
 			q.Cells.Add(z);
 			z = new Cell();

@@ -132,6 +132,27 @@ namespace NorroTor.Tests.Project
             Assert.NotNull(ProjectStorage.Load(folder).AdvShoppingCart.GetCategoryByName("Breads", null));
         }
 
+        [Fact]
+        public void TheCartTreeShowsAPhysicalProductWithThePhysicalDeliveryIcon()
+        {
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            var category = project.AdvShoppingCart.AddCategory("Breads", null, 0);
+            project.AdvShoppingCart.AddProduct(new NorroTor.BL.Project.Settings.ShoppingCart.Items.ProductData { Name = "Loaf", Category = category.ID });
+            PumpedContext.OnUiThread(() =>
+            {
+                using (var host = new Form())
+                using (var pane = new ShoppingCartSettingsPanel())
+                {
+                    host.Controls.Add(pane);
+                    host.Show();
+                    pane.MoveNext();
+                    pane.MovePrevious();
+                    var loaf = Field<DevComponents.AdvTree.AdvTree>(pane, "productTree").Nodes[0].Nodes[0];
+                    Assert.Same(Field<System.Drawing.Bitmap>(pane, "physicalDeliveryIcon"), loaf.Cells[3].Images.Image);
+                }
+            });
+        }
+
         /// <summary>A new project's cart: New product in a category, a name and a price, OK, as the cart pane adds it.</summary>
         [Fact]
         public void ANewCartsProductTakesItsTaxGroupAndIsSaved()
