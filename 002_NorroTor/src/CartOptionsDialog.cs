@@ -464,7 +464,7 @@ public sealed class CartOptionsDialog : Form
     this.useVatTaxOption.Size = new Size(191, 21);
     this.useVatTaxOption.TabIndex = 6;
     this.useVatTaxOption.Text = StringResolver.GetString(1999321418);
-    this.useVatTaxOption.Visible = false;
+    this.useVatTaxOption.Visible = true;
     this.useVatTaxOption.AddClickListener(new EventHandler(this.OnUseVatTaxClick));
     // 
     // labelX12

@@ -159,6 +159,20 @@ namespace NorroTor.Tests.Dialogs
         }
 
         [Fact]
+        public void TheCartOptionsDialogShowsItsVatOptionToTick()
+        {
+            NorroTor.Core.Helpers.MagickNativeLoader.Load();
+            PumpedContext.OnUiThread(() =>
+            {
+                using (CartOptionsDialog dialog = new CartOptionsDialog(true, true, true, true, false, InfoAdvShoppingCart.CartDataSendMode.Email))
+                {
+                    dialog.Show();
+                    Assert.True(Field<ActionLabel>(dialog, "useVatTaxOption").Visible);
+                }
+            });
+        }
+
+        [Fact]
         public void AGeneralSettingChangedAndConfirmedIsKeptInSettingsJson()
         {
             WithProject(project =>
