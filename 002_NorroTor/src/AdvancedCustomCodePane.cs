@@ -490,9 +490,9 @@ public sealed class AdvancedCustomCodePane : ProjectCustomCodeProvider
             if (this.attachmentContextMenu == null)
             {
                 this.attachmentContextMenu = new ContextMenuStrip();
-                this.attachmentContextMenu.Items.Add(ControlLocalizer.Translate("X5Core.OpenContainingFolder"), ImageResources.GetBitmap312());
+                this.attachmentContextMenu.Items.Add(ControlLocalizer.Translate(StringResolver.GetString(1998634780)), ImageResources.GetBitmap312());
                 this.attachmentContextMenu.Items.Add("-");
-                this.attachmentContextMenu.Items.Add(ControlLocalizer.Translate("X5Core.ExportAttachement.Replace"));
+                this.attachmentContextMenu.Items.Add(ControlLocalizer.Translate("X5Core.OpenContainingFolder"));
                 this.attachmentContextMenu.Items.Add(ControlLocalizer.Translate("X5Core.ExportAttachement.Export"));
                 this.attachmentContextMenu.Items[0].Click += this.OnAttachmentMenuItemClick;
                 this.attachmentContextMenu.Items[2].Click += this.OnAttachmentMenuItemClick;
