@@ -258,11 +258,11 @@ public sealed partial class ShoppingCartSettingsPanel : PaneHostControl
         // Delivery and stock images are reset first because a row is redrawn in place and may hold
         // an icon from its earlier state.
         node.Cells[3].Images.ResetImage();
-        if (product.DeliveryMethod.Type == ProductDeliveryMethodType.Download)
+        if (product.DeliveryMethod.Type == ProductDeliveryMethodType.Digital)
         {
             node.Cells[3].Images.Image = digitalDeliveryIcon;
         }
-        else if (product.DeliveryMethod.Type == ProductDeliveryMethodType.Tangible)
+        else if (product.DeliveryMethod.Type == ProductDeliveryMethodType.Physical)
         {
             node.Cells[3].Images.Image = physicalDeliveryIcon;
         }

@@ -149,6 +149,9 @@ namespace NorroTor.Tests.Project
                     pane.MovePrevious();
                     var loaf = Field<DevComponents.AdvTree.AdvTree>(pane, "productTree").Nodes[0].Nodes[0];
                     Assert.Same(Field<System.Drawing.Bitmap>(pane, "physicalDeliveryIcon"), loaf.Cells[3].Images.Image);
+                    // As an edited product's row is redrawn.
+                    typeof(ShoppingCartSettingsPanel).GetMethod("RefreshNodeDisplay", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, new object[] { loaf.Tag, loaf });
+                    Assert.Same(Field<System.Drawing.Bitmap>(pane, "physicalDeliveryIcon"), loaf.Cells[3].Images.Image);
                 }
             });
         }
