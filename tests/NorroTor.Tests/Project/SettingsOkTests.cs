@@ -74,6 +74,27 @@ namespace NorroTor.Tests.Project
         }
 
         [Fact]
+        public void AFileDroppedOnTheCustomCodeAttachmentsIsKeptOnOk()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "menu.pdf");
+            File.WriteAllText(file, "menu");
+            PumpedContext.OnUiThread(() =>
+            {
+                using (var pane = new AdvancedCustomCodePane())
+                {
+                    pane.MoveNext();
+                    pane.Activate();
+                    pane.MovePrevious();
+                    var drop = new DataObject(DataFormats.FileDrop, new[] { file });
+                    typeof(AdvancedCustomCodePane).GetMethod("OnAttachmentsDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, new object[] { null, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+                    Assert.True(pane.CanClose());
+                }
+            });
+
+            Assert.Equal(file, Assert.Single(project.WebsiteFiles).FilePath.FilePath);
+        }
+
+        [Fact]
         public void WelcomePageOpensOnANewProjectAndItsOkKeepsTheBackgroundColour()
         {
             // As the program's start does before any image is made.

@@ -20,7 +20,7 @@ namespace NorroTor.BL.Project.Common
 
         public string Destination { get; set; } = string.Empty;
 
-        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer FilePath { get; set; }
+        public global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer FilePath { get; set; } = new global::NorroTor.BL.Core.FileCreation.Sources.SourceContainer();
 
         public bool LinkFile { get; set; }
 
